@@ -1,0 +1,14 @@
+using System.Windows.Forms;
+
+
+namespace Calumen_II
+{
+    class Database
+    {
+        public Database()
+        {
+            
+        }
+
+    }
+}

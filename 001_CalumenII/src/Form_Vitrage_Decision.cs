@@ -1,0 +1,707 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Data.OleDb;
+using System.Drawing.Text;
+using System.Windows.Forms;
+using System.IO;
+using NPOI.HSSF.Util;
+using NPOI.SS.UserModel;
+using NPOI.HSSF.UserModel;
+using NPOI.POIFS.FileSystem;
+
+namespace Calumen_II
+{
+    public partial class Form_Vitrage_Decision : Form
+    {
+        private const int NB_VITRAGES = 4;
+        /// <summary>
+        /// These UserState keys are compared by exact string in ProgressChanged, so the sender must
+        /// use the same text.
+        /// </summary>
+        private const string info = "info";
+        private const string total = "total";
+        private const string partiel = "partiel";
+        private const string nvtotal = "nv total";
+        private const string nvpartiel = "nv partiel";
+        private const string annulation = "annulation";
+        private const string Ajout = "ajout";
+
+        /// <summary>
+        /// These phase codes are sent as ProgressPercentage with UserState "info", and each one
+        /// picks a label text.
+        /// </summary>
+        private const int Simple_vitrage = 1;
+        private const int CoucheFace1 = 2;
+        private const int CoucheFace2 = 3;
+        private const int CoucheFace1et2 = 4;
+        private const int Feuillete = 5;
+        private const int FeuilleteCouche = 6;
+        
+        private NPOI.HSSF.UserModel.HSSFWorkbook wb = null;
+        private NPOI.SS.UserModel.ISheet ws = null;
+        FileStream fs = null; 
+        
+        private BackgroundWorker worker;
+        private Form_attente_Vitrage_Decision attente;
+        private Form_Principale FPrincipale;
+        private Description[] Assemblage_memoire;
+        private ILLUMINANT MemoireIlluminant;
+        private int MemoireObservateur;
+        private int NB_COUCHES_VITRAGE;
+
+
+        private string[] Substrat;
+        private double[] EpaisseurSimple;
+        private double[] EpaisseurSymetrique;
+        private double[] EpaisseurAsymetrique1;
+        private double[] EpaisseurFeuilletePerso1;
+        private double[] EpaisseurAsymetrique2;
+        private double[] EpaisseurFeuilletePerso2;
+        private string[] Couche1;
+        private string[] Couche2;
+        private string[] Couche1Prim;
+        private string[] Couche2Prim;
+        private string[] Film;
+        private float[] Ep_Films;
+
+        /// <summary>
+        /// Zero-based row index where the scan for the next free row starts, so rows 0 to 4 are
+        /// never examined.
+        /// </summary>
+        private int Cellule_suivante = 5;
+
+        private OleDbConnection Connection_BdD = null;
+        DBNull ValeurNulle = DBNull.Value;
+
+
+        // progressbar
+        private int Nb_total_calculs = 0;
+        private int Nb_actuel_calcul = 0;
+        private int Nb_total_sous_partie = 0;
+        private int Nb_actuel_sous_partie = 0;
+        /// <summary>
+        /// Set to true to ask for a stop. It is read in ProgressChanged, which then calls
+        /// CancelAsync on the worker.
+        /// </summary>
+        public bool Cancel = false;
+        private bool Erreur = false;
+
+        private string FichierExcel;
+  
+        public BackgroundWorker backgroundWorkerCalculVitrageFeuillete;
+        public BackgroundWorker backgroundWorkerCalculVitrage1;
+        private OpenFileDialog openFileDialog1;
+
+        private System.ComponentModel.IContainer components = null;
+
+        private TabPage tabPageSimpleFeuillete;
+        private Button buttonQuitterVitrage1Feuillete;
+        private Button buttonCalculVitrage1Feuillete;
+        private TabControl tabControlVitrageSimpleFeuillete;
+        private TabPage tabPageCoucheSubstrat1;
+        private Label label1;
+        private Label label2;
+        private ListBox listBoxVitrage1FeuilleteCoucheFace1PrimSelectionne;
+        private Button buttonVitrage1FeuilleteRetireCoucheFace1Prim;
+        private Button buttonVitrage1FeuilleteAjoutToutCoucheFace1Prim;
+        private Button buttonVitrage1FeuilleteRetireToutCoucheFace1Prim;
+        private Button buttonVitrage1FeuilleteAjoutCoucheFace1Prim;
+        private ListBox listBoxVitrage1FeuilleteCoucheFace1Prim;
+        private ListBox listBoxVitrage1FeuilleteCoucheFace1Selectionne;
+        private Button buttonVitrage1FeuilleteRetireCoucheFace1;
+        private Button buttonVitrage1FeuilleteAjoutToutCoucheFace1;
+        private Button buttonVitrage1FeuilleteRetireToutCoucheFace1;
+        private Button buttonVitrage1FeuilleteAjoutCoucheFace1;
+        private ListBox listBoxVitrage1FeuilleteCoucheFace1;
+        private TabPage tabPageCoucheSubstrat2;
+        private Label label3;
+        private Label label4;
+        private ListBox listBoxVitrage2FeuilleteCoucheFace2PrimSelectionne;
+        private Button buttonVitrage2FeuilleteRetireCoucheFace2Prim;
+        private Button buttonVitrage2FeuilleteAjoutToutCoucheFace2Prim;
+        private Button buttonVitrage2FeuilleteRetireToutCoucheFace2Prim;
+        private Button buttonVitrage2FeuilleteAjoutCoucheFace2Prim;
+        private ListBox listBoxVitrage2FeuilleteCoucheFace2Prim;
+        private ListBox listBoxVitrage2FeuilleteCoucheFace2Selectionne;
+        private Button buttonVitrage2FeuilleteRetireCoucheFace2;
+        private Button buttonVitrage2FeuilleteAjoutToutCoucheFace2;
+        private Button buttonVitrage2FeuilleteRetireToutCoucheFace2;
+        private Button buttonVitrage2FeuilleteAjoutCoucheFace2;
+        private ListBox listBoxVitrage2FeuilleteCoucheFace2;
+        private ListBox listBoxVitrage1SubtratFeuilleteSelectionne;
+        private Button buttonVitrage1RetireSubstratFeuillete;
+        private Button buttonVitrage1AjoutToutSubstratFeuillete;
+        private Button buttonVitrage1RetireToutSubstratFeuillete;
+        private Button buttonVitrage1AjoutSubstratFeuillete;
+        private ListBox listBoxVitrage1SubstratFeuillete;
+        private ListBox listBoxVitrage1FilmSelectionne;
+        private Button buttonVitrage1RetireFilm;
+        private Button buttonVitrage1AjoutToutFilm;
+        private Button buttonVitrage1RetireToutFilm;
+        private Button buttonVitrage1AjoutFilm;
+        private ListBox listBoxVitrage1Film;
+        private GroupBox groupBoxVitrage1Feuillete;
+        private CheckBox checkBoxVitrage1FeuilleteNbFilm_10;
+        private CheckBox checkBoxVitrage1FeuilleteNbFilm_7;
+        private CheckBox checkBoxVitrage1FeuilleteNbFilm_4;
+        private CheckBox checkBoxVitrage1FeuilleteNbFilm_6;
+        private CheckBox checkBoxVitrage1FeuilleteNbFilm_2;
+        private CheckBox checkBoxVitrage1FeuilleteNbFilm_9;
+        private CheckBox checkBoxVitrage1FeuilleteNbFilm_8;
+        private CheckBox checkBoxVitrage1FeuilleteNbFilm_3;
+        private CheckBox checkBoxVitrage1FeuilleteNbFilm_5;
+        private CheckBox checkBoxVitrage1FeuilleteNbFilm_1;
+        private GroupBox groupBoxVitrage1FeuilletePredefiniSymetrique;
+        private CheckBox checkBoxVitrage1Feuillete15mmSymetrique;
+        private CheckBox checkBoxVitrage1Feuillete12mmSymetrique;
+        private CheckBox checkBoxVitrage1Feuillete10mmSymetrique;
+        private CheckBox checkBoxVitrage1Feuillete8mmSymetrique;
+        private CheckBox checkBoxVitrage1Feuillete6mmSymetrique;
+        private CheckBox checkBoxVitrage1Feuillete5mmSymetrique;
+        private CheckBox checkBoxVitrage1Feuillete4mmSymetrique;
+        private CheckBox checkBoxVitrage1Feuillete3mmSymetrique;
+        private Button buttonVitrage1SelectionEpaisseurFeuilleté;
+        private GroupBox groupBoxVitrage1Sustrat2Feuillete;
+        private CheckBox checkBoxVitrage1Sustrat2Feuillete19mm;
+        private CheckBox checkBoxVitrage1Sustrat2Feuillete15mm;
+        private CheckBox checkBoxVitrage1Sustrat2Feuillete12mm;
+        private CheckBox checkBoxVitrage1Sustrat2Feuillete10mm;
+        private CheckBox checkBoxVitrage1Sustrat2Feuillete8mm;
+        private CheckBox checkBoxVitrage1Sustrat2Feuillete6mm;
+        private CheckBox checkBoxVitrage1Sustrat2Feuillete5mm;
+        private CheckBox checkBoxVitrage1Sustrat2Feuillete4mm;
+        private CheckBox checkBoxVitrage1Sustrat2Feuillete3mm;
+        private CheckBox checkBoxVitrage1Sustrat2Feuillete2mm;
+        private GroupBox groupBoxVitrage1FeuilletePredefiniAsymetrique;
+        private CheckBox checkBoxVitrage1Feuillete5_3mmAsymetrique;
+        private CheckBox checkBoxVitrage1Feuillete6_4mmAsymetrique;
+        private CheckBox checkBoxVitrage1Feuillete4_3mmAsymetrique;
+        private GroupBox groupBoxVitrage1Sustrat1Feuillete;
+        private CheckBox checkBoxVitrage1Sustrat1Feuillete19mm;
+        private CheckBox checkBoxVitrage1Sustrat1Feuillete15mm;
+        private CheckBox checkBoxVitrage1Sustrat1Feuillete12mm;
+        private CheckBox checkBoxVitrage1Sustrat1Feuillete10mm;
+        private CheckBox checkBoxVitrage1Sustrat1Feuillete8mm;
+        private CheckBox checkBoxVitrage1Sustrat1Feuillete6mm;
+        private CheckBox checkBoxVitrage1Sustrat1Feuillete5mm;
+        private CheckBox checkBoxVitrage1Sustrat1Feuillete4mm;
+        private CheckBox checkBoxVitrage1Sustrat1Feuillete3mm;
+        private CheckBox checkBoxVitrage1Sustrat1Feuillete2mm;
+        private TabPage tabPageSimple;
+        private Label labelVitrage1CoucheFace2;
+        private Label labelVitrage1CoucheFace1;
+        private Button buttonQuitterVitrage1;
+        private ListBox listBoxVitrage1CoucheFace2Selectionne;
+        private Button buttonCalculerVitrage1Simple;
+        private Button buttonVitrage1RetireCoucheFace2;
+        private Button buttonVitrage1AjoutToutCoucheFace2;
+        private Button buttonVitrage1RetireToutCoucheFace2;
+        private Button buttonVitrage1AjoutCoucheFace2;
+        private ListBox listBoxVitrage1CoucheFace2;
+        private Button buttonVitrage1SelectionEpaisseurSimple;
+        private GroupBox groupBoxVitrage1Simple;
+        private CheckBox checkBoxVitrage1Simple19mm;
+        private CheckBox checkBoxVitrage1Simple12mm;
+        private CheckBox checkBoxVitrage1Simple8mm;
+        private CheckBox checkBoxVitrage1Simple5mm;
+        private CheckBox checkBoxVitrage1Simple3mm;
+        private CheckBox checkBoxVitrage1Simple15mm;
+        private CheckBox checkBoxVitrage1Simple10mm;
+        private CheckBox checkBoxVitrage1Simple6mm;
+        private CheckBox checkBoxVitrage1Simple4mm;
+        private CheckBox checkBoxVitrage1Simple2mm;
+        private ListBox listBoxVitrage1CoucheFace1Selectionne;
+        private Button buttonVitrage1RetireCoucheFace1;
+        private Button buttonVitrage1AjoutToutCoucheFace1;
+        private Button buttonVitrage1RetireToutCoucheFace1;
+        private Button buttonVitrage1AjoutCoucheFace1;
+        private ListBox listBoxVitrage1CoucheFace1;
+        private ListBox listBoxVitrage1SubtratSelectionne;
+        private Button buttonVitrage1RetireSubstrat;
+        private Button buttonVitrage1AjoutToutSubstrat;
+        private Button buttonVitrage1RetireToutSubstrat;
+        private Button buttonVitrage1AjoutSubstrat;
+        private ListBox listBoxVitrage1Substrat;
+        private TabControl tabControlCompositionVitrage;
+
+        public Form_Vitrage_Decision(Form_Principale Form_principale, int Nb_Couche_vitrage)
+        {
+            InitializeComponent();
+
+            NB_COUCHES_VITRAGE = Nb_Couche_vitrage;
+            FPrincipale = Form_principale;
+            // Take a snapshot of the main window's glazing before this window changes it.
+            // Array.Copy fills a new array, so when the main window's array is replaced later the
+            // snapshot keeps the original entries for Restauration_vitrage_Form_principale.
+            Assemblage_memoire = Description.init(FPrincipale.Assemblage.Length);
+            Array.Copy(FPrincipale.Assemblage, Assemblage_memoire, FPrincipale.Assemblage.Length);
+            MemoireIlluminant = FPrincipale.Illuminant;
+            // The batch always runs under illuminant D65 with observer 2. The previous values are
+            // saved just above and put back in buttonQuitterVitrage1_Click.
+            FPrincipale.Illuminant = ILLUMINANT.ILLUMINANTD65;
+            MemoireObservateur = FPrincipale.Observateur;
+            FPrincipale.Observateur = 2;
+            // Any connection exception is swallowed here. The list queries below then run on
+            // whatever connection FPrincipale.Connection_BdD holds.
+            try{
+                FPrincipale.Connection_a_la_BdD();
+            }
+            catch{
+            }
+            InitListBoxSubstrat();
+            InitListboxCouche();
+            InitListboxFilm();
+
+            backgroundWorkerCalculVitrage1.WorkerReportsProgress = true;
+            backgroundWorkerCalculVitrage1.WorkerSupportsCancellation = true;
+            backgroundWorkerCalculVitrageFeuillete.WorkerReportsProgress = true;
+            backgroundWorkerCalculVitrageFeuillete.WorkerSupportsCancellation = true;
+
+            int i = 0;
+            MessageBox.Show("Veuillez sélectionner le fichier Excel", "Information");
+            openFileDialog1.Filter = "Fichiers (*.xls)|*.xls";
+            openFileDialog1.FilterIndex = 0;
+            openFileDialog1.FileName = "";
+            // The loop ends only on OK. Cancelling the dialog closes the form and returns from the
+            // constructor, so no file check runs.
+            while(i == 0){
+                if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK){
+                    FichierExcel = openFileDialog1.FileName;
+                    i = 1;
+                }
+                else{
+                    Close();
+                    return;
+                }
+            }
+            bool OuvertureFichier;
+            // The form closes unless the check reports that the workbook opened.
+            Verification_fichier_excel(out OuvertureFichier);
+            if (OuvertureFichier != true){
+                Close();
+            }
+        }
+
+
+
+
+        private void Verification_fichier_excel(out bool OuvertureFichier)
+        {
+            OuvertureFichier = false;
+            try{
+                Ouverture_fichier_excel();
+                Recherche_ligne_suivante();
+            }
+            catch{
+            }
+        }
+
+        private void Ouverture_fichier_excel()
+        {
+            try
+            {
+                // A missing file is created by writing the current workbook to it, so later saves
+                // have a path to overwrite.
+                if (!System.IO.File.Exists(FichierExcel))
+                {
+                    fs = new FileStream(FichierExcel, FileMode.Create);
+                    wb.Write(fs);
+                    fs.Close();
+                }
+                // Sheet 0 is always the target, so one is created when the workbook has no sheets.
+                if (wb.NumberOfSheets == 0) wb.CreateSheet();
+                ws = wb.GetSheetAt(0);
+            }
+            catch (Exception ex)
+            {
+                 MessageBox.Show(Calumen_II.Properties.Resources.Info_Erreur, ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Scan down from row Cellule_suivante until a row whose cell at index 3 holds an empty
+        /// string. Cellule_suivante is then left on that first free row, where new results go.
+        /// </summary>
+        private void Recherche_ligne_suivante()
+        {
+            NPOI.SS.UserModel.IRow ligne = null;
+            while (true){
+                ligne = ws.GetRow(Cellule_suivante);
+                if (ligne.Cells[3].StringCellValue == ""){
+                    return;
+                }
+                Cellule_suivante++;
+            }
+        }
+
+        public void InitListBoxSubstrat()
+        {
+            // OleDb uses positional "?" parameters, so the value added below binds by order and
+            // not by name. Only active segments under the substrate parent are listed.
+            OleDbDataAdapter adapter = new OleDbDataAdapter("SELECT * FROM SEGMENTATION WHERE SEGMENTATION_NUM_PARENT = ?" +
+            " AND SEGMENTATION_ACTIF=true", FPrincipale.Connection_BdD);
+            adapter.SelectCommand.Parameters.AddWithValue("?", FPrincipale.ID_TypeSubstrat);
+            OleDbCommandBuilder builder = new OleDbCommandBuilder(adapter);
+            DataTable Table_Substrat = new DataTable();
+            adapter.Fill(Table_Substrat);
+            string[] NomLib;
+            NomLib = new string[Table_Substrat.Rows.Count];
+            for (int i = 0; i < Table_Substrat.Rows.Count; i++)
+                NomLib[i] = Table_Substrat.Rows[i][FPrincipale.SEGMENTATION_LIBELLE].ToString();
+            // Sort the names so both lists show them alphabetically. The same sorted array feeds
+            // the simple and laminated substrate lists.
+            Array.Sort(NomLib);
+
+            listBoxVitrage1Substrat.Items.AddRange(NomLib);
+            listBoxVitrage1SubstratFeuillete.Items.AddRange(NomLib);
+        }
+
+        public void InitListboxFilm()
+        {
+            OleDbDataAdapter adapter = new OleDbDataAdapter("SELECT * FROM SEGMENTATION WHERE SEGMENTATION_NUM_PARENT=?" +
+            " AND SEGMENTATION_ACTIF=true", FPrincipale.Connection_BdD);
+            adapter.SelectCommand.Parameters.AddWithValue("?", FPrincipale.ID_TypeFilm);
+            OleDbCommandBuilder builder = new OleDbCommandBuilder(adapter);
+            DataTable Table_Film = new DataTable();
+            adapter.Fill(Table_Film);
+            string[] NomLib = null;
+            NomLib = new string[Table_Film.Rows.Count];
+            for (int i = 0; i < Table_Film.Rows.Count; i++)
+                NomLib[i] = Table_Film.Rows[i][FPrincipale.SEGMENTATION_LIBELLE].ToString();
+            Array.Sort(NomLib);
+            listBoxVitrage1Film.Items.AddRange(NomLib);
+        }
+
+        /// <summary>
+        /// One query fills all six coating lists, for face 1, face 1 prim, face 2 and face 2 prim,
+        /// so every face offers the same choices at the start.
+        /// </summary>
+        public void InitListboxCouche()
+        {
+            OleDbDataAdapter adapter = new OleDbDataAdapter("SELECT * FROM SEGMENTATION WHERE SEGMENTATION_NUM_PARENT = ?" +
+            " AND SEGMENTATION_ACTIF=true", FPrincipale.Connection_BdD);
+            adapter.SelectCommand.Parameters.AddWithValue("?", FPrincipale.ID_TypeCouche);
+            OleDbCommandBuilder builder = new OleDbCommandBuilder(adapter);
+            DataTable Table_Couche = new DataTable();
+            adapter.Fill(Table_Couche);
+            string[] NomLib = null;
+
+            NomLib = new string[Table_Couche.Rows.Count];
+            for (int i = 0; i < Table_Couche.Rows.Count; i++)
+                NomLib[i] = Table_Couche.Rows[i][FPrincipale.SEGMENTATION_LIBELLE].ToString();
+
+            Array.Sort(NomLib);
+
+            listBoxVitrage1CoucheFace1.Items.AddRange(NomLib);
+            listBoxVitrage1CoucheFace2.Items.AddRange(NomLib);
+
+            listBoxVitrage1FeuilleteCoucheFace1.Items.AddRange(NomLib);
+            listBoxVitrage1FeuilleteCoucheFace1Prim.Items.AddRange(NomLib);
+
+            listBoxVitrage2FeuilleteCoucheFace2.Items.AddRange(NomLib);
+            listBoxVitrage2FeuilleteCoucheFace2Prim.Items.AddRange(NomLib);
+
+        }
+
+        /// <summary>
+        /// Clear the main window's glazing, put back the snapshot taken in the constructor, then
+        /// redraw.
+        /// </summary>
+        public void Restauration_vitrage_Form_principale()
+        {
+            FPrincipale.Effacement_assemblage_et_affichage();
+            FPrincipale.Assemblage = Assemblage_memoire;
+            FPrincipale.Maj_GraphVitrage();
+        }
+
+        private void buttonQuitterVitrage1_Click(object sender, EventArgs e)
+        {
+            Restauration_vitrage_Form_principale();
+            FPrincipale.Illuminant = MemoireIlluminant;
+            FPrincipale.Observateur = MemoireObservateur;
+            this.Dispose();
+            this.Close();
+        }
+
+        /******************************************************************
+                Simple Vitrage
+         * ****************************************************************/
+        private void buttonVitrage1AjoutSubstrat_Click(object sender, EventArgs e)
+        {
+            // The chosen items are copied into an array before removal. Removing them while
+            // enumerating SelectedItems would change the collection being read. Items.Remove drops
+            // the first matching entry, so a name listed twice moves one copy per pass. The other
+            // move handlers below follow the same pattern.
+            int i;
+            string[] tab;
+
+            tab = new string[listBoxVitrage1Substrat.SelectedItems.Count];
+            listBoxVitrage1Substrat.SelectedItems.CopyTo(tab, 0);
+            listBoxVitrage1SubtratSelectionne.Items.AddRange(tab);
+            for (i = 0; i < tab.Length; i++)
+                listBoxVitrage1Substrat.Items.Remove(tab[i]);
+        }
+
+        /// <summary>
+        /// Every remaining item moves to the selected list, and the source list ends up empty.
+        /// </summary>
+        private void buttonVitrage1AjoutToutSubstrat_Click(object sender, EventArgs e)
+        {
+            int i;
+            string[] tab;
+
+            tab = new string[listBoxVitrage1Substrat.Items.Count];
+            listBoxVitrage1Substrat.Items.CopyTo(tab, 0);
+            listBoxVitrage1SubtratSelectionne.Items.AddRange(tab);
+            for (i = 0; i < tab.Length; i++)
+                listBoxVitrage1Substrat.Items.Remove(tab[i]);
+        }
+
+        private void buttonVitrage1RetireSubstrat_Click(object sender, EventArgs e)
+        {
+            int i;
+            string[] tab;
+
+            tab = new string[listBoxVitrage1SubtratSelectionne.SelectedItems.Count];
+            listBoxVitrage1SubtratSelectionne.SelectedItems.CopyTo(tab, 0);
+            listBoxVitrage1Substrat.Items.AddRange(tab);
+            for (i = 0; i < tab.Length; i++)
+                listBoxVitrage1SubtratSelectionne.Items.Remove(tab[i]);
+        }
+
+        private void buttonVitrage1RetireToutSubstrat_Click(object sender, EventArgs e)
+        {
+            int i;
+            string[] tab;
+
+            tab = new string[listBoxVitrage1SubtratSelectionne.Items.Count];
+            listBoxVitrage1SubtratSelectionne.Items.CopyTo(tab, 0);
+            listBoxVitrage1Substrat.Items.AddRange(tab);
+            for (i = 0; i < tab.Length; i++)
+                listBoxVitrage1SubtratSelectionne.Items.Remove(tab[i]);
+        }
+
+        private void buttonVitrage1AjoutCoucheFace1_Click(object sender, EventArgs e)
+        {
+            int i;
+            string[] tab;
+
+            tab = new string[listBoxVitrage1CoucheFace1.SelectedItems.Count];
+            listBoxVitrage1CoucheFace1.SelectedItems.CopyTo(tab, 0);
+            listBoxVitrage1CoucheFace1Selectionne.Items.AddRange(tab);
+            for (i = 0; i < tab.Length; i++)
+                listBoxVitrage1CoucheFace1.Items.Remove(tab[i]);
+        }
+
+        private void buttonVitrage1AjoutToutCoucheFace1_Click(object sender, EventArgs e)
+        {
+            int i;
+            string[] tab;
+
+            tab = new string[listBoxVitrage1CoucheFace1.Items.Count];
+            listBoxVitrage1CoucheFace1.Items.CopyTo(tab, 0);
+            listBoxVitrage1CoucheFace1Selectionne.Items.AddRange(tab);
+            for (i = 0; i < tab.Length; i++)
+                listBoxVitrage1CoucheFace1.Items.Remove(tab[i]);
+        }
+
+        private void buttonVitrage1RetireCoucheFace1_Click(object sender, EventArgs e)
+        {
+            int i;
+            string[] tab;
+
+            tab = new string[listBoxVitrage1CoucheFace1Selectionne.SelectedItems.Count];
+            listBoxVitrage1CoucheFace1Selectionne.SelectedItems.CopyTo(tab, 0);
+            listBoxVitrage1CoucheFace1.Items.AddRange(tab);
+            for (i = 0; i < tab.Length; i++)
+                listBoxVitrage1CoucheFace1Selectionne.Items.Remove(tab[i]);
+        }
+
+        private void buttonVitrage1RetireToutCoucheFace1_Click(object sender, EventArgs e)
+        {
+            int i;
+            string[] tab;
+
+            tab = new string[listBoxVitrage1CoucheFace1Selectionne.Items.Count];
+            listBoxVitrage1CoucheFace1Selectionne.Items.CopyTo(tab, 0);
+            listBoxVitrage1CoucheFace1.Items.AddRange(tab);
+            for (i = 0; i < tab.Length; i++)
+                listBoxVitrage1CoucheFace1Selectionne.Items.Remove(tab[i]);
+        }
+
+        private void buttonVitrage1AjoutCoucheFace2_Click(object sender, EventArgs e)
+        {
+            int i;
+            string[] tab;
+
+            tab = new string[listBoxVitrage1CoucheFace2.SelectedItems.Count];
+            listBoxVitrage1CoucheFace2.SelectedItems.CopyTo(tab, 0);
+            listBoxVitrage1CoucheFace2Selectionne.Items.AddRange(tab);
+            for (i = 0; i < tab.Length; i++)
+                listBoxVitrage1CoucheFace2.Items.Remove(tab[i]);
+        }
+
+        private void buttonVitrage1AjoutToutCoucheFace2_Click(object sender, EventArgs e)
+        {
+            int i;
+            string[] tab;
+
+            tab = new string[listBoxVitrage1CoucheFace2.Items.Count];
+            listBoxVitrage1CoucheFace2.Items.CopyTo(tab, 0);
+            listBoxVitrage1CoucheFace2Selectionne.Items.AddRange(tab);
+            for (i = 0; i < tab.Length; i++)
+                listBoxVitrage1CoucheFace2.Items.Remove(tab[i]);
+        }
+
+        private void buttonVitrage1RetireCoucheFace2_Click(object sender, EventArgs e)
+        {
+            int i;
+            string[] tab;
+
+            tab = new string[listBoxVitrage1CoucheFace2Selectionne.SelectedItems.Count];
+            listBoxVitrage1CoucheFace2Selectionne.SelectedItems.CopyTo(tab, 0);
+            listBoxVitrage1CoucheFace2.Items.AddRange(tab);
+            for (i = 0; i < tab.Length; i++)
+                listBoxVitrage1CoucheFace2Selectionne.Items.Remove(tab[i]);
+        }
+
+        private void buttonVitrage1RetireToutCoucheFace2_Click(object sender, EventArgs e)
+        {
+            int i;
+            string[] tab;
+
+            tab = new string[listBoxVitrage1CoucheFace2Selectionne.Items.Count];
+            listBoxVitrage1CoucheFace2Selectionne.Items.CopyTo(tab, 0);
+            listBoxVitrage1CoucheFace2.Items.AddRange(tab);
+            for (i = 0; i < tab.Length; i++)
+                listBoxVitrage1CoucheFace2Selectionne.Items.Remove(tab[i]);
+        }
+
+        /// <summary>
+        /// Tick every simple-glazing thickness from 2 to 19 mm. Unticking is left to the user.
+        /// </summary>
+        private void buttonVitrage1SelectionEpaisseurSimple_Click(object sender, EventArgs e)
+        {
+            checkBoxVitrage1Simple2mm.Checked = true;
+            checkBoxVitrage1Simple3mm.Checked = true;
+            checkBoxVitrage1Simple4mm.Checked = true;
+            checkBoxVitrage1Simple5mm.Checked = true;
+            checkBoxVitrage1Simple6mm.Checked = true;
+            checkBoxVitrage1Simple8mm.Checked = true;
+            checkBoxVitrage1Simple10mm.Checked = true;
+            checkBoxVitrage1Simple12mm.Checked = true;
+            checkBoxVitrage1Simple15mm.Checked = true;
+            checkBoxVitrage1Simple19mm.Checked = true;
+        }
+
+        /*
+        * lancement du calcul en simple vitrage
+        */
+        private void buttonCalculerVitrage1Simple_Click(object sender, EventArgs e)
+        {
+            // Reset the cancel flag and all counters so a second run does not carry values over
+            // from the first.
+            Cancel = false;
+            Nb_actuel_sous_partie = Nb_total_sous_partie = Nb_actuel_calcul = Nb_total_calculs = 0;
+            
+
+            // Stop here when the selections cannot be collected. No worker starts and no waiting
+            // window opens.
+            if (Recuperation_des_elements_vitrage1_Simple() != true) return;
+
+            Nb_total_calculs = Calcul_nombre_total_de_calculs_en_simple_vitrage(Substrat, EpaisseurSimple, Couche1, Couche1Prim, Film,
+                Ep_Films, EpaisseurSymetrique, EpaisseurAsymetrique1, EpaisseurFeuilletePerso1, EpaisseurFeuilletePerso2);
+
+            // Start the worker before showing the modal waiting window. ShowDialog blocks this
+            // handler until that window closes, while progress events still reach it through the
+            // message loop.
+            backgroundWorkerCalculVitrage1.RunWorkerAsync();
+            Cursor.Current = Cursors.WaitCursor;
+
+            attente = new Form_attente_Vitrage_Decision(this);
+            attente.ShowDialog(this);            
+        }
+
+        private void backgroundWorkerCalculVitrage1_DoWork(object sender, DoWorkEventArgs e)
+        {
+            // Keep the worker so ProgressChanged can request cancellation on it.
+            worker = sender as BackgroundWorker;
+            Calcul_vitrage_monolithique(e);
+        }
+
+        private void backgroundWorkerCalculVitrage1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            // The label shows the cancellation text only for a cancelled run. In either case the
+            // marquee stops and the close button is enabled.
+            if (e.Cancelled)
+                attente.labelInfo.Text = annulation;
+            attente.toolStripProgressBar1.MarqueeAnimationSpeed = 0;
+            attente.buttonFermer.Enabled = true;
+            Cursor.Current = Cursors.Default;
+        }
+
+        private void backgroundWorkerCalculVitrage1_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            // Cancellation is requested only when a progress report arrives. A run that sends no
+            // further reports keeps going until the next one.
+            if (Cancel)
+                worker.CancelAsync();
+            // UserState names the target, and ProgressPercentage carries a raw value rather than a
+            // percentage: a phase code for "info", a count for "total" and "partiel", or a new
+            // maximum for the "nv" keys.
+            switch (e.UserState.ToString())
+            {
+                case info:
+                    // Phase codes with no case here leave the label unchanged.
+                    switch (e.ProgressPercentage)
+                    {
+                        case Simple_vitrage: attente.labelInfo.Text = "Simple vitrage"; break;
+                        case CoucheFace1: attente.labelInfo.Text = "Couche face 1"; break;
+                        case CoucheFace2: attente.labelInfo.Text = "Couche face 2"; break;
+                        case CoucheFace1et2: attente.labelInfo.Text = "Couche face 1 et 2"; break;
+                        case Feuillete: attente.labelInfo.Text = "Feuilleté"; break;
+                        case FeuilleteCouche: attente.labelInfo.Text = "Feuilleté avec couche(s)"; break;
+                    }
+                    break;
+                case total:
+                    attente.labelNbCalculsEnCours.Text = e.ProgressPercentage.ToString();
+                    // ProgressBar throws when Value exceeds Maximum, so "nv total" has to be
+                    // reported before any "total" value above the initial maximum.
+                    attente.progressBarTotal.Value = e.ProgressPercentage;
+                    break;
+                case partiel:
+                    attente.progressBarPartiel.Value = e.ProgressPercentage;
+                    break;
+                case nvtotal:
+                    attente.labelNbCalculsTotal.Text = e.ProgressPercentage.ToString();
+                    // The new maximum is shown as the total number of calculations next to the
+                    // bar.
+                    attente.progressBarTotal.Maximum = e.ProgressPercentage;
+                    break;
+                case nvpartiel:
+                    // Same rule as the total bar. "nv partiel" must come before the "partiel"
+                    // values it bounds.
+                    attente.progressBarPartiel.Maximum = e.ProgressPercentage;
+                    break;
+            }
+        }
+
+        /*
+        * Simple vitrage
+        */
+        public int Calcul_nombre_total_de_calculs_en_simple_vitrage(string[] substrat, double[] epaisseur_simple, string[] couche1, string[] couche2, string[] film,
+            float[] nbfilm, double[] ep_symetrique, double[] ep_asymetrique, double[] ep_P1, double[] ep_P2)
+        {
+            // The first term counts uncoated glass, and the second counts every coating pair
+            // including "none" on a face. The -1 drops the uncoated/uncoated pair, which is
+            // already counted. Example: 2 substrates, 3 thicknesses, 2 face-1 and 1 face-2
+            // coatings give 6 + 6 × (3 × 2 − 1) = 36. Empty coating arrays give just substrates ×
+            // thicknesses.
+            return (substrat.Length * epaisseur_simple.Length) +
+                (substrat.Length * epaisseur_simple.Length * ((couche1.Length + 1) * (couche2.Length + 1) - 1));
+        }
+            
+    }
+}

@@ -1,0 +1,15 @@
+namespace Calumen_II
+{
+    /// <summary>
+    /// Glass manufacturing or heat treatment type.
+    /// </summary>
+    enum TypeDeVerre
+    {
+        Float_Recuit,
+        Imprime,
+        Arme,
+        Durci,
+        Trempe,
+        Indetermine
+    }
+}

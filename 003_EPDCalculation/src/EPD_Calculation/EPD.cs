@@ -1,0 +1,12 @@
+namespace EPD_Calculation
+{
+    /// <summary>
+    /// Holds nothing beyond a parameterless constructor.
+    /// </summary>
+    public class EPD
+    {
+        public EPD()
+        {
+        }
+    }
+}
