@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Resources;
-using bb_epd_calculation;
 
 
 namespace Calumen_II

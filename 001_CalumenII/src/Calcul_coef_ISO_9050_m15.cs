@@ -1,4 +1,3 @@
-using match;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 

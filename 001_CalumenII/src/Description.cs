@@ -1,3 +1,4 @@
+using Calumen_II.Utilities.Data;
 using System;
 using System.IO;
 using System.Drawing;

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Sonnetmaster_DLL;
-using Calumen_II.Utilities.Directories;
 
 
 namespace Calumen_II

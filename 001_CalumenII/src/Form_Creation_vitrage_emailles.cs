@@ -1,4 +1,3 @@
-using SpectralICT.ElementFiles;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -7,7 +7,6 @@ using System.Collections;
 using System.Resources;
 using NPOI.SS.Util;
 using NPOI.HSSF.Util;
-using db = Db_EPD.Database;
 
 namespace Calumen_II {
     public partial class Form_Disponibilite_couche : System.Windows.Forms.Form {

@@ -1,3 +1,4 @@
+using test;
 #region
 
 using System;

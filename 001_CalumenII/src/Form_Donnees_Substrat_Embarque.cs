@@ -1,8 +1,6 @@
-using Sonnetmaster_DLL;
 using System;
 using System.Windows.Forms;
 using System.Globalization;
-using Calumen_II.Utilities.Directories;
 
 namespace Calumen_II
 {

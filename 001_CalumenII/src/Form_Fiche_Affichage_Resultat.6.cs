@@ -3,14 +3,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using Calumen_II.Presentations;
 using System.Xml.Serialization;
 using System.Security.Cryptography;
 
-using Calumen_II.Resultat;
-using Calumen_II.Entrees;
 
-using Core;
 using Db_EPD;
 using Infragistics.Win.UltraWinChart;
 using PdfSharp.Drawing;
@@ -20,15 +16,11 @@ using NPOI.XSSF.UserModel;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.Util;
 using NPOI.SS.UserModel;
-using Calumen_II.System_pack;
-using Calumen_II.Tools;
-using Calumen_II.Code_liés_BDD;
 
 namespace Calumen_II
 {
 	public partial class Form_Fiche_Affichage_Resultat : Form
 	{
-        private IContainer components;
 
         private void buttonSauvegarder_Click(object sender, EventArgs e)
         {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Resources;
 using System.Security.Cryptography;
-using Epd;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 

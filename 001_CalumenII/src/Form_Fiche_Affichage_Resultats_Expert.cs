@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinChart;
 using Microsoft.Win32;
 using System.ComponentModel;
-using db_organisations;
 using EPD_Calculation;
 using Db_EPD;
 

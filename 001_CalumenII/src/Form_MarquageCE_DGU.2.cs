@@ -4,7 +4,6 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using System.Collections.Generic;
 
-using DatabaseTransactions;
 using EPD_Calculation;
 using NPOI.HSSF.Util;
 using NPOI.HSSF.UserModel;
@@ -13,7 +12,6 @@ using PdfSharp.Drawing;
 using PdfSharp.Drawing.BarCodes;
 using PdfSharp.Pdf;
 
-using ExcelTransactions;
 
 namespace Calumen_II
 {

@@ -9,14 +9,11 @@ using NPOI.SS.UserModel;
 using NPOI.HSSF.Util;
 using NPOI.POIFS.FileSystem;
 using Calumen_II;
-using EPD_code;
-using Db_EPD_Management;
 
 namespace Calumen_II
 {
     public partial class Form_MarquageCE_mono : Form
     {
-        private IContainer components = null;
         /*******************************************/
         // **** Partie sur les simple vitrages **** //
         /*******************************************/

@@ -1,3 +1,4 @@
+using test;
 #region using
 
 using System;
@@ -6,7 +7,6 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 
 
-using Log_debug;
 
 using Infragistics.Win.UltraWinChart;
 using System.Xml.Serialization;
@@ -14,7 +14,6 @@ using System.Xml.Serialization;
 using Calumen_II;
 using Calumen_II.Properties;
 
-using db;
 
 
 #endregion

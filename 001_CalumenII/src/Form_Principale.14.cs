@@ -1,10 +1,10 @@
+using test;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Resources;
 using System.Windows.Forms;
-using Calumen_II.Information;
 
 namespace Calumen_II
 {

@@ -1,8 +1,8 @@
+using test;
 using System;
 using System.Collections;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using ExtendedCrystal.Utilis;
 using Infragistics.Win.UltraWinChart;
 
 namespace Calumen_II

@@ -1,3 +1,4 @@
+using test;
 using System;
 using System.IO;
 using System.Data;
@@ -5,7 +6,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Data.OleDb;
 using System.Resources;
-using Db_EPD.sggdb;
 using Db_EPD;
 
 namespace Calumen_II

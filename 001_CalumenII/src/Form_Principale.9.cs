@@ -1,3 +1,4 @@
+using test;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -6,7 +7,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
-using OleDb_SQL_BdD;
 using Calumen_II.Properties;
 
 namespace Calumen_II

@@ -1,3 +1,4 @@
+using test;
 using System;
 using System.Data;
 using System.Windows.Forms;

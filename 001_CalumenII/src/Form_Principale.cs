@@ -10,19 +10,6 @@ using Microsoft.Win32;
 
 namespace Calumen_II
 {
-    #region Delegates
-
-
-    /// <summary>
-    /// Returns a bool so the caller can learn whether the close went ahead; it is the type of the
-    /// _closeDelegate field.
-    /// </summary>
-    public delegate bool CloseDelegate();
-    /// <summary>
-    /// Same bool-returning shape as CloseDelegate; it is the type of the _restartDelagate field.
-    /// </summary>
-    public delegate bool RestartDelegate();
-    #endregion
 
     public partial class Form_Principale : Form
     {

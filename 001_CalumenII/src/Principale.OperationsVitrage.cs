@@ -1,3 +1,4 @@
+using Verre = Calumen_II;
 using System;
 using System.Windows.Forms;
 

@@ -5,7 +5,6 @@ using PdfSharp.Drawing;
 using PdfSharp.Drawing.Layout;
 using PdfSharp.Pdf;
 using Calumen_II.Properties;
-using Db_Calumen_II;
 using System.Windows.Forms;
 
 namespace Calumen_II

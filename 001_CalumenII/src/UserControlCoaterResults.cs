@@ -20,7 +20,7 @@ namespace Calumen_II
         /// transmission, R1 for outside reflection and R2 for inside reflection. The index must be
         /// valid in all three Resultats lists.
         /// </summary>
-        public UserControlCoaterResults(CG2.Optics.ILLUMINANT Illuminant, int Observateur, int index, PE T, PE R1, PE R2)
+        public UserControlCoaterResults(ILLUMINANT Illuminant, int Observateur, int index, PE T, PE R1, PE R2)
         {
             InitializeComponent();
             Chargement_des_labels();
@@ -28,15 +28,15 @@ namespace Calumen_II
             string IlluminantName = "";
             switch (Illuminant)
             {
-                case CG2.Optics.ILLUMINANT.ILLUMINANTA: IlluminantName = "A"; break;
-                case CG2.Optics.ILLUMINANT.ILLUMINANTD65: IlluminantName = "D65"; break;
+                case ILLUMINANT.ILLUMINANTA: IlluminantName = "A"; break;
+                case ILLUMINANT.ILLUMINANTD65: IlluminantName = "D65"; break;
                 // Kappa shows two decimals everywhere instead of the default one, and it drops the
                 // extra digits that other modes append for x, y, g, SC, TTS and Ug.
-                case CG2.Optics.ILLUMINANT.KAPPA: IlluminantName = "Kappa"; Coef_ponderation = "0.00"; break;
+                case ILLUMINANT.KAPPA: IlluminantName = "Kappa"; Coef_ponderation = "0.00"; break;
             }
 
             int nbLame = 0;
-            EPD_Calculation.Facteurs_thermiques.Determination_du_nombre_de_lame_de_gaz(T.Resultats[index].Assemblage, out nbLame);
+            Facteurs_thermiques.Determination_du_nombre_de_lame_de_gaz(T.Resultats[index].Assemblage, out nbLame);
             // When the assembly has no gas gap, the reflection headers are renamed glass side and
             // coating side. This must follow Chargement_des_labels, which sets the generic
             // headers.
@@ -46,14 +46,14 @@ namespace Calumen_II
                 labelRI.Text = Properties.Resources.lbl_ReflexionCoteCouche;
             }
             
-            CG2.Optics.Colorimetrie colorimetrieT;
-            CG2.Optics.Colorimetrie colorimetrieR1;
-            CG2.Optics.Colorimetrie colorimetrieR2;
+            Colorimetrie colorimetrieT;
+            Colorimetrie colorimetrieR1;
+            Colorimetrie colorimetrieR2;
             ResultatsEnergetique TEresult;
             ResultatsEnergetique REresult;
             ResultatsEnergetique RIresult;
             string normeFacteurEnergetique;
-            if (Illuminant != CG2.Optics.ILLUMINANT.KAPPA)
+            if (Illuminant != ILLUMINANT.KAPPA)
             {
                 colorimetrieT = SelectionColorimetrie(T.Resultats[index], Observateur, Illuminant);
                 colorimetrieR1 = SelectionColorimetrie(R1.Resultats[index], Observateur, Illuminant);
@@ -68,9 +68,9 @@ namespace Calumen_II
                 // Kappa mode always takes colour coordinates from the 10° observer under D65,
                 // whatever Observateur was passed, yet the group title at line 67 still shows the
                 // Observateur argument.
-                colorimetrieT = SelectionColorimetrie(T.Resultats[index], 10, CG2.Optics.ILLUMINANT.ILLUMINANTD65);
-                colorimetrieR1 = SelectionColorimetrie(R1.Resultats[index], 10, CG2.Optics.ILLUMINANT.ILLUMINANTD65);
-                colorimetrieR2 = SelectionColorimetrie(R2.Resultats[index], 10, CG2.Optics.ILLUMINANT.ILLUMINANTD65);
+                colorimetrieT = SelectionColorimetrie(T.Resultats[index], 10, ILLUMINANT.ILLUMINANTD65);
+                colorimetrieR1 = SelectionColorimetrie(R1.Resultats[index], 10, ILLUMINANT.ILLUMINANTD65);
+                colorimetrieR2 = SelectionColorimetrie(R2.Resultats[index], 10, ILLUMINANT.ILLUMINANTD65);
                 TEresult = T.Resultats[index].m1_5;
                 REresult = R1.Resultats[index].m1_5;
                 RIresult = R2.Resultats[index].m1_5;
@@ -84,7 +84,7 @@ namespace Calumen_II
             LtextBoxTFacteursLumineux.Text = colorimetrieT.L.ToString(Coef_ponderation);
             atextBoxTFacteursLumineux.Text = colorimetrieT.a.ToString(Coef_ponderation);
             btextBoxTFacteursLumineux.Text = colorimetrieT.b.ToString(Coef_ponderation);
-            if (Illuminant != CG2.Optics.ILLUMINANT.KAPPA)
+            if (Illuminant != ILLUMINANT.KAPPA)
             {
                 // Chromaticity gets three more decimals than Y, L*, a* and b*: with the default
                 // "0.0" the pattern is "0.0000", so 0.31274 shows as "0.3127".
@@ -101,7 +101,7 @@ namespace Calumen_II
             LtextBoxREFacteursLumineux.Text = colorimetrieR1.L.ToString(Coef_ponderation);
             atextBoxREFacteursLumineux.Text = colorimetrieR1.a.ToString(Coef_ponderation);
             btextBoxREFacteursLumineux.Text = colorimetrieR1.b.ToString(Coef_ponderation);
-            if (Illuminant != CG2.Optics.ILLUMINANT.KAPPA)
+            if (Illuminant != ILLUMINANT.KAPPA)
             {
                 xtextBoxREFacteursLumineux.Text = colorimetrieR1.x.ToString(Coef_ponderation + "000");
                 ytextBoxREFacteursLumineux.Text = colorimetrieR1.y.ToString(Coef_ponderation + "000");
@@ -116,7 +116,7 @@ namespace Calumen_II
             LtextBoxRIFacteursLumineux.Text = colorimetrieR2.L.ToString(Coef_ponderation);
             atextBoxRIFacteursLumineux.Text = colorimetrieR2.a.ToString(Coef_ponderation);
             btextBoxRIFacteursLumineux.Text = colorimetrieR2.b.ToString(Coef_ponderation);
-            if (Illuminant != CG2.Optics.ILLUMINANT.KAPPA)
+            if (Illuminant != ILLUMINANT.KAPPA)
             {
                 xtextBoxRIFacteursLumineux.Text = colorimetrieR2.x.ToString(Coef_ponderation + "000");
                 ytextBoxRIFacteursLumineux.Text = colorimetrieR2.y.ToString(Coef_ponderation + "000");
@@ -126,14 +126,14 @@ namespace Calumen_II
                 xtextBoxRIFacteursLumineux.Text = colorimetrieR2.x.ToString(Coef_ponderation);
                 ytextBoxRIFacteursLumineux.Text = colorimetrieR2.y.ToString(Coef_ponderation);
             }
-            if (Illuminant == CG2.Optics.ILLUMINANT.KAPPA)
+            if (Illuminant == ILLUMINANT.KAPPA)
             {
                 // Kappa mode overwrites only the TL, RLe and RLi boxes with Y under illuminant A
                 // and the 2° observer; L*, a*, b*, x and y stay at D65 10°. This block must run
                 // after the D65 fill above or its values would be replaced.
-                colorimetrieT = SelectionColorimetrie(T.Resultats[index], 2, CG2.Optics.ILLUMINANT.ILLUMINANTA);
-                colorimetrieR1 = SelectionColorimetrie(R1.Resultats[index], 2, CG2.Optics.ILLUMINANT.ILLUMINANTA);
-                colorimetrieR2 = SelectionColorimetrie(R2.Resultats[index], 2, CG2.Optics.ILLUMINANT.ILLUMINANTA);
+                colorimetrieT = SelectionColorimetrie(T.Resultats[index], 2, ILLUMINANT.ILLUMINANTA);
+                colorimetrieR1 = SelectionColorimetrie(R1.Resultats[index], 2, ILLUMINANT.ILLUMINANTA);
+                colorimetrieR2 = SelectionColorimetrie(R2.Resultats[index], 2, ILLUMINANT.ILLUMINANTA);
                 TltextBoxTFacteursLumineux.Text = colorimetrieT.Y.ToString(Coef_ponderation);
                 RlexttextBoxREFacteursLumineux.Text = colorimetrieR1.Y.ToString(Coef_ponderation);
                 RlinttextBoxRIFacteursLumineux.Text = colorimetrieR2.Y.ToString(Coef_ponderation);
@@ -153,7 +153,7 @@ namespace Calumen_II
             RitextBoxRiFactEnergetiqueIso.Text = (100 * RIresult.f_energie).ToString(Coef_ponderation);
 
             gpbxFacteurSolaire.Text = gpbxFacteurSolaire.Text + " (" + normeFacteurEnergetique + ") :";
-            if (Illuminant != CG2.Optics.ILLUMINANT.KAPPA)
+            if (Illuminant != ILLUMINANT.KAPPA)
             {
                 // g, SC and TTS are not scaled; with the default "0.0" the pattern "0.000" shows
                 // 0.6123 as "0.612".
@@ -179,7 +179,7 @@ namespace Calumen_II
             // double.MinValue marks an Ug that was not computed, and the box then shows "n/a".
             if (T.Resultats[index].Ug != double.MinValue)
             {
-                if (Illuminant != CG2.Optics.ILLUMINANT.KAPPA)
+                if (Illuminant != ILLUMINANT.KAPPA)
                     txbxUg.Text = T.Resultats[index].Ug.ToString(Coef_ponderation + "0");
                 else
                     txbxUg.Text = T.Resultats[index].Ug.ToString(Coef_ponderation);
@@ -195,9 +195,9 @@ namespace Calumen_II
         /// Only observers 2 and 10 are mapped; any other value returns a newly constructed
         /// Colorimetrie.
         /// </summary>
-        private CG2.Optics.Colorimetrie SelectionColorimetrie(FloatResults Results, int Observateur, CG2.Optics.ILLUMINANT Illuminant)
+        private Colorimetrie SelectionColorimetrie(FloatResults Results, int Observateur, ILLUMINANT Illuminant)
         {
-            var colorimetrie = new CG2.Optics.Colorimetrie();
+            var colorimetrie = new Colorimetrie();
             switch (Observateur)
             {
                 case 2:
@@ -217,17 +217,17 @@ namespace Calumen_II
         /// <summary>
         /// Every illuminant other than A, including Kappa, falls back to the D65 data.
         /// </summary>
-        private CG2.Optics.Colorimetrie SelectionIlluminant(FloatResults.OBSERVATEUR Results, CG2.Optics.ILLUMINANT Illuminant)
+        private Colorimetrie SelectionIlluminant(FloatResults.OBSERVATEUR Results, ILLUMINANT Illuminant)
         {
-            CG2.Optics.Colorimetrie result;
+            Colorimetrie result;
             switch (Illuminant)
             {
-                case CG2.Optics.ILLUMINANT.ILLUMINANTA:
+                case ILLUMINANT.ILLUMINANTA:
                     {
                         result = Results.DataA;
                         break;
                     }
-                case CG2.Optics.ILLUMINANT.ILLUMINANTD65:
+                case ILLUMINANT.ILLUMINANTD65:
                     {
                         result = Results.DataD65;
                         break;

@@ -1,3 +1,4 @@
+using Calumen_II.Utilities.Data;
 using System;
 using System.Linq;
 using System.Data;

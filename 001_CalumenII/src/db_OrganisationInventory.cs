@@ -1,3 +1,4 @@
+using test;
 using System;
 using System.Collections;
 using System.Data;
