@@ -3592,6 +3592,15 @@ namespace Calumen_II.Properties {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to the company name.
+        /// </summary>
+        internal static string lbl_StRalvebexGlass {
+            get {
+                return ResourceManager.GetString("lbl_StRalvebexGlass", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Substrat.
         /// </summary>
         internal static string lbl_Substrat {
