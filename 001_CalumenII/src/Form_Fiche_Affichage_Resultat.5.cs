@@ -6,6 +6,7 @@ using PdfSharp;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
 using PdfSharp.Drawing;
+using XFontStyle = PdfSharp.Drawing.XFontStyleEx;
 
 namespace Calumen_II
 {
@@ -64,7 +65,7 @@ namespace Calumen_II
             int logo_0 = (int)(0.6 * width_page / 100);
 
             XPen pen = new XPen(XColors.Gray, 0.5);
-            XBrush brush = System.Drawing.Brushes.White;
+            XBrush brush = XBrushes.White;
             XBrush fond_des_libellés = XBrushes.Black;
 
             float taille;

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization;
 using PdfSharp.Drawing;
+using XFontStyle = PdfSharp.Drawing.XFontStyleEx;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.Advanced;
 using Infragistics.Win.UltraWinChart;
@@ -53,7 +54,7 @@ namespace Calumen_II
 
             XPen CadrePen = new XPen(XColors.Gray, 0.5);
 
-            XBrush White = Brushes.White;
+            XBrush White = XBrushes.White;
             XBrush Black = XBrushes.Black;
             float taille_police = 0;
 

@@ -703,7 +703,7 @@ namespace Calumen_II
             FPrincipale.Effacement_assemblage_et_affichage();
             Calcul_vitrage1_feuillete_avec_couches(e);
             // The results store is updated only after both parts have returned.
-            Calumen_II.Requete.Update_back_office_mono_feuillete();
+            Requete.Update_back_office_mono_feuillete();
         }
 
     }

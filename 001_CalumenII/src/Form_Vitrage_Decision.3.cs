@@ -784,7 +784,7 @@ namespace Calumen_II
             {
                 if (FPrincipale.Assemblage[n].Element_Affiche)
                 {
-                    IRow Row = ws.CreateRow(Cellule_suivante);
+                    IRow Row = ws.GetRow(Cellule_suivante);
                     Row.CreateCell(description).SetCellValue(FPrincipale.Assemblage[n].NomElement);
                     description += 1;
                     if (n == 3)

@@ -159,6 +159,7 @@ namespace Calumen_II
             try{
                 Ouverture_fichier_excel();
                 Recherche_ligne_suivante();
+                OuvertureFichier = true;
             }
             catch{
             }
@@ -168,6 +169,10 @@ namespace Calumen_II
         {
             try
             {
+                // The chosen workbook is read first; a missing file starts from an empty workbook.
+                if (System.IO.File.Exists(FichierExcel))
+                    using (FileStream lecture = new FileStream(FichierExcel, FileMode.Open, FileAccess.Read)) wb = new HSSFWorkbook(lecture);
+                else wb = new HSSFWorkbook();
                 // A missing file is created by writing the current workbook to it, so later saves
                 // have a path to overwrite.
                 if (!System.IO.File.Exists(FichierExcel))

@@ -906,19 +906,19 @@ namespace Calumen_II
               // width_std is a double but is cut to an integer, keeping widths in whole PDF units.
               width_std = (int)(epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[0].Couleur)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[0].Couleur.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               origin = (int)(origin + epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               break;
             case 1:
               width_std = (int)(Assemblage[1].Epaisseur * ep_voie_par_defaut / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[1].Couleur)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[1].Couleur.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               origin = (int)(origin + Assemblage[1].Epaisseur * ep_voie_par_defaut / mult);
               break;
             case 2:
               width_std = (int)(epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[2].Couleur)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[2].Couleur.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               // Slot 2 gets a second outline drawn straight on dc after drawRect.
               dc.DrawRectangle(myPen, rect1);
               origin = (int)(origin + epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
@@ -926,25 +926,25 @@ namespace Calumen_II
             case 3:
               width_std = (int)(ep_voie_par_defaut * Assemblage[3].Ep_Film / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[3].Couleur)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[3].Couleur.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               origin = (int)(origin + ep_voie_par_defaut * Assemblage[3].Ep_Film / mult);
               break;
             case 4:
               width_std = (int)(epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[4].Couleur)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[4].Couleur.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               origin = (int)(origin + epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               break;
             case 5:
               width_std = (int)(Assemblage[5].Epaisseur * ep_voie_par_defaut / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[5].Couleur)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[5].Couleur.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               origin = (int)(origin + Assemblage[5].Epaisseur * ep_voie_par_defaut / mult);
               break;
             case 6:
               width_std = (int)(epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[6].Couleur)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[6].Couleur.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               origin = (int)(origin + epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               break;
             case 7:
@@ -953,7 +953,7 @@ namespace Calumen_II
 
               // Slots 7, 15 and 23 get a WhiteSmoke fill and black top and bottom bands, as in the
               // GDI+ drawing.
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Color_Film)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Color_Film.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               rect1 = new XRect(origin, hauteur_element, width_std, foliage_height);
               pdf_draw.drawRect(rect1, "", new XSolidBrush(XColors.Black), myPen, mon, XBrushes.Black, true, false, false);
               rect1 = new XRect(origin, hauteur_element + rect.Height - foliage_height, width_std, foliage_height);
@@ -963,50 +963,50 @@ namespace Calumen_II
             case 8:
               width_std = (int)(epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[8].Couleur)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[8].Couleur.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               origin = (int)(origin + epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               break;
             case 9:
               width_std = (int)(Assemblage[9].Epaisseur * ep_voie_par_defaut / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[9].Couleur)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[9].Couleur.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               origin = (int)(origin + Assemblage[9].Epaisseur * ep_voie_par_defaut / mult);
               break;
             case 10:
               width_std = (int)(epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[10].Couleur)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[10].Couleur.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               origin = (int)(origin + epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               break;
             case 11:
               width_std = (int)(ep_voie_par_defaut * Assemblage[11].Ep_Film / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[11].Couleur)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[11].Couleur.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               origin = (int)(origin + ep_voie_par_defaut * Assemblage[11].Ep_Film / mult);
               break;
             case 12:
               width_std = (int)(epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[12].Couleur)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[12].Couleur.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               origin = (int)(origin + epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               break;
             case 13:
               width_std = (int)(Assemblage[13].Epaisseur * ep_voie_par_defaut / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[13].Couleur)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[13].Couleur.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               origin = (int)(origin + Assemblage[13].Epaisseur * ep_voie_par_defaut / mult);
               break;
             case 14:
               width_std = (int)(epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[14].Couleur)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[14].Couleur.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               origin = (int)(origin + epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               break;
             case 15:
               width_std = (int)(Assemblage[15].Epaisseur * ep_voie_par_defaut / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
 
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Color_Film)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Color_Film.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               rect1 = new XRect(origin, hauteur_element, width_std, foliage_height);
               pdf_draw.drawRect(rect1, "", new XSolidBrush(XColors.Black), myPen, mon, XBrushes.Black, true, false, false);
               rect1 = new XRect(origin, hauteur_element + rect.Height - foliage_height, width_std, foliage_height);
@@ -1016,50 +1016,50 @@ namespace Calumen_II
             case 16:
               width_std = (int)(epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[16].Couleur)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[16].Couleur.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               origin = (int)(origin + epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               break;
             case 17:
               width_std = (int)(Assemblage[17].Epaisseur * ep_voie_par_defaut / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[17].Couleur)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[17].Couleur.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               origin = (int)(origin + Assemblage[17].Epaisseur * ep_voie_par_defaut / mult);
               break;
             case 18:
               width_std = (int)(epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[18].Couleur)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[18].Couleur.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               origin = (int)(origin + epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               break;
             case 19:
               width_std = (int)(ep_voie_par_defaut * Assemblage[19].Ep_Film / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[19].Couleur)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[19].Couleur.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               origin = (int)(origin + ep_voie_par_defaut * Assemblage[19].Ep_Film / mult);
               break;
             case 20:
               width_std = (int)(epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[20].Couleur)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[20].Couleur.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               origin = (int)(origin + epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               break;
             case 21:
               width_std = (int)(Assemblage[21].Epaisseur * ep_voie_par_defaut / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[21].Couleur)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[21].Couleur.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               origin = (int)(origin + Assemblage[21].Epaisseur * ep_voie_par_defaut / mult);
               break;
             case 22:
               width_std = (int)(epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[22].Couleur)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[22].Couleur.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               origin = (int)(origin + epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               break;
             case 23:
               width_std = (int)(Assemblage[23].Epaisseur * ep_voie_par_defaut / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
 
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Color_Film)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Color_Film.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               rect1 = new XRect(origin, hauteur_element, width_std, foliage_height);
               pdf_draw.drawRect(rect1, "", new XSolidBrush(XColors.Black), myPen, mon, XBrushes.Black, true, false, false);
               rect1 = new XRect(origin, hauteur_element + rect.Height - foliage_height, width_std, foliage_height);
@@ -1069,43 +1069,43 @@ namespace Calumen_II
             case 24:
               width_std = (int)(epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[24].Couleur)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[24].Couleur.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               origin = (int)(origin + epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               break;
             case 25:
               width_std = (int)(Assemblage[25].Epaisseur * ep_voie_par_defaut / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[25].Couleur)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[25].Couleur.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               origin = (int)(origin + Assemblage[25].Epaisseur * ep_voie_par_defaut / mult);
               break;
             case 26:
               width_std = (int)(epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[26].Couleur)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[26].Couleur.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               origin = (int)(origin + epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               break;
             case 27:
               width_std = (int)(ep_voie_par_defaut * Assemblage[27].Ep_Film / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[27].Couleur)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[27].Couleur.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               origin = (int)(origin + ep_voie_par_defaut * Assemblage[27].Ep_Film / mult);
               break;
             case 28:
               width_std = (int)(epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[28].Couleur)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[28].Couleur.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               origin = (int)(origin + epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               break;
             case 29:
               width_std = (int)(Assemblage[29].Epaisseur * ep_voie_par_defaut / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[29].Couleur)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[29].Couleur.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               origin = (int)(origin + Assemblage[29].Epaisseur * ep_voie_par_defaut / mult);
               break;
             case 30:
               width_std = (int)(epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               rect1 = new XRect(origin, hauteur_element, width_std, height_std);
-              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[30].Couleur)), myPen, mon, XBrushes.Black, true, false, false);
+              pdf_draw.drawRect(rect1, "", new XSolidBrush(XColor.FromArgb(Assemblage[30].Couleur.ToArgb())), myPen, mon, XBrushes.Black, true, false, false);
               origin = (int)(origin + epaisseur_couche_par_defaut * ep_voie_par_defaut / mult);
               break;
 
@@ -1310,7 +1310,7 @@ namespace Calumen_II
             try
             {
               rect_col = new XRect(rect.Location.X + width_col * (i), rect.Location.Y, width_col, height_line);
-              pdf_draw.drawRect(rect_col, tableau.Columns[i].HeaderText, new XSolidBrush(XColor.FromArgb(tableau.ColumnHeadersDefaultCellStyle.BackColor)), Pentableau, fonttableau, System.Drawing.Brushes.Black, true, true, false);
+              pdf_draw.drawRect(rect_col, tableau.Columns[i].HeaderText, new XSolidBrush(XColor.FromArgb(tableau.ColumnHeadersDefaultCellStyle.BackColor.ToArgb())), Pentableau, fonttableau, XBrushes.Black, true, true, false);
             }
             catch
             {
@@ -1331,8 +1331,8 @@ namespace Calumen_II
               // A null cell value is drawn as an empty cell with its fill and border, instead of
               // being dropped by an exception.
               if (tableau[i, k].Value != null)
-                pdf_draw.drawRect(rect_col, tableau[i, k].Value.ToString(), new XSolidBrush(XColor.FromArgb(tableau[i, k].Style.BackColor)), Pentableau, fonttableau, System.Drawing.Brushes.Black, true, true, false);
-              else pdf_draw.drawRect(rect_col, "", new XSolidBrush(XColor.FromArgb(tableau[i, k].Style.BackColor)), Pentableau, fonttableau, System.Drawing.Brushes.Black, true, true, false);
+                pdf_draw.drawRect(rect_col, tableau[i, k].Value.ToString(), new XSolidBrush(XColor.FromArgb(tableau[i, k].Style.BackColor.ToArgb())), Pentableau, fonttableau, XBrushes.Black, true, true, false);
+              else pdf_draw.drawRect(rect_col, "", new XSolidBrush(XColor.FromArgb(tableau[i, k].Style.BackColor.ToArgb())), Pentableau, fonttableau, XBrushes.Black, true, true, false);
 
             }
             catch

@@ -29,6 +29,7 @@ namespace Calumen_II
 
         public PDF_DrawFunctions(XGraphics g)
         {
+            PolicesPdf.Enregistrer();
             this.g = g;
             formatLeft = new XStringFormat();
             formatLeft.LineAlignment = XLineAlignment.Center;

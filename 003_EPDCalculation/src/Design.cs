@@ -6,6 +6,7 @@ using PdfSharp;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
 using PdfSharp.Drawing;
+using XFontStyle = PdfSharp.Drawing.XFontStyleEx;
 using PdfSharp.Drawing.Layout;
 using System.Windows.Forms;
 using System.IO;
@@ -253,9 +254,10 @@ internal partial class Design
         XGraphicsPath path = new XGraphicsPath();
         path.AddString(Texte, FontWatermark.FontFamily, XFontStyle.BoldItalic, FontWatermark.Size,
                new XPoint(((double)lastPage.Width - size.Width) / 2, ((double)lastPage.Height - size.Height) / 2), XStringFormats.Default);
-        // Alpha is 40 out of 255, so the page content stays visible under the outline and fill.
+        // Alpha is 40 out of 255, so the page content stays visible under the text. PDFsharp 6 adds no
+        // glyphs to a path (AddString), so the same text is drawn with the fill brush, centred where the path was.
         XPen pen = new XPen(DarkRedTransparent, 3); XBrush brush = new XSolidBrush(RedTransparent);
-        g.DrawPath(pen, brush, path);
+        g.DrawString(Texte, new XFont(FontWatermark.FontFamily.Name, FontWatermark.Size, XFontStyle.BoldItalic, options), brush, new XRect(new XPoint(((double)lastPage.Width - size.Width) / 2, ((double)lastPage.Height - size.Height) / 2), size), XStringFormats.Center);
         g.Restore();
     }
 

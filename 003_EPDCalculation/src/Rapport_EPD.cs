@@ -15,6 +15,7 @@ class Rapport_EPD
     public static void Generer_Document_EPD(string RepertoireData, EPD_Calculation.c_elements Elements)
     {
         //Creation de l'objet
+        PdfSharp.Drawing.PolicesPdf.Enregistrer();
         Design d = new Design($@"{RepertoireData}\Doc\EPD_NV.pdf");
 
         // The information page is written first. AddPAge then starts the page on which Donnees

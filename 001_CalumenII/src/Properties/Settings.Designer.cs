@@ -106,5 +106,15 @@ namespace Calumen_II.Properties {
                 this["Ashrae"] = value;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8731/WebSetupWebServiceCalumen/WebServiceCalumen.asmx")]
+        public string Calumen_II_WebServiceCalumen_WebServiceCalumen {
+            get {
+                return ((string)(this["Calumen_II_WebServiceCalumen_WebServiceCalumen"]));
+            }
+        }
     }
 }
