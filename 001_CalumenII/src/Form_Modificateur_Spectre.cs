@@ -367,13 +367,13 @@ namespace Calumen_II
             // ComboBox_Type_trempage.
             switch (Tableau_spectre.NvlBdD.Trempage)
             {
-                case TREMPE.TREMPE:
+                case TREMPE.Trempe:
                     comboBoxTrempage.SelectedItem = Properties.Resources.lbl_Trempe;
                     break;
-                case TREMPE.TREMPABLE:
+                case TREMPE.Trempable:
                     comboBoxTrempage.SelectedItem = Properties.Resources.lbl_Trempable;
                     break;
-                case TREMPE.NON_TREMPE:
+                case TREMPE.NonTrempable:
                     comboBoxTrempage.SelectedItem = Properties.Resources.lbl_NonTrempe;
                     break;
                 default:
@@ -1641,18 +1641,18 @@ namespace Calumen_II
             
             try
             {
-                // Trempage is reset to INDETERMINE first, so the empty entry or any unmatched text
+                // Trempage is reset to indetermine first, so the empty entry or any unmatched text
                 // is stored as not specified. A null selection throws here and is reported.
                 string selected = comboBoxTrempage.SelectedItem.ToString();
-                Tableau_spectre.NvlBdD.Trempage = TREMPE.INDETERMINE; //pas encore spécifié
+                Tableau_spectre.NvlBdD.Trempage = TREMPE.indetermine; //pas encore spécifié
                 if (selected == Properties.Resources.lbl_Trempe)
-                    Tableau_spectre.NvlBdD.Trempage = TREMPE.TREMPE; //trempe
+                    Tableau_spectre.NvlBdD.Trempage = TREMPE.Trempe; //trempe
 
                 if (selected == Properties.Resources.lbl_Trempable)
-                    Tableau_spectre.NvlBdD.Trempage = TREMPE.TREMPABLE; //trempable
+                    Tableau_spectre.NvlBdD.Trempage = TREMPE.Trempable; //trempable
 
                 if (selected == Properties.Resources.lbl_NonTrempe)
-                    Tableau_spectre.NvlBdD.Trempage = TREMPE.NON_TREMPE; //non trempable
+                    Tableau_spectre.NvlBdD.Trempage = TREMPE.NonTrempable; //non trempable
             }
             catch
             {

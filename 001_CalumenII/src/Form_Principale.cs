@@ -615,9 +615,9 @@ namespace Calumen_II
         private System.Windows.Forms.Panel panelEPD;
         private System.Windows.Forms.Button buttonEPD;
         /// <summary>
-        /// Starting VERSION value. It stays V2009 until something assigns another one.
+        /// Starting VERSION value. It stays INDETERMINE until something assigns another one.
         /// </summary>
-        private VERSION VERSION_DEPART = VERSION.V2009;
+        private VERSION VERSION_DEPART = VERSION.INDETERMINE;
         public string ConnectionString;
         public string ORGANISATION_CLIENT;
         public string PEL;

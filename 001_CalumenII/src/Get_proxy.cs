@@ -31,7 +31,7 @@ namespace Calumen_II
                 {
                     // Progress is always reported as 0; only the message matters.
                     if (worker != null) worker.ReportProgress(0, "Test connection of the service of updating");
-                    wc.OpenRead(URL);
+                    wc.OpenRead(URL).Close();
                 }
                 catch (WebException exception)
                 {
@@ -71,7 +71,7 @@ namespace Calumen_II
                     try
                     {
                         if (worker != null) worker.ReportProgress(0, "Test connection with the proxy for ther service of updating");
-                        wc.OpenRead(URL);
+                        wc.OpenRead(URL).Close();
                     }
                     catch (WebException exception)
                     {
@@ -92,7 +92,7 @@ namespace Calumen_II
                 {
                     // Here a failure never returns null, even a name resolution failure; the
                     // exception text is reported only when a response came back.
-                    wc.OpenRead(URL);
+                    wc.OpenRead(URL).Close();
                 }
                 catch (WebException exception)
                 {

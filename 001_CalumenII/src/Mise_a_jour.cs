@@ -163,7 +163,7 @@ namespace Calumen_II
         /// <param name="worker">Barre de progression.</param>
         public void Envoi_des_requetes_au_service_web(string dossier, System.ComponentModel.BackgroundWorker worker)
         {
-            ServiceWeb.Proxy = Get_proxy.Get(Mise_a_jour.Lien_Web, worker);
+            ServiceWeb.Proxy = Get_proxy.Get(ServiceWeb.Url, worker);
             ServiceWeb.Timeout = 5000;
             bool erreur = false;
             Dossier = dossier;
