@@ -569,7 +569,7 @@ namespace Calumen_II
                 try
                 {
                     fichier_lecture_valeur =
-                        new StreamReader(Assemblage[k2 * 8 + 7].NomduFichier.Replace("%", "").Replace("/", "_"));
+                        new StreamReader(Nom_fichier_gaz(Assemblage[k2 * 8 + 7].NomduFichier));
 
                     ro[k2] = (float)Convert.ToDouble(fichier_lecture_valeur.ReadLine().Replace(".", Culture.NumberFormat.NumberDecimalSeparator).Replace(",", Culture.NumberFormat.NumberDecimalSeparator));
                     mu[k2] = (float)Convert.ToDouble(fichier_lecture_valeur.ReadLine().Replace(".", Culture.NumberFormat.NumberDecimalSeparator).Replace(",", Culture.NumberFormat.NumberDecimalSeparator));
@@ -609,7 +609,7 @@ namespace Calumen_II
             try
             {
                 fichier_lecture_valeur =
-                    new StreamReader(NomFichiergaz.Replace("%", "").Replace("/", "_"));
+                    new StreamReader(Nom_fichier_gaz(NomFichiergaz));
 
                 for (int j = 0; j < 4; j++) fichier_lecture_valeur.ReadLine(); // On passe les 4 premieres lignes
 
@@ -1380,5 +1380,14 @@ namespace Calumen_II
         #endregion
 
 
+        /// <summary>
+        /// Gas file path: "%" and "/" are dropped from the gas file name only, never from the
+        /// folder (a Unix install folder is written with "/").
+        /// </summary>
+        internal static string Nom_fichier_gaz(string Chemin)
+        {
+            int debut = Chemin.LastIndexOf('\\') + 1;
+            return Chemin.Substring(0, debut) + Chemin.Substring(debut).Replace("%", "").Replace("/", "_");
+        }
     }
 }

@@ -271,7 +271,7 @@ namespace Calumen_II
 				{
 					// The file name is the gas element's name with "%" removed and "/" replaced by
 					// "_".
-					FichierLue = new System.IO.StreamReader(Assemblage[7 + (x * 8)].NomduFichier.Replace("%", "").Replace("/", "_"));
+					FichierLue = new System.IO.StreamReader(Facteurs_thermiques.Nom_fichier_gaz(Assemblage[7 + (x * 8)].NomduFichier));
 					// Both "." and "," are turned into the current culture's decimal separator, so
 					// files written with either separator parse. The line order is fixed: density,
 					// viscosity, conductivity, specific heat.
@@ -301,7 +301,7 @@ namespace Calumen_II
 			Code_GAZ = "";
 			try
 			{
-				FichierLue = new System.IO.StreamReader(NomFichiergaz.Replace("%", "").Replace("/", "_"));
+				FichierLue = new System.IO.StreamReader(Facteurs_thermiques.Nom_fichier_gaz(NomFichiergaz));
 				// The first four lines hold the physical properties, and the fifth line is the
 				// marking code.
 				for (int j = 0; j < 4; j++) FichierLue.ReadLine();

@@ -106,7 +106,7 @@ namespace Calumen_II
                 if (!Maj.ErreurConnexion) // Si résultat des requete web ok: Verif_mise_a_jour
                 {
                     worker.ReportProgress(0, "Verification of the version numbers");
-                    bool VerificationMiseAJOUR = Maj.Verification_mise_a_jour(Repertoires.Repertoire_Travail(), FPrincipale.Param_logiciel.VERSION, this.FPrincipale.ORGANISATION_CLIENT);
+                    bool VerificationMiseAJOUR = Maj.Verification_mise_a_jour(Repertoires.Repertoire_Travail(), (int)FPrincipale.Param_logiciel.VERSION, this.FPrincipale.ORGANISATION_CLIENT);
                     worker.ReportProgress(0, "End of verification");
                     if (VerificationMiseAJOUR)
                     {
@@ -165,7 +165,7 @@ namespace Calumen_II
             if (this.textBoxInfo.InvokeRequired)
             {
                 SetTextCallback d = new SetTextCallback(SetText);
-                this.Invoke(d, new object[] { text });
+                this.textBoxInfo.Invoke(d, new object[] { text });
             }
             else
             {
@@ -182,7 +182,7 @@ namespace Calumen_II
                 // Same marshalling as SetText, except the text is appended rather than replacing
                 // the contents.
                 SetTextCallback d = new SetTextCallback(AddText);
-                this.Invoke(d, new object[] { text });
+                this.textBoxInfo.Invoke(d, new object[] { text });
             }
             else
                 this.textBoxInfo.Text += text;
@@ -212,7 +212,7 @@ namespace Calumen_II
         /// <summary>
         /// Marshal an event to the splash screen to close itself
         /// </summary>
-        public void CloseSplashScreen()
+        public static void CloseSplashScreen()
         {
             try
             {
@@ -243,6 +243,7 @@ namespace Calumen_II
             System.Threading.Thread.CurrentThread.CurrentCulture = CultureLogiciel;
             _instance = new Form_Disclaimer(true, (Form_Principale)FP);
             _instance.ShowDialog();
+            _instance.Dispose();
         }
 
         /// <summary>
@@ -252,8 +253,9 @@ namespace Calumen_II
         {
             // Runs on the splash thread through Invoke. Closing ends ShowDialog and lets that
             // thread exit.
+            // Disposed by Show_Form_ThreadFunc once ShowDialog has returned: Mono's modal loop
+            // still reads the window handle after the close request.
             _instance.Close();
-            _instance.Dispose();
         }
 
 

@@ -84,6 +84,7 @@ namespace Calumen_II
             this.buttonValider.TabIndex = 7;
             this.buttonValider.Text = "Valider";
             this.buttonValider.UseVisualStyleBackColor = true;
+            this.buttonValider.DialogResult = System.Windows.Forms.DialogResult.OK;
             // 
             // labelInfo
             // 

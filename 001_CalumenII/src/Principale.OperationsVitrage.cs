@@ -14,10 +14,10 @@ namespace Calumen_II
         public void Calcul_du_vitrage_en_cours(bool MarquageCE, out bool erreur)
         {
             int NVar = 0;
-            double[] T = new double[NB_ELEMENTS];
-            double[] Rint = new double[NB_ELEMENTS];
-            double[] Rext = new double[NB_ELEMENTS];
-            Colorimetrie CouleurR1, CouleurR2, CouleurT;
+            T = new double[NB_ELEMENTS];
+            Rint = new double[NB_ELEMENTS];
+            Rext = new double[NB_ELEMENTS];
+            // T, Rext, Rint and the colours are the form's own fields, read by the result sheets, the spectrum screen and the exports.
             erreur = false;
 
             MatriceVitrageEquivalent = new Verre.Matrice();

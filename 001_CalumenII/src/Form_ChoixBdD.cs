@@ -1,0 +1,36 @@
+using System;
+using System.Windows.Forms;
+
+namespace Calumen_II
+{
+    /// <summary>
+    /// Choix de la base de données (organisation) au premier démarrage. Form_Principale remplit
+    /// comboBoxChoixBdD avec les organisations disponibles et lit ChoixBdD à la fermeture.
+    /// </summary>
+    public partial class Form_ChoixBdD : Form
+    {
+        /// <summary>
+        /// Nom de l'organisation choisie, lu par l'appelant après ShowDialog.
+        /// </summary>
+        public string ChoixBdD;
+
+        public Form_ChoixBdD()
+        {
+            InitializeComponent();
+            Chargement_des_labels();
+        }
+
+        private void Chargement_des_labels()
+        {
+            this.Text = Properties.Resources.lbl_ChoixBaseDeDonnees;
+            labelChoixBdD.Text = Properties.Resources.lbl_BaseDeDonnees + " :";
+            buttonValider.Text = Properties.Resources.lbl_Valider;
+        }
+
+        private void buttonValider_Click(object sender, EventArgs e)
+        {
+            ChoixBdD = Convert.ToString(comboBoxChoixBdD.SelectedItem);
+            Close();
+        }
+    }
+}

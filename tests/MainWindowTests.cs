@@ -1,0 +1,225 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Calumen_II;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The main window (jobs A1, A2, A8, A9, A10): Form_Principale built as the program builds it,
+    /// on the shipped data, driven through its own buttons and lists. The questions and file
+    /// choosers it opens are answered by Reponses_automatiques.
+    /// </summary>
+    [Collection("Form_Principale")]
+    public class MainWindowTests : IDisposable
+    {
+        private const string ORGANISATION = "Sample Glass";
+        private readonly Form_Principale FP;
+        private readonly Timer Reponses;
+        private string Fichier_a_ouvrir = "";
+
+        public MainWindowTests()
+        {
+            Preparer_poste();
+            Reponses = new Timer { Interval = 100 };
+            Reponses.Tick += Reponses_automatiques;
+            Reponses.Start();
+            FP = new Form_Principale();
+            // Load closes the splash screen.
+            FP.Show();
+            Application.DoEvents();
+        }
+
+        public void Dispose()
+        {
+            // Closing asks for confirmation only when the software is not blocked.
+            FP.BlocageLogiciel = true;
+            FP.Close();
+            FP.Dispose();
+            Reponses.Stop();
+            Reponses.Dispose();
+        }
+
+        /// <summary>
+        /// The program's data next to the test host, and saved parameters naming the sample
+        /// organisation, so that start-up shows neither the database choice nor the identity form.
+        /// </summary>
+        private static void Preparer_poste()
+        {
+            string donnees = Path.Combine(Application.StartupPath, "data");
+            if (!File.Exists(Path.Combine(donnees, "database", "calumen.mdb")))
+            {
+                string source = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "001_CalumenII", "bin", "Debug", "net48", "data"));
+                Copier(source, donnees);
+            }
+            Parametres parametres = new Parametres();
+            parametres.Langue = LANGUE.ANGLAIS;
+            parametres.PREMIERE_SESSION = false;
+            CConfiguration.Sauvegarde_des_parametres(Repertoires.Repertoire_Travail(), 2, ILLUMINANT.ILLUMINANTD65, parametres, ORGANISATION);
+        }
+
+        private static void Copier(string source, string cible)
+        {
+            Directory.CreateDirectory(cible);
+            foreach (string f in Directory.GetFiles(source)) File.Copy(f, Path.Combine(cible, Path.GetFileName(f)), true);
+            foreach (string d in Directory.GetDirectories(source)) Copier(d, Path.Combine(cible, Path.GetFileName(d)));
+        }
+
+        /// <summary>
+        /// Answers the modal windows the main window opens: OK to questions and messages, the
+        /// prepared path to file choosers.
+        /// </summary>
+        private void Reponses_automatiques(object sender, EventArgs e)
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+            {
+                if (f == FP || !f.Visible || !f.Modal) continue;
+                // A file chooser: its file name box is the plain list that is not the type filter.
+                if (Tous(f).Any(c => c is Label && c.Text == "File name:"))
+                {
+                    Control nom = Tous(f).FirstOrDefault(c => c.GetType() == typeof(ComboBox) && !c.Text.Contains("(*."));
+                    if (nom != null) nom.Text = Fichier_a_ouvrir;
+                }
+                Button ok = Tous(f).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "OK" || b.Text.Replace("&", "") == "Open" || b.Text.Replace("&", "") == "Save")
+                    ?? f.AcceptButton as Button;
+                if (ok != null) ok.PerformClick();
+            }
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Tous(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control e in Tous(c)) yield return e;
+            }
+        }
+
+        private T Champ<T>(string nom)
+        {
+            return (T)typeof(Form_Principale).GetField(nom, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(FP);
+        }
+
+        private void Menu(string nom)
+        {
+            Champ<ToolStripMenuItem>(nom).PerformClick();
+            Application.DoEvents();
+        }
+
+        private void Clic(string nom)
+        {
+            object controle = Champ<object>(nom);
+            if (controle is Button bouton) bouton.PerformClick();
+            else if (controle is RadioButton radio) radio.PerformClick();
+            Application.DoEvents();
+        }
+
+        private double Valeur(string boite)
+        {
+            return double.Parse(Champ<TextBox>(boite).Text, CultureInfo.CurrentCulture);
+        }
+
+        /// <summary>
+        /// Double glazing: clear glass, cavity, clear glass, with the coating named on face 3.
+        /// </summary>
+        private void Double_vitrage(string couche_face3)
+        {
+            Clic("Vitrage2radioActive");
+            ComboBox couche = Champ<ComboBox>("Vitrage2comboBoxCoucheFace3");
+            couche.SelectedIndex = couche.Items.IndexOf(couche_face3);
+            Application.DoEvents();
+        }
+
+        private string Une_couche()
+        {
+            ComboBox couche = Champ<ComboBox>("Vitrage2comboBoxCoucheFace3");
+            return couche.Items.Cast<object>().Select(i => i.ToString()).First(n => n != "");
+        }
+
+        // A1 + A2: a double glazing computes to plausible light and solar factors; a coating on
+        // face 3 changes them.
+        [Fact]
+        public void UnDoubleVitrageSeCalculeEtLaCoucheChangeLesFacteurs()
+        {
+            Double_vitrage("");
+            Clic("BtnCalculer");
+            Assert.True(FP.calculs_fait);
+            double Tl = Valeur("textBoxTlEN"), g = Valeur("textBoxgEN"), Ug = Valeur("textBoxUg");
+            Assert.InRange(Tl, 70, 90);
+            Assert.InRange(g, 0.6, 0.85);
+            Assert.InRange(Ug, 2.0, 3.3);
+
+            ComboBox couche = Champ<ComboBox>("Vitrage2comboBoxCoucheFace3");
+            couche.SelectedIndex = couche.Items.IndexOf(Une_couche());
+            Application.DoEvents();
+            Assert.False(FP.calculs_fait);
+            Clic("BtnCalculer");
+            Assert.True(FP.calculs_fait);
+            Assert.InRange(Valeur("textBoxTlEN"), 20, 90);
+            Assert.NotEqual(g, Valeur("textBoxgEN"));
+        }
+
+        // A10 + A9: the glazing written to a .glz comes back into the same composition.
+        [Fact]
+        public void UnVitrageEnregistreSeRouvreALIdentique()
+        {
+            Double_vitrage("");
+            string couche = Une_couche();
+            Double_vitrage(couche);
+            Description[] avant = FP.Assemblage.Select(d => d).ToArray();
+            string[] fichiers = avant.Select(d => d.Element_Affiche ? d.NomduFichier : "").ToArray();
+            double[] epaisseurs = avant.Select(d => d.Element_Affiche ? d.Epaisseur : 0).ToArray();
+
+            string glz = Path.Combine(Path.GetTempPath(), "vitrage_" + Guid.NewGuid().ToString("N") + ".glz");
+            Fichier_a_ouvrir = glz;
+            Clic("BtnSauver");
+            Assert.True(File.Exists(glz));
+
+            Clic("Vitrage1radioActive");
+            Assert.False(FP.Assemblage[9].Element_Affiche);
+
+            Menu("ouvrirToolStripMenuItem");
+            Assert.True(Champ<RadioButton>("Vitrage2radioActive").Checked);
+            Assert.Equal(couche, Champ<ComboBox>("Vitrage2comboBoxCoucheFace3").Text);
+            for (int i = 0; i < Form_Principale.NB_ELEMENTS_VITRAGE; i++)
+            {
+                Assert.Equal(fichiers[i] != "", FP.Assemblage[i].Element_Affiche);
+                if (fichiers[i] == "") continue;
+                Assert.Equal(Path.GetFileName(fichiers[i].Replace('\\', '/')), Path.GetFileName(FP.Assemblage[i].NomduFichier.Replace('\\', '/')));
+                Assert.Equal(epaisseurs[i], FP.Assemblage[i].Epaisseur);
+            }
+        }
+
+        // A8: "Tous effacer" (after its confirmation) leaves one bare pane and no result.
+        [Fact]
+        public void LeRaZEffaceLaComposition()
+        {
+            Double_vitrage("");
+            Double_vitrage(Une_couche());
+            Clic("BtnCalculer");
+            Clic("BtnRaZ");
+            Assert.True(Champ<RadioButton>("Vitrage1radioActive").Checked);
+            Assert.True(FP.Assemblage[1].Element_Affiche);
+            for (int i = 2; i < Form_Principale.NB_ELEMENTS_VITRAGE; i++)
+                Assert.False(FP.Assemblage[i].Element_Affiche);
+            Assert.False(FP.calculs_fait);
+            Assert.Equal("", Champ<TextBox>("textBoxTlEN").Text);
+        }
+
+        // A2 refused: a pane whose glass has no spectral file stops the calculation (the reader
+        // reports the missing file) and shows no result.
+        [Fact]
+        public void UnVitrageSansFichierNeSeCalculePas()
+        {
+            Double_vitrage("");
+            FP.Assemblage[9].NomduFichier = "";
+            Clic("BtnCalculer");
+            Assert.False(FP.calculs_fait);
+            Assert.Equal("", Champ<TextBox>("textBoxTlEN").Text);
+        }
+    }
+}
