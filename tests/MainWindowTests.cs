@@ -48,7 +48,7 @@ namespace Tests
         /// The program's data next to the test host, and saved parameters naming the sample
         /// organisation, so that start-up shows neither the database choice nor the identity form.
         /// </summary>
-        private static void Preparer_poste()
+        internal static void Preparer_poste()
         {
             string donnees = Path.Combine(Application.StartupPath, "data");
             if (!File.Exists(Path.Combine(donnees, "database", "calumen.mdb")))

@@ -51,6 +51,7 @@ namespace Tests
                 }
             }
 
+            MainWindowTests.Preparer_poste();
             using (Form_Principale FP = new Form_Principale())
             using (OleDbConnection cnx = new OleDbConnection { ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + fichier })
             {
@@ -120,6 +121,7 @@ namespace Tests
             }
             using (FileStream fs = new FileStream(classeur, FileMode.Create)) wb.Write(fs);
 
+            MainWindowTests.Preparer_poste();
             using (Form_Principale FP = new Form_Principale())
             {
                 // The screen's constructor asks for the workbook through dialogs; the batch itself
