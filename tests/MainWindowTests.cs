@@ -21,6 +21,8 @@ namespace Tests
         private readonly Form_Principale FP;
         private readonly Timer Reponses;
         private string Fichier_a_ouvrir = "";
+        // Splash screens left by forms that other tests built without showing them.
+        private readonly Form[] Accueils_precedents;
 
         public MainWindowTests()
         {
@@ -28,6 +30,7 @@ namespace Tests
             Reponses = new Timer { Interval = 100 };
             Reponses.Tick += Reponses_automatiques;
             Reponses.Start();
+            Accueils_precedents = Accueils();
             FP = new Form_Principale();
             // Load closes the splash screen.
             FP.Show();
@@ -99,6 +102,11 @@ namespace Tests
             }
         }
 
+        private static Form[] Accueils()
+        {
+            return Application.OpenForms.Cast<Form>().ToArray().Where(f => f is Form_Disclaimer).ToArray();
+        }
+
         private T Champ<T>(string nom)
         {
             return (T)typeof(Form_Principale).GetField(nom, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(FP);
@@ -140,12 +148,30 @@ namespace Tests
             return couche.Items.Cast<object>().Select(i => i.ToString()).First(n => n != "");
         }
 
+        // A1: once loaded, the main window is alone (the splash screen's thread has ended) and, in
+        // client mode, shows the thickness lists rather than the numeric boxes.
+        [Fact]
+        public void AuDemarrageLaFenetrePrincipaleResteSeuleEnModeClient()
+        {
+            DateTime limite = DateTime.Now.AddSeconds(5);
+            while (Accueils().Except(Accueils_precedents).Any() && DateTime.Now < limite)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            Assert.Empty(Accueils().Except(Accueils_precedents));
+            Assert.True(Champ<Control>("Vitrage1comboBoxSubstrat1Epaisseur").Visible);
+            Assert.False(Champ<Control>("Vitrage1numericUpDownSubstrat1Epaisseur").Visible);
+        }
+
         // A1 + A2: a double glazing computes to plausible light and solar factors; a coating on
         // face 3 changes them.
         [Fact]
         public void UnDoubleVitrageSeCalculeEtLaCoucheChangeLesFacteurs()
         {
             Double_vitrage("");
+            // Two 4 mm glasses at 2.5 kg/m² per mm: the weight the result sheet shows.
+            Assert.Equal(20.0, FP.poids, 3);
             Clic("BtnCalculer");
             Assert.True(FP.calculs_fait);
             double Tl = Valeur("textBoxTlEN"), g = Valeur("textBoxgEN"), Ug = Valeur("textBoxUg");
@@ -208,6 +234,23 @@ namespace Tests
                 Assert.False(FP.Assemblage[i].Element_Affiche);
             Assert.False(FP.calculs_fait);
             Assert.Equal("", Champ<TextBox>("textBoxTlEN").Text);
+        }
+
+        // Laminated box: ticking it adds the film and the second glass to the first pane,
+        // unticking it takes them out again.
+        [Fact]
+        public void LeFeuilleteAjouteEtRetireFilmEtSecondVerre()
+        {
+            Double_vitrage("");
+            CheckBox feuillete = Champ<CheckBox>("Vitrage1FeuilletecheckBox");
+            feuillete.Checked = true;
+            Application.DoEvents();
+            Assert.True(FP.Assemblage[3].Element_Affiche);
+            Assert.True(FP.Assemblage[5].Element_Affiche);
+            feuillete.Checked = false;
+            Application.DoEvents();
+            Assert.False(FP.Assemblage[3].Element_Affiche);
+            Assert.False(FP.Assemblage[5].Element_Affiche);
         }
 
         // A2 refused: a pane whose glass has no spectral file stops the calculation (the reader

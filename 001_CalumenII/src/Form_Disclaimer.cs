@@ -255,6 +255,8 @@ namespace Calumen_II
             // thread exit.
             // Disposed by Show_Form_ThreadFunc once ShowDialog has returned: Mono's modal loop
             // still reads the window handle after the close request.
+            // Load leaves the splash disabled; Mono ignores a close request on a disabled form.
+            _instance.Enabled = true;
             _instance.Close();
         }
 

@@ -352,14 +352,12 @@ namespace Calumen_II
             int IDSubstrat1, IDEpaisseur1, IDSubstrat2, IDEpaisseur2;
 
             Identifiants_substrat(CBoxSubstrat1, CBoxEpaisseur1, out IDSubstrat1, out IDEpaisseur1);
+            Identifiants_substrat(CBoxSubstrat2, CBoxEpaisseur2, out IDSubstrat2, out IDEpaisseur2);
 
             if (Feuillete)
             {
-                Identifiants_substrat(CBoxSubstrat2, CBoxEpaisseur2, out IDSubstrat2, out IDEpaisseur2);
                 MajCouche("FEUILLETE", IDSubstrat1, IDEpaisseur1, FaceA, CBoxCoucheFaceA);
                 MajCouche("EMBARQUE", IDSubstrat1, IDEpaisseur1, FaceA, CBoxCoucheFaceAPrim);
-                MajCouche("EMBARQUE", IDSubstrat2, IDEpaisseur2, FaceB, CBoxCoucheFaceBPrim);
-                MajCouche("FEUILLETE", IDSubstrat2, IDEpaisseur2, FaceB, CBoxCoucheFaceB);
             }
             else
             {
@@ -367,6 +365,10 @@ namespace Calumen_II
                 MajCouche("SIMPLE", IDSubstrat1, IDEpaisseur1, FaceA, CBoxCoucheFaceA);
                 MajCouche("SIMPLE", IDSubstrat1, IDEpaisseur1, FaceB, CBoxCoucheFaceAPrim);
             }
+            // The lists of the second glass are filled even while the pane is not laminated:
+            // ticking "laminated" selects their blank entry before it sets the second glass.
+            MajCouche("EMBARQUE", IDSubstrat2, IDEpaisseur2, FaceB, CBoxCoucheFaceBPrim);
+            MajCouche("FEUILLETE", IDSubstrat2, IDEpaisseur2, FaceB, CBoxCoucheFaceB);
         }
 
         /// <summary>

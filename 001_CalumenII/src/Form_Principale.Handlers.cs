@@ -116,6 +116,21 @@ namespace Calumen_II
             }
             toolStripStatusLabelMode.Text = Resources.lbl_Mode + " : " + mode;
             toolStripStatusLabelDatabase.Text = ORGANISATION_CLIENT;
+
+            // CLIENT and OBMEREL_USER pick the thicknesses from the lists, R&D and EXPERT type them:
+            // each list shares its panel with a numeric box, and only the one of the mode is shown.
+            bool liste = Param_logiciel.VERSION == VERSION.CLIENT || Param_logiciel.VERSION == VERSION.OBMEREL_USER;
+            Control[] Listes = { Vitrage1comboBoxSubstrat1Epaisseur, Vitrage1comboBoxSubstrat2Epaisseur, Vitrage2comboBoxSubstrat1Epaisseur, Vitrage2comboBoxSubstrat2Epaisseur,
+                Vitrage3comboBoxSubstrat1Epaisseur, Vitrage3comboBoxSubstrat2Epaisseur, Vitrage4comboBoxSubstrat1Epaisseur, Vitrage4comboBoxSubstrat2Epaisseur,
+                Vitrage2comboBoxGazEpaisseur, Vitrage3comboBoxGazEpaisseur, Vitrage4comboBoxGazEpaisseur };
+            Control[] Saisies = { Vitrage1numericUpDownSubstrat1Epaisseur, Vitrage1numericUpDownSubstrat2Epaisseur, Vitrage2numericUpDownSubstrat1Epaisseur, Vitrage2numericUpDownSubstrat2Epaisseur,
+                Vitrage3numericUpDownSubstrat1Epaisseur, Vitrage3numericUpDownSubstrat2Epaisseur, Vitrage4numericUpDownSubstrat1Epaisseur, Vitrage4numericUpDownSubstrat2Epaisseur,
+                Vitrage2numericUpDownGazEpaisseur, Vitrage3numericUpDownGazEpaisseur, Vitrage4numericUpDownGazEpaisseur };
+            for (int i = 0; i < Listes.Length; i++)
+            {
+                Listes[i].Visible = liste;
+                Saisies[i].Visible = !liste;
+            }
         }
 
         private void timerDate_Tick(object sender, EventArgs e)
@@ -252,7 +267,8 @@ namespace Calumen_II
         {
             Form_Vitrage_Decision Vitrage_Decision = new Form_Vitrage_Decision(this, NB_ELEMENTS_VITRAGE);
             Vitrage_Decision.StartPosition = FormStartPosition.CenterParent;
-            Vitrage_Decision.ShowDialog();
+            // The screen closes itself in its constructor when no workbook is chosen or opened.
+            if (!Vitrage_Decision.IsDisposed) Vitrage_Decision.ShowDialog();
         }
 
         private void buttonMarquageCE_Click(object sender, EventArgs e)

@@ -116,6 +116,7 @@ namespace Calumen_II
             }
             catch{
             }
+            Recherche_ID_Types_Segmentation();
             InitListBoxSubstrat();
             InitListboxCouche();
             InitListboxFilm();
@@ -292,8 +293,8 @@ namespace Calumen_II
             Restauration_vitrage_Form_principale();
             FPrincipale.Illuminant = MemoireIlluminant;
             FPrincipale.Observateur = MemoireObservateur;
-            this.Dispose();
             this.Close();
+            this.Dispose();
         }
 
         /******************************************************************

@@ -19,8 +19,10 @@ namespace Calumen_II
 
         private void buttonFermer_Click(object sender, EventArgs e)
         {
-            Dispose();
+            // Fermée avant d'être libérée : sous Mono, une fenêtre modale libérée d'abord laisse
+            // Form_Vitrage_Decision désactivée.
             Close();
+            Dispose();
         }
 
         private void buttonAnnuler_Click(object sender, EventArgs e)

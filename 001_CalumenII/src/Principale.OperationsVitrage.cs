@@ -530,7 +530,6 @@ namespace Calumen_II
             double epaisseur_verre;
             double epaisseur_pvb;
             double epaisseur_wire;
-            double poids;
 
             epaisseur_verre = 0;
             epaisseur_pvb = 0;
