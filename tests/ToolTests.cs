@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
@@ -145,6 +146,226 @@ namespace Tests
                 Assert.InRange(c.y, 0.327, 0.331);
             }
             finally { Directory.Delete(dossier, true); }
+        }
+        /// <summary>
+        /// Answers the modal windows a screen opens while a test drives it: the prepared path to
+        /// file choosers, OK to messages (whose captions are kept).
+        /// </summary>
+        internal sealed class Reponses : IDisposable
+        {
+            private readonly Timer Minuteur = new Timer { Interval = 100 };
+            private readonly Form[] Ecrans;
+            public string Fichier = "";
+            public readonly System.Collections.Generic.List<string> Messages = new System.Collections.Generic.List<string>();
+
+            public Reponses(params Form[] ecrans)
+            {
+                // Windows already open (splash screens of earlier main windows) are not this test's.
+                Ecrans = ecrans.Concat(Application.OpenForms.Cast<Form>()).ToArray();
+                Minuteur.Tick += Repondre;
+                Minuteur.Start();
+            }
+
+            private void Repondre(object sender, EventArgs e)
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (Ecrans.Contains(f) || !f.Visible || !f.Modal) continue;
+                    if (Tous(f).Any(c => c is Label && c.Text == "File name:"))
+                    {
+                        Control nom = Tous(f).FirstOrDefault(c => c.GetType() == typeof(ComboBox) && !c.Text.Contains("(*.") && !c.Text.Contains("*."));
+                        if (nom != null) nom.Text = Fichier;
+                    }
+                    else Messages.Add(f.Text);
+                    Button ok = Tous(f).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "OK" || b.Text.Replace("&", "") == "Open" || b.Text.Replace("&", "") == "Save")
+                        ?? f.AcceptButton as Button;
+                    if (ok != null) ok.PerformClick();
+                }
+            }
+
+            private static System.Collections.Generic.IEnumerable<Control> Tous(Control parent)
+            {
+                foreach (Control c in parent.Controls)
+                {
+                    yield return c;
+                    foreach (Control e in Tous(c)) yield return e;
+                }
+            }
+
+            public void Dispose()
+            {
+                Minuteur.Stop();
+                Minuteur.Dispose();
+            }
+        }
+
+        private static double[] Lignes_gaz(string fichier)
+        {
+            return File.ReadAllLines(fichier).Take(4).Select(l => double.Parse(l, CultureInfo.InvariantCulture)).ToArray();
+        }
+
+        // Outils > Mélangeur de gaz: the designer's 85 % air is refused (total not 100); 10 % air and
+        // 90 % argon are saved as the volume-weighted density, viscosity, conductivity and heat
+        // capacity of the shipped pure-gas files.
+        [Fact]
+        public void MelangeurDeGaz_MelangePondere()
+        {
+            MainWindowTests.Preparer_poste();
+            string gaz;
+            Repertoires.RepertoireGaz(Repertoires.Repertoire_Travail(), out gaz);
+            string dossier = Dossier_temporaire();
+            try
+            {
+                using (var f = new Form_Melangeur_de_gaz(Repertoires.Repertoire_Travail()))
+                using (var r = new Reponses(f))
+                {
+                    r.Fichier = Path.Combine(dossier, "Argon 90.gas");
+                    f.Show();
+                    Champ<Button>(f, "BtnSauver").PerformClick();
+                    Assert.False(File.Exists(r.Fichier));
+                    Assert.Single(r.Messages);
+
+                    Champ<NumericUpDown>(f, "numericUpDownAir").Value = 10;
+                    Champ<NumericUpDown>(f, "numericUpDownArgon").Value = 90;
+                    Champ<Button>(f, "BtnSauver").PerformClick();
+                    double[] air = Lignes_gaz(Path.Combine(gaz, "Air.gas"));
+                    double[] argon = Lignes_gaz(Path.Combine(gaz, "Argon 100.gas"));
+                    double[] melange = Lignes_gaz(r.Fichier);
+                    for (int i = 0; i < 4; i++)
+                        Assert.Equal(0.1 * air[i] + 0.9 * argon[i], melange[i], 6);
+                }
+            }
+            finally { Directory.Delete(dossier, true); }
+        }
+
+        private static DataNouveauFichier Multi_films(string sortie, params string[] films)
+        {
+            string dossier;
+            Repertoires.RepertoireFilm(Repertoires.Repertoire_Travail(), out dossier);
+            using (var f = new Form_Multi_films(null, Repertoires.Repertoire_Travail(), Form_Principale.NB_ELEMENTS))
+            using (var r = new Reponses(f))
+            {
+                f.Show();
+                Champ<ComboBox>(f, "comboBoxNbFilm").SelectedIndex = films.Length - 1;
+                for (int i = 0; i < films.Length; i++)
+                {
+                    r.Fichier = Path.Combine(dossier, films[i]);
+                    Champ<Button>(f, "buttonFilm" + (i + 1)).PerformClick();
+                }
+                r.Fichier = sortie;
+                Champ<Button>(f, "buttonCreerFichier").PerformClick();
+            }
+            bool erreur;
+            var lu = new DataNouveauFichier();
+            Lecture_fichier.Lecture_cryptee_fichier(false, Form_Principale.NB_ELEMENTS, sortie, lu, new DataNouveauFichier(), out erreur);
+            Assert.False(erreur);
+            return lu;
+        }
+
+        // Outils > MultiFilm: the composed film is brought back to the 0.38 mm standard sheet
+        // between two PLANILUX halves, so two different sheets give a film whose transmission lies
+        // between theirs; the file is named after itself.
+        [Fact]
+        public void MultiFilms_MelangeDeDeuxFilms()
+        {
+            MainWindowTests.Preparer_poste();
+            string dossier = Dossier_temporaire();
+            try
+            {
+                DataNouveauFichier clair = Multi_films(Path.Combine(dossier, "CLAIR.lay"), "PVB038.lay");
+                DataNouveauFichier acoustique = Multi_films(Path.Combine(dossier, "ACOU.lay"), "PVBACOU.lay");
+                DataNouveauFichier mixte = Multi_films(Path.Combine(dossier, "MIXTE.lay"), "PVB038.lay", "PVBACOU.lay");
+                Assert.Equal("MIXTE", mixte.NomProduit);
+                Assert.Equal(ELEMENT.multi_layer_PVB_on_planilux.ToString(), mixte.TypeProduit);
+                Assert.Equal(4.31, mixte.EpaisseurSubstrat, 6);
+                int i = Enumerable.Range(0, mixte.T.Length).OrderByDescending(k => Math.Abs(clair.T[k] - acoustique.T[k])).First();
+                Assert.InRange(mixte.T[i], Math.Min(clair.T[i], acoustique.T[i]) + 1e-4, Math.Max(clair.T[i], acoustique.T[i]) - 1e-4);
+            }
+            finally { Directory.Delete(dossier, true); }
+        }
+    }
+
+    /// <summary>
+    /// Derived calculations opened on the main window's current glazing (jobs B1 and B2): the
+    /// main window is built as the program builds it and computes its default single glazing.
+    /// </summary>
+    [Collection("Form_Principale")]
+    public class ToolCalculTests : IDisposable
+    {
+        private readonly Form_Principale FP;
+        private readonly ToolTests.Reponses Reponses;
+
+        public ToolCalculTests()
+        {
+            MainWindowTests.Preparer_poste();
+            Reponses = new ToolTests.Reponses();
+            FP = new Form_Principale();
+            FP.Show();
+            Application.DoEvents();
+            Champ<Button>(FP, "BtnCalculer").PerformClick();
+            Assert.True(FP.calculs_fait);
+        }
+
+        public void Dispose()
+        {
+            FP.BlocageLogiciel = true;
+            FP.Close();
+            FP.Dispose();
+            Reponses.Dispose();
+        }
+
+        private static T Champ<T>(object o, string nom)
+        {
+            return (T)o.GetType().GetField(nom, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+        }
+
+        private static double Nombre(Form f, string boite)
+        {
+            return double.Parse(Champ<TextBox>(f, boite).Text, CultureInfo.CurrentCulture);
+        }
+
+        // Window Energy Rating > UK: with a frame as good as the glass and no edge loss, Uw is Ug;
+        // WER = 218.6 gw - 68.5 Uw with gw = 0.9 g x 80 % glazed; a single glazing falls in band G.
+        [Fact]
+        public void Uw_EtBandeEnergetique()
+        {
+            using (var f = new Form_Uw(FP, FP.U_EN673, FP.fe_EN.g, FP.numFormat))
+            {
+                f.Show();
+                Champ<TextBox>(f, "textBoxPsi").Text = "0";
+                Champ<TextBox>(f, "textBoxUf").Text = FP.U_EN673.ToString("0.0000", CultureInfo.CurrentCulture);
+                Application.DoEvents();
+                Assert.Equal(FP.U_EN673, Nombre(f, "textBoxUw"), 2);
+                double gw = 0.9 * FP.fe_EN.g * 0.8;
+                Assert.Equal(Math.Round(218.6 * gw - 68.5 * FP.U_EN673), Nombre(f, "textBoxWER"), 0);
+                Assert.Equal("G", Champ<TextBox>(f, "textBoxClass").Text);
+            }
+        }
+
+        // Casse thermique on the current glazing: annealed float with cut edges, urban façade,
+        // medium inertia, 4 supports, no shade, no air conditioning, Aube. The lit zone is warmer
+        // than the shaded one in each season, the stress stays under the admissible difference
+        // and the user is told there is no risk.
+        [Fact]
+        public void DTU39P3_CasseThermique()
+        {
+            using (var f = new Form_DTU39P3(FP.dossier, FP.Assemblage, FP.r_thermique, FP.fe_EN))
+            {
+                f.Show();
+                Champ<ComboBox>(f, "cbxNatureVitrage1_1").SelectedIndex = 0;
+                foreach (string r in new[] { "radioButtonVitrage1RecuitBrutDeCoupe", "rdbtZoneUrbaine", "rdbtFacade", "rdbtInertieMoyenne", "rdbt4Appuis", "rdbtSansOmbre", "rdbtSansClimatisation" })
+                    Champ<RadioButton>(f, r).PerformClick();
+                Champ<ListBox>(f, "listeDepartements").SelectedIndex = 9;
+                Reponses.Messages.Clear();
+                Champ<Button>(f, "btLancerCalculs").PerformClick();
+                Application.DoEvents();
+
+                Assert.Equal(new[] { Calumen_II.Properties.Resources.Info_Information }, Reponses.Messages);
+                Assert.True(Nombre(f, "textBoxTempEclairee1ValeurEte") > Nombre(f, "textBoxTempOmbree1Ete"));
+                Assert.True(Nombre(f, "textBoxTempEclairee1ValeurHiver") > Nombre(f, "textBoxTempOmbree1Hiver"));
+                Assert.True(Nombre(f, "textBoxTempEclairee1ValeurHiverSansChauffage") > Nombre(f, "textBoxTempOmbree1HiverSansChauffage"));
+                Assert.InRange(Nombre(f, "textBoxdeltaT1"), 0.1, Nombre(f, "textBoxdeltaTT1"));
+            }
         }
     }
 }

@@ -19,7 +19,7 @@ namespace Calumen_II
 			InitializeComponent();
 			this.Text=Titre_Form;
 			Choix=LabelChoix;
-			for (int i=0; i<SEGMENTATION_CHOIX.Count; i++)  comboBoxChoix.Items.Add(SEGMENTATION_CHOIX[i]);
+			foreach (DictionaryEntry Element in SEGMENTATION_CHOIX)  comboBoxChoix.Items.Add(Element.Key);//les tables SEGMENTATION sont indexées par le nom du produit
 			comboBoxChoix.SelectedIndex=0;
 		}
 		

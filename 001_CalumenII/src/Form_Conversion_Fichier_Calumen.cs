@@ -445,7 +445,7 @@ namespace Calumen_II
 						{
 							// The element name is the file name without its folder and its last
 							// extension.
-							i=cheminfichier.LastIndexOf("\\");
+							i=cheminfichier.LastIndexOfAny(new char[] { '\\', '/' });
 							DesCouche[1].NomElement = (cheminfichier.Substring(i+1));
 							i=DesCouche[1].NomElement.LastIndexOf(".");
 							DesCouche[1].NomElement =( DesCouche[1].NomElement.Substring(0,i));
@@ -477,7 +477,7 @@ namespace Calumen_II
 						}
 						if (Nb_File_Calumen == 0)
 						{
-							i=cheminfichier.LastIndexOf("\\");
+							i=cheminfichier.LastIndexOfAny(new char[] { '\\', '/' });
 							DesCouche[0].NomElement = (cheminfichier.Substring(i+1));
 							i=DesCouche[0].NomElement.LastIndexOf(".");
 							DesCouche[0].NomElement =( DesCouche[0].NomElement.Substring(0,i));
@@ -520,7 +520,7 @@ namespace Calumen_II
 						}
 						if (Nb_File_Calumen == 0)
 						{
-							i=cheminfichier.LastIndexOf("\\");
+							i=cheminfichier.LastIndexOfAny(new char[] { '\\', '/' });
 							DesCouche[3].NomElement = (cheminfichier.Substring(i+1));
 							i=DesCouche[3].NomElement.LastIndexOf(".");
 							DesCouche[3].NomElement =( DesCouche[3].NomElement.Substring(0,i));

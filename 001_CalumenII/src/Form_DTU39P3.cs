@@ -2890,8 +2890,8 @@ namespace Calumen_II
 
     private void buttonQuitter_Click(object sender, EventArgs e)
     {
-      this.Dispose();
       this.Close();
+      this.Dispose();
     }
 
     /// 

@@ -1260,10 +1260,10 @@ namespace Calumen_II
         /// </summary>
         private void buttonQuitter_Click(object sender, System.EventArgs e)
         {
-            // The form is disposed before Close, so the caller is left holding a disposed form.
+            // The form is closed, then disposed, so the caller is left holding a disposed form.
             // Any values it needs must already be in the shared record.
-            Dispose();
             Close();
+            Dispose();
         }
         /// <summary>
         /// Sauvegarde le fichier
@@ -1662,8 +1662,8 @@ namespace Calumen_II
             #endregion
             // Validation fails at the first bad field with return, so fields checked before it
             // have already been written to the shared record even though the form stays open.
-            Dispose();
             Close();
+            Dispose();
         }
         #endregion
 

@@ -463,10 +463,10 @@ namespace Calumen_II
                     return;
                 }
             }
-            // The product name is the file name between the last backslash and its first dot. For
+            // The product name is the file name between the last separator and its first dot. For
             // example "mix.v2.lay" gives "mix". A name with no dot makes Substring throw, and this
             // runs outside the try.
-            i = nom_fichier.LastIndexOf("\\");
+            i = nom_fichier.LastIndexOfAny(new char[] { '\\', '/' });
             nom_tmp = nom_fichier.Substring(i + 1);
             i = nom_tmp.IndexOf(".");
             nom_tmp = nom_tmp.Substring(0, i);

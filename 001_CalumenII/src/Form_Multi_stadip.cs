@@ -1247,7 +1247,7 @@ namespace Calumen_II
             }
 
             //Extraction du nom du fichier
-            j = chemin.LastIndexOf("\\");
+            j = chemin.LastIndexOfAny(new char[] { '\\', '/' });
             // The product name is the file name up to its first '.', so "A.B.mly" gives "A".
             Nom = chemin.Substring(j + 1);
             j = Nom.IndexOf(".");

@@ -95,8 +95,8 @@ namespace Calumen_II
 			RepertoireInstallation = repertoire;
 			FPrincipale = MainForm;
 			// The installation folder is the given path with its last segment removed. Without a
-			// backslash in the path, Substring(0, -1) would throw.
-			int pos = RepertoireInstallation.LastIndexOf("\\");
+			// separator in the path, Substring(0, -1) would throw.
+			int pos = RepertoireInstallation.LastIndexOfAny(new char[] { '\\', '/' });
 			RepertoireInstallation = RepertoireInstallation.Substring(0,pos);             
 			L900.FichierSpectre = RepertoireInstallation;
 			Mesure = mesurement;
