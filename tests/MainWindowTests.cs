@@ -51,11 +51,16 @@ namespace Tests
         /// The program's data next to the test host, and saved parameters naming the sample
         /// organisation, so that start-up shows neither the database choice nor the identity form.
         /// </summary>
+        private static bool Donnees_copiees;
+
         internal static void Preparer_poste()
         {
             string donnees = Path.Combine(Application.StartupPath, "data");
-            if (!File.Exists(Path.Combine(donnees, "database", "calumen.mdb")))
+            // Copied afresh once a run, so that no earlier build's data stays beside the test host.
+            if (!Donnees_copiees)
             {
+                if (Directory.Exists(donnees)) Directory.Delete(donnees, true);
+                Donnees_copiees = true;
                 string source = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "001_CalumenII", "bin", "Debug", "net48", "data"));
                 Copier(source, donnees);
             }

@@ -73,7 +73,7 @@ namespace Tests
         [Fact]
         public void FilmPVBCoupeLUltraviolet()
         {
-            DataNouveauFichier film = Lire("layer", "PVB038.lay");
+            DataNouveauFichier film = Lire("layer", "PVB standard.lay");
 
             Assert.Equal("FILM", film.TypeProduit);
             Assert.Equal(0.38, film.EpaisseurFilm);

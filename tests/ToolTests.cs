@@ -272,9 +272,9 @@ namespace Tests
             string dossier = Dossier_temporaire();
             try
             {
-                DataNouveauFichier clair = Multi_films(Path.Combine(dossier, "CLAIR.lay"), "PVB038.lay");
+                DataNouveauFichier clair = Multi_films(Path.Combine(dossier, "CLAIR.lay"), "PVB standard.lay");
                 DataNouveauFichier acoustique = Multi_films(Path.Combine(dossier, "ACOU.lay"), "PVBACOU.lay");
-                DataNouveauFichier mixte = Multi_films(Path.Combine(dossier, "MIXTE.lay"), "PVB038.lay", "PVBACOU.lay");
+                DataNouveauFichier mixte = Multi_films(Path.Combine(dossier, "MIXTE.lay"), "PVB standard.lay", "PVBACOU.lay");
                 Assert.Equal("MIXTE", mixte.NomProduit);
                 Assert.Equal(ELEMENT.multi_layer_PVB_on_planilux.ToString(), mixte.TypeProduit);
                 Assert.Equal(4.31, mixte.EpaisseurSubstrat, 6);
