@@ -67,7 +67,6 @@ namespace Calumen_II
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(387, 87);
-            this.ControlBox = false;
             this.Controls.Add(this.buttonValider);
             this.Controls.Add(this.comboBoxChoixBdD);
             this.Controls.Add(this.labelChoixBdD);

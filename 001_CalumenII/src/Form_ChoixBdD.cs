@@ -17,6 +17,9 @@ namespace Calumen_II
         public Form_ChoixBdD()
         {
             InitializeComponent();
+            // Sans case système : posé après la mise à l'échelle du concepteur, sinon Mono compte la
+            // fenêtre sans barre de titre et le bas du formulaire (bouton Valider) est coupé.
+            ControlBox = false;
             Chargement_des_labels();
         }
 

@@ -28,6 +28,9 @@ namespace Calumen_II
 			// necessaire pour prendre en charge le Concepteur Windows Form
 			//
 			InitializeComponent();
+			// Sans case système : posé après la mise à l'échelle du concepteur, sinon Mono compte la
+			// fenêtre sans barre de titre et le bas du formulaire (boutons Valider, Annuler) est coupé.
+			this.ControlBox = false;
 		}
 
 
@@ -110,7 +113,6 @@ namespace Calumen_II
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(483, 110);
-            this.ControlBox = false;
             this.Controls.Add(this.textBox1);
             this.Controls.Add(this.labelInfo);
             this.Controls.Add(this.buttonValider);

@@ -63,11 +63,11 @@ namespace Calumen_II
             File_Save = Fichier.Sauvegarde_Fichier(Fichier.Filtre.csv, labelCheminFicher.Text);
             // A null or empty path means the save dialog was cancelled, so nothing is computed.
             if (File_Save == "" || File_Save == null) return;
-            // The worker starts before Nb_total_calculs is set; the first progress report reads
+            // Nb_total_calculs is set before the worker starts: its first progress report reads
             // that field from the worker thread.
+            Nb_total_calculs = Liste_Assemblage.Count;
             backgroundWorker1.RunWorkerAsync();
             Cursor.Current = Cursors.WaitCursor;
-            Nb_total_calculs = Liste_Assemblage.Count;
             attente = new Form_attente(this);
             attente.StartPosition = FormStartPosition.CenterParent;
             // ShowDialog blocks here until the waiting form is closed, which RunWorkerCompleted

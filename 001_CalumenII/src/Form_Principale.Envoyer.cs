@@ -41,8 +41,13 @@ namespace Calumen_II
                 case "M2": Fe_envoi = fe_ISOm2; Norme_envoi = "ISO 9050 m2"; break;
                 case "JIS": Fe_envoi = fe_JIS; Norme_envoi = "JIS"; break;
             }
+            // la fiche n'est pas affichée : ses textes sont remplis comme à son chargement
             using (Form_Fiche_Affichage_Resultat Fiche = new Form_Fiche_Affichage_Resultat(true, false, this, Fe_envoi, Norme_envoi))
+            {
+                Fiche.Chargement_des_labels();
+                Fiche.Maj_labeltext();
                 Fiche.Print_pdf();
+            }
 
             string Fichier_resultats = Repertoires.Repertoire_User() + "\\" + Calumen_II.Properties.Resources.lbl_Resultats + ".pdf";
             string Fichier_envoye = Repertoires.Repertoire_User() + "\\" + NomFichier + ".pdf";

@@ -14,6 +14,9 @@ namespace Calumen_II
         public Form_attente(Form_Lannora lannora)
         {
             InitializeComponent();
+            // Sans case système : posé après la mise à l'échelle du concepteur, sinon Mono compte la
+            // fenêtre sans barre de titre et le bas du formulaire (boutons Fermer, Annuler) est coupé.
+            ControlBox = false;
             Lannora = lannora;
             buttonFermer.Text = Properties.Resources.lbl_Fermer;
             buttonAnnuler.Text = Properties.Resources.lbl_Annuler;
@@ -21,7 +24,7 @@ namespace Calumen_II
 
         private void buttonFermer_Click(object sender, EventArgs e)
         {
-            Dispose();
+            // Close seul : sous Mono, Dispose avant Close dans ShowDialog laisse la fenêtre appelante désactivée.
             Close();
         }
 
