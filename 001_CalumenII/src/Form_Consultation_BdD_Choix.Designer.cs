@@ -17,6 +17,9 @@ namespace Calumen_II
 		public Form_Consultation_BdD_Choix(string Titre_Form, Hashtable SEGMENTATION_CHOIX, Label LabelChoix)
 		{
 			InitializeComponent();
+			// Sans case système : posé après la mise à l'échelle du concepteur, sinon Mono compte la
+			// fenêtre sans barre de titre et le bas du formulaire (boutons Valider, Annuler) est coupé.
+			this.ControlBox = false;
 			this.Text=Titre_Form;
 			Choix=LabelChoix;
 			foreach (DictionaryEntry Element in SEGMENTATION_CHOIX)  comboBoxChoix.Items.Add(Element.Key);//les tables SEGMENTATION sont indexées par le nom du produit
@@ -105,7 +108,6 @@ namespace Calumen_II
 			this.AutoScaleDimensions = new SizeF(6F, 13F);
 			this.AutoScaleMode = AutoScaleMode.Font;
 			this.ClientSize = new Size(291, 109);
-			this.ControlBox = false;
 			this.Controls.Add(this.buttonValider);
 			this.Controls.Add(this.buttonAnnuler);
 			this.Controls.Add(this.comboBoxChoix);

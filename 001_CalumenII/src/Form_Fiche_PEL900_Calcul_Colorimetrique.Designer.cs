@@ -382,7 +382,6 @@ namespace Calumen_II
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(674, 890);
-            this.ControlBox = false;
             this.Controls.Add(this.buttonQuitter);
             this.Controls.Add(this.buttonImprimer);
             this.Controls.Add(this.groupBoxSpectre);

@@ -346,7 +346,6 @@ namespace Calumen_II
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(674, 930);
-            this.ControlBox = false;
             this.Controls.Add(this.buttonQuitter);
             this.Controls.Add(this.buttonImprimer);
             this.Controls.Add(this.groupBoxSpectre);

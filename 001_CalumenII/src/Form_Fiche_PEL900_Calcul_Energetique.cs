@@ -26,6 +26,9 @@ namespace Calumen_II
         public Form_Fiche_PEL900_Calcul_Energetique(Form_Principale FormPPale)
         {
             InitializeComponent();
+            // Sans case système : posé après la mise à l'échelle du concepteur, sinon Mono compte la
+            // fenêtre sans barre de titre et le bas du formulaire (liste Valeurs du spectre) est coupé.
+            ControlBox = false;
             this.FPrincipale = FormPPale;
         }
 

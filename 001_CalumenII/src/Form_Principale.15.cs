@@ -220,7 +220,9 @@ namespace Calumen_II
       Consultation_Substrat.StartPosition = FormStartPosition.CenterParent;
       try
       {
-        Consultation_Substrat.ShowDialog();
+        // Cancelling the choice list closes the screen in its constructor; on Mono, ShowDialog on it
+        // would disable this window before it throws.
+        if (!Consultation_Substrat.IsDisposed) Consultation_Substrat.ShowDialog();
       }
       catch { }
     }
@@ -244,7 +246,9 @@ namespace Calumen_II
       Consultation_Couche.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
       try
       {
-        Consultation_Couche.ShowDialog();
+        // Cancelling the choice list closes the screen in its constructor; on Mono, ShowDialog on it
+        // would disable this window before it throws.
+        if (!Consultation_Couche.IsDisposed) Consultation_Couche.ShowDialog();
       }
       catch { }
     }

@@ -63,7 +63,6 @@ namespace Calumen_II
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(400, 166);
-            this.ControlBox = false;
             this.Controls.Add(this.buttonFermer);
             this.Controls.Add(this.progressBarVerification);
             this.Controls.Add(this.textBoxInfo);

@@ -20,6 +20,9 @@ namespace Calumen_II
         {
             this.FPrincipale = FPrincipale;
             InitializeComponent();
+            // Sans case système : posé après la mise à l'échelle du concepteur, sinon Mono compte la
+            // fenêtre sans barre de titre et le bas du formulaire (bouton Fermer) est coupé.
+            ControlBox = false;
             this.Text = Resources.lbl_TestDeConnexion;
             this.buttonFermer.Text = Resources.lbl_Fermer;
             worker.WorkerReportsProgress = true;

@@ -146,7 +146,6 @@ partial class Form_attente_DGU
 		this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 		this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 		this.ClientSize = new System.Drawing.Size(381, 201);
-		this.ControlBox = false;
 		this.Controls.Add(this.labelInfoNbCalculsTotal);
 		this.Controls.Add(this.labelNbCalculsTotal);
 		this.Controls.Add(this.labelNbCalculsEnCours);

@@ -10,13 +10,16 @@ namespace Calumen_II
         public Form_attente_DGU(Form_MarquageCE_DGU marquageCE)
         {
             InitializeComponent();
+            // Sans case système : posé après la mise à l'échelle du concepteur, sinon Mono compte la
+            // fenêtre sans barre de titre et le bas du formulaire (boutons Fermer, Annuler) est coupé.
+            ControlBox = false;
             MarquageCE = marquageCE;
         }
 
         private void buttonFermer_Click(object sender, EventArgs e)
         {
-            Dispose();
             Close();
+            Dispose();
         }
 
         private void buttonAnnuler_Click(object sender, EventArgs e)

@@ -14,6 +14,9 @@ namespace Calumen_II
         public Form_attente_Vitrage_Decision(Form_Vitrage_Decision vitrageDecision)
         {
             InitializeComponent();
+            // Sans case système : posé après la mise à l'échelle du concepteur, sinon Mono compte la
+            // fenêtre sans barre de titre et le bas du formulaire (boutons Fermer, Annuler) est coupé.
+            ControlBox = false;
             VitrageDecision = vitrageDecision;
         }
 

@@ -50,6 +50,9 @@ namespace Calumen_II
 		public Form_attente_mono(Form_MarquageCE_mono marquageCE)
 		{
 			InitializeComponent();
+			// Sans case système : posé après la mise à l'échelle du concepteur, sinon Mono compte la
+			// fenêtre sans barre de titre et le bas du formulaire (boutons Fermer, Annuler) est coupé.
+			ControlBox = false;
 			MarquageCE = marquageCE;
 		}
  
@@ -180,7 +183,6 @@ namespace Calumen_II
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.ClientSize = new System.Drawing.Size(381, 201);
-			this.ControlBox = false;
 			this.Controls.Add(this.labelInfoNbCalculsTotal);
 			this.Controls.Add(this.labelNbCalculsTotal);
 			this.Controls.Add(this.labelNbCalculsEnCours);
@@ -207,8 +209,8 @@ namespace Calumen_II
 		#region Fonctions Winform
 		private void buttonFermer_Click(object sender, EventArgs e)
 		{
-			this.Dispose();
 			this.Close();
+			this.Dispose();
 		}
 
 		private void buttonAnnuler_Click(object sender, EventArgs e)

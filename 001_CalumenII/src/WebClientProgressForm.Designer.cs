@@ -69,7 +69,6 @@ namespace Calumen_II
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(400, 96);
-            this.ControlBox = false;
             this.Controls.Add(this.buttonAnnuler);
             this.Controls.Add(this.labelProgression);
             this.Controls.Add(this.progressBarTelechargement);

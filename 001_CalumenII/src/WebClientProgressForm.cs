@@ -25,6 +25,9 @@ namespace Calumen_II
         public WebClientProgressForm(string URL, string Fichier)
         {
             InitializeComponent();
+            // Sans case système : posé après la mise à l'échelle du concepteur, sinon Mono compte la
+            // fenêtre sans barre de titre et le bas du formulaire (bouton Annuler) est coupé.
+            ControlBox = false;
             this.URL = URL;
             this.Fichier = Fichier;
             this.Text = Resources.lbl_Updatedl;
