@@ -236,7 +236,7 @@ namespace Calumen_II
 
                 // The pane and reflection checks work on the resampled spectra, so all four
                 // SPECTRE55 arrays must be filled before this call.
-                Test_Fraunhofer_pour_couche(SPECTRE55_TS, SPECTRE55_TC, SPECTRE55_R1, SPECTRE55_R2);
+                Test_Fraunhofer_pour_couche(epaisseur_substrat, SPECTRE55_TS, SPECTRE55_TC, SPECTRE55_R1, SPECTRE55_R2);
 
 				// Test des spectres du film
                 test = 1;
@@ -281,7 +281,7 @@ namespace Calumen_II
 
                 // The checks only show messages. The spectra are left unchanged, and the
                 // conversion goes on even when a warning is shown.
-                Test_Fraunhofer_pour_film(lambda, SPECTRE55_TSF, SPECTRE55_TF);
+                Test_Fraunhofer_pour_film(epaisseur_substrat, epaisseur_verre, lambda, SPECTRE55_TSF, SPECTRE55_TF);
 
                 // This must come after the film check, because it replaces the measured film
                 // spectrum with the corrected one. That corrected spectrum is what gets saved.
@@ -495,7 +495,7 @@ namespace Calumen_II
         /// 441 samples from 295 nm. This assumes 5 nm spacing: 441 × 5 = 2205, which covers
         /// 295-2500 nm.
         /// </summary>
-        private void Test_Fraunhofer_pour_substrat(double[] lbd, double[] trans)
+        internal static void Test_Fraunhofer_pour_substrat(double[] lbd, double[] trans)
         {
             int i, base_pas, test0, testT;
             double pol, pol2, delta, num;
@@ -563,7 +563,7 @@ namespace Calumen_II
         /// It derives the coating-side reflectances and warns when transmission plus reflection
         /// exceeds 1 in any band.
         /// </summary>
-        private void Test_Fraunhofer_pour_couche(double[] ts, double[] tc, double[] r1, double[] r2)
+        internal static void Test_Fraunhofer_pour_couche(double epaisseur_substrat, double[] ts, double[] tc, double[] r1, double[] r2)
         {
             double[] lbd1 = new double[17];
             double[] lbd2 = new double[41];
@@ -782,7 +782,7 @@ namespace Calumen_II
         /// Checks the film transmission derived from the film-substrate and film spectra. The
         /// result must stay within 0-100 in each band. The lbd argument is not used.
         /// </summary>
-        private void Test_Fraunhofer_pour_film(double[] lbd, double[] ts, double[] tf)
+        internal static void Test_Fraunhofer_pour_film(double epaisseur_substrat, double epaisseur_verre, double[] lbd, double[] ts, double[] tf)
         {
             double[] lbd1 = new double[17];
             double[] lbd2 = new double[41];
