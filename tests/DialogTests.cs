@@ -94,7 +94,8 @@ namespace Tests
         }
 
         // A7: the description table lists the displayed elements of the assembly in order, with
-        // substrate and gas thicknesses and the film as a count of 0.38 mm sheets.
+        // substrate and gas thicknesses, the film as a count of 0.38 mm sheets, and the face each
+        // coating lies on (face 4 for the inner coating of a plain second pane).
         [Fact]
         public void DescriptionVitrage_ListeLaComposition()
         {
@@ -107,15 +108,18 @@ namespace Tests
             a[5].Element_Affiche = true; a[5].NomElement = "PLANILUX"; a[5].Epaisseur = 4;
             a[7].Element_Affiche = true; a[7].NomElement = "Argon 90%"; a[7].Epaisseur = 16;
             a[9].Element_Affiche = true; a[9].NomElement = "PLANILUX"; a[9].Epaisseur = 6;
+            a[10].Element_Affiche = true; a[10].NomElement = "COUCHE BE";
             fp.Assemblage = a;
 
             using (var f = new Form_Information_Tableau_Vitrage(fp, Form_Principale.epaisseur_unitaire_du_film))
             {
                 DataGridView t = f.dataGridViewDonnees;
-                Assert.Equal(6, t.Rows.Count);
-                string[] noms = { "COUCHE BE", "PLANILUX", "PVB", "PLANILUX", "Argon 90%", "PLANILUX" };
+                Assert.Equal(7, t.Rows.Count);
+                string[] noms = { "COUCHE BE", "PLANILUX", "PVB", "PLANILUX", "Argon 90%", "PLANILUX", "COUCHE BE" };
                 for (int i = 0; i < noms.Length; i++)
                     Assert.Equal(noms[i], t[2, i].Value);
+                Assert.Equal("Face 1", t[0, 0].Value);
+                Assert.Equal("Face 4", t[0, 6].Value);
                 Assert.Equal(0.037.ToString("0.000"), t[4, 0].Value);
                 Assert.Equal(4.0.ToString("0.00"), t[3, 1].Value);
                 Assert.StartsWith(0.76.ToString("0.00") + " (2 x", (string)t[3, 2].Value);

@@ -1,16 +1,19 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Calumen_II;
+using PdfSharp.Pdf.Content;
+using PdfSharp.Pdf.IO;
 using Xunit;
 
 namespace Tests
 {
     /// <summary>
-    /// The main window (jobs A1, A2, A8, A9, A10): Form_Principale built as the program builds it,
+    /// The main window (jobs A1, A2, A5, A8, A9, A10): Form_Principale built as the program builds it,
     /// on the shipped data, driven through its own buttons and lists. The questions and file
     /// choosers it opens are answered by Reponses_automatiques.
     /// </summary>
@@ -92,7 +95,7 @@ namespace Tests
                     Control nom = Tous(f).FirstOrDefault(c => c.GetType() == typeof(ComboBox) && !c.Text.Contains("(*."));
                     if (nom != null) nom.Text = Fichier_a_ouvrir;
                 }
-                Button ok = Tous(f).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "OK" || b.Text.Replace("&", "") == "Open" || b.Text.Replace("&", "") == "Save")
+                Button ok = Tous(f).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "OK" || b.Text.Replace("&", "") == "Open" || b.Text.Replace("&", "") == "Save" || b.Text == "Valider")
                     ?? f.AcceptButton as Button;
                 if (ok != null) ok.PerformClick();
             }
@@ -225,7 +228,8 @@ namespace Tests
             }
         }
 
-        // A8: "Tous effacer" (after its confirmation) leaves one bare pane and no result.
+        // A8: "Tous effacer" (after its confirmation) leaves one bare pane and no result; a pane
+        // shown again has none of its earlier coatings.
         [Fact]
         public void LeRaZEffaceLaComposition()
         {
@@ -239,6 +243,38 @@ namespace Tests
                 Assert.False(FP.Assemblage[i].Element_Affiche);
             Assert.False(FP.calculs_fait);
             Assert.Equal("", Champ<TextBox>("textBoxTlEN").Text);
+            Clic("Vitrage2radioActive");
+            Assert.Equal("", Champ<ComboBox>("Vitrage2comboBoxCoucheFace3").Text);
+            Assert.False(FP.Assemblage[8].Element_Affiche);
+        }
+
+        // A5 + A3: the PDF that Envoyer attaches is the one the results sheet's Sauvegarder
+        // writes for the same glazing, absorption of the second pane included.
+        [Fact]
+        public void LePdfEnvoyeEstCeluiQueLaFicheSauvegarde()
+        {
+            Double_vitrage("");
+            Double_vitrage(Une_couche());
+            Clic("BtnCalculer");
+            string sauve = Path.Combine(Path.GetTempPath(), "fiche_" + Guid.NewGuid().ToString("N") + ".pdf");
+            Fichier_a_ouvrir = sauve;
+            using (Form_Fiche_Affichage_Resultat fiche = new Form_Fiche_Affichage_Resultat(false, false, FP, FP.fe_EN, "EN410"))
+            {
+                fiche.Show();
+                ((Button)typeof(Form_Fiche_Affichage_Resultat).GetField("buttonSauvegarder", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(fiche)).PerformClick();
+            }
+            // xdg-email hands the message to $BROWSER: no mail client is started.
+            Environment.SetEnvironmentVariable("BROWSER", "true");
+            Clic("buttonEnvoyer");
+            string envoye = Repertoires.Repertoire_User() + "\\" + Calumen_II.Properties.Resources.lbl_Resultats + ".pdf";
+            Func<string, List<string>> textes = f =>
+            {
+                List<string> l = new List<string>();
+                ReportTests.Textes(ContentReader.ReadContent(PdfReader.Open(f, PdfDocumentOpenMode.Import).Pages[0]), l);
+                return l;
+            };
+            Assert.Equal(textes(sauve), textes(envoye));
+            File.Delete(sauve);
         }
 
         // Laminated box: ticking it adds the film and the second glass to the first pane,

@@ -58,7 +58,7 @@ namespace Tests
             return textes;
         }
 
-        private static void Textes(CSequence sequence, List<string> textes)
+        internal static void Textes(CSequence sequence, List<string> textes)
         {
             foreach (CObject o in sequence)
             {

@@ -65,15 +65,15 @@ namespace Tests
         }
 
         // Each built database answers a query the program runs on it: the substrate lookup by
-        // name (two thicknesses share it), the coater's product configurations, the CE marking
+        // name (each substrate has its own), the coater's product configurations, the CE marking
         // tables (empty), and the EPD chain for a 4 mm glass (type, thickness, data record).
         [Fact]
         public void BasesConstruitesRepondentAuxRequetesDuProgramme()
         {
-            DataTable substrats = Remplir(Ouvrir("calumen.mdb"), "SELECT * FROM SUBSTRATE WHERE NAME_GB='clear float'");
-            Assert.Equal(2, substrats.Rows.Count);
-            Assert.Equal("CLEAR6", substrats.Rows[1]["FILE_CODE"]);
-            Assert.Equal(2, (int)substrats.Rows[1]["SUBSTRATE_ID"]);
+            DataTable substrats = Remplir(Ouvrir("calumen.mdb"), "SELECT * FROM SUBSTRATE WHERE NAME_GB='clear float 6 mm'");
+            Assert.Equal(1, substrats.Rows.Count);
+            Assert.Equal("CLEAR6", substrats.Rows[0]["FILE_CODE"]);
+            Assert.Equal(2, (int)substrats.Rows[0]["SUBSTRATE_ID"]);
 
             DataTable produits = Remplir(Ouvrir("coater.mdb"), "SELECT PROD.PRODUIT,CONFIG.CONFIG,ILLUMINANT.ILLUMINANT,OBSERVATEUR.OBSERVATEUR FROM PRODUIT AS PROD,CONFIG,PROD_CONF AS PC,ILLUMINANT, OBSERVATEUR WHERE PC.ID_CONF=CONFIG.ID_CONFIG AND PC.ID_PROD=PROD.ID_PRODUIT AND ILLUMINANT.ID_ILLUMINANT=PROD.ID_ILLUMINANT AND OBSERVATEUR.ID_OBSERVATEUR=PROD.ID_OBSERVATEUR AND PC.ID_PROD=1");
             Assert.Equal(2, produits.Rows.Count);

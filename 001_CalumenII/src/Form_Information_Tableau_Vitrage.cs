@@ -62,8 +62,9 @@ namespace Calumen_II
                     case 4:
                     case 6:
                         // Faces numérotées de l'extérieur : 1 et 2 pour le verre 1, 3 et 4 pour le verre 2...
-                        int face = (i % 8 < 4) ? 2 * verre - 1 : 2 * verre;
-                        bool prime = (i % 8 == 2 || i % 8 == 4);
+                        // Sans second verre (place 5), la couche de la place 2 est sur la face intérieure.
+                        bool prime = (i % 8 == 2 || i % 8 == 4) && Assemblage[i - i % 8 + 5].Element_Affiche;
+                        int face = (i % 8 == 0 || (i % 8 == 2 && prime)) ? 2 * verre - 1 : 2 * verre;
                         position = "Face " + face + (prime ? "'" : "");
                         type = Properties.Resources.lbl_Couche;
                         emissivite = element.EmissiviteFace1.ToString("0.000");

@@ -41,11 +41,11 @@ namespace Calumen_II
                 case "M2": Fe_envoi = fe_ISOm2; Norme_envoi = "ISO 9050 m2"; break;
                 case "JIS": Fe_envoi = fe_JIS; Norme_envoi = "JIS"; break;
             }
-            // la fiche n'est pas affichée : ses textes sont remplis comme à son chargement
+            // la fiche est affichée en mode envoi : son chargement remplit ses textes et ses lignes
+            // d'absorption visibles sont reprises dans le PDF, comme par son bouton Sauvegarder
             using (Form_Fiche_Affichage_Resultat Fiche = new Form_Fiche_Affichage_Resultat(true, false, this, Fe_envoi, Norme_envoi))
             {
-                Fiche.Chargement_des_labels();
-                Fiche.Maj_labeltext();
+                Fiche.Show(this);
                 Fiche.Print_pdf();
             }
 

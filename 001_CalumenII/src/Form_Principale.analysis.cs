@@ -801,6 +801,11 @@ namespace Calumen_II
 			// Index 0 needs each coating box to hold at least one item after the reset.
 			Vitrage1comboBoxCoucheFace1.SelectedIndex = 0;
 			Vitrage1comboBoxCoucheFace1Prim.SelectedIndex = 0;
+			// The coating boxes of panes 2 to 4 go back to blank too, so a pane shown again
+			// starts without coatings. Their lists may still be empty, hence the text.
+			Vitrage2comboBoxCoucheFace3.Text = Vitrage2comboBoxCoucheFace3Prim.Text = "";
+			Vitrage3comboBoxCoucheFace5.Text = Vitrage3comboBoxCoucheFace5Prim.Text = "";
+			Vitrage4comboBoxCoucheFace7.Text = Vitrage4comboBoxCoucheFace7Prim.Text = "";
 			Vitrage1FeuilletecheckBox.Checked = false;
 			Vitrage2FeuilletecheckBox.Checked = false;
 			Vitrage3FeuilletecheckBox.Checked = false;
