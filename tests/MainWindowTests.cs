@@ -95,7 +95,9 @@ namespace Tests
                     Control nom = Tous(f).FirstOrDefault(c => c.GetType() == typeof(ComboBox) && !c.Text.Contains("(*."));
                     if (nom != null) nom.Text = Fichier_a_ouvrir;
                 }
-                Button ok = Tous(f).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "OK" || b.Text.Replace("&", "") == "Open" || b.Text.Replace("&", "") == "Save" || b.Text == "Valider")
+                // No prepared path (null) cancels the chooser.
+                string[] reponses = Fichier_a_ouvrir == null ? new[] { "Cancel" } : new[] { "OK", "Open", "Save", "Valider" };
+                Button ok = Tous(f).OfType<Button>().FirstOrDefault(b => reponses.Contains(b.Text.Replace("&", "")))
                     ?? f.AcceptButton as Button;
                 if (ok != null) ok.PerformClick();
             }
@@ -304,6 +306,39 @@ namespace Tests
             Clic("BtnCalculer");
             Assert.False(FP.calculs_fait);
             Assert.Equal("", Champ<TextBox>("textBoxTlEN").Text);
+        }
+
+        // Vitrage décision left with Quitter: the main window's glazing is put back and computes
+        // as before.
+        [Fact]
+        public void LeVitrageDecisionRendLaComposition()
+        {
+            Double_vitrage("");
+            Clic("BtnCalculer");
+            double Tl = Valeur("textBoxTlEN"), g = Valeur("textBoxgEN");
+            Fichier_a_ouvrir = Path.Combine(Path.GetTempPath(), "decision_" + Guid.NewGuid().ToString("N") + ".xls");
+            NPOI.HSSF.UserModel.HSSFWorkbook wb = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            NPOI.SS.UserModel.IRow ligne = wb.CreateSheet().CreateRow(5);
+            for (int c = 0; c < 4; c++) ligne.CreateCell(c).SetCellValue("");
+            using (FileStream fs = new FileStream(Fichier_a_ouvrir, FileMode.Create)) wb.Write(fs);
+            using (Form_Vitrage_Decision decision = new Form_Vitrage_Decision(FP, Form_Principale.NB_ELEMENTS_VITRAGE))
+            {
+                decision.Show();
+                ((Button)typeof(Form_Vitrage_Decision).GetField("buttonQuitterVitrage1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(decision)).PerformClick();
+            }
+            File.Delete(Fichier_a_ouvrir);
+            Clic("BtnCalculer");
+            Assert.Equal(Tl, Valeur("textBoxTlEN"));
+            Assert.Equal(g, Valeur("textBoxgEN"));
+        }
+
+        // Base de données > Film with its file chooser cancelled: the main window stays usable.
+        [Fact]
+        public void AnnulerLaConsultationFilmLaisseLaFenetreActive()
+        {
+            Fichier_a_ouvrir = null;
+            Menu("filmToolStripMenuItem");
+            Assert.True(FP.Enabled);
         }
     }
 }

@@ -345,7 +345,8 @@ namespace Tests
         // Casse thermique on the current glazing: annealed float with cut edges, urban façade,
         // medium inertia, 4 supports, no shade, no air conditioning, Aube. The lit zone is warmer
         // than the shaded one in each season, the stress stays under the admissible difference
-        // and the user is told there is no risk.
+        // (20 / (0.95 x 70000 x 9E-06) = 33 K for annealed float) and the user is told there is
+        // no risk.
         [Fact]
         public void DTU39P3_CasseThermique()
         {
@@ -365,6 +366,66 @@ namespace Tests
                 Assert.True(Nombre(f, "textBoxTempEclairee1ValeurHiver") > Nombre(f, "textBoxTempOmbree1Hiver"));
                 Assert.True(Nombre(f, "textBoxTempEclairee1ValeurHiverSansChauffage") > Nombre(f, "textBoxTempOmbree1HiverSansChauffage"));
                 Assert.InRange(Nombre(f, "textBoxdeltaT1"), 0.1, Nombre(f, "textBoxdeltaTT1"));
+                Assert.Equal(33.4, Nombre(f, "textBoxdeltaTT1"), 1);
+            }
+        }
+
+        // Outils > Création fichiers vitrages pyro-résistants: three 4 mm glasses with gels of 5
+        // and 3 mm. The product is named after its file, the header holds the 8 mm of gel, and
+        // the transmission at 790 nm lies between those at 780 and 800 nm.
+        [Fact]
+        public void PyroResistant_EnteteEtSpectre()
+        {
+            string substrats, gels, fir = Path.Combine(Path.GetTempPath(), "FEU_" + Guid.NewGuid().ToString("N") + ".fir");
+            Repertoires.RepertoireSubstrat(FP.dossier, out substrats);
+            Repertoires.RepertoireGel(FP.dossier, out gels);
+            try
+            {
+                using (var f = new Form_Creation_pyro_resistants(FP))
+                {
+                    f.Show();
+                    Champ<ComboBox>(f, "comboBoxNbVitrage").SelectedIndex = 1;
+                    Reponses.Fichier = Path.Combine(substrats, "CLEAR4.sub");
+                    Champ<Button>(f, "buttonVerre1").PerformClick();
+                    Reponses.Fichier = Path.Combine(gels, "GEL.lay");
+                    Champ<Button>(f, "buttonFilm1").PerformClick();
+                    Champ<NumericUpDown>(f, "numericUpDownFilm1").Value = 5;
+                    Champ<NumericUpDown>(f, "numericUpDownFilm2").Value = 3;
+                    Reponses.Fichier = fir;
+                    Champ<Button>(f, "buttonCreerFichier").PerformClick();
+                }
+                bool erreur;
+                var lu = new DataNouveauFichier();
+                Lecture_fichier.Lecture_cryptee_fichier(false, Form_Principale.NB_ELEMENTS, fir, lu, new DataNouveauFichier(), out erreur);
+                Assert.False(erreur);
+                Assert.Equal(Path.GetFileNameWithoutExtension(fir), lu.NomProduit);
+                Assert.Equal(8.0, lu.EpaisseurFilm);
+                // 780, 790 and 800 nm are points 59 to 61 of the 112-point grid.
+                Assert.Equal((lu.T[59] + lu.T[61]) / 2, lu.T[60], 2);
+            }
+            finally { File.Delete(fir); }
+        }
+
+        // Outils > program file -> Window file on a laminated glazing: the interlayer material
+        // picked in the list is the one written (NONE is written as Unknown).
+        [Fact]
+        public void FichierWindow_MateriauIntercalaireChoisi()
+        {
+            Champ<CheckBox>(FP, "Vitrage1FeuilletecheckBox").Checked = true;
+            Champ<Button>(FP, "BtnCalculer").PerformClick();
+            foreach (var cas in new[] { Tuple.Create("PVB", "PVB"), Tuple.Create("NONE", "Unknown") })
+            {
+                string sortie = Path.Combine(Path.GetTempPath(), "WIN_" + Guid.NewGuid().ToString("N") + ".OBMEREL");
+                using (var f = new Form_Creation_de_fichiers_Windows(FP, Form_Principale.NB_ELEMENTS))
+                {
+                    f.Show();
+                    ComboBox materiau = Champ<ComboBox>(f, "cbxMateriauFilm");
+                    materiau.SelectedIndex = materiau.Items.Cast<object>().Select(o => o.ToString()).ToList().IndexOf(cas.Item1);
+                    Reponses.Fichier = sortie;
+                    Champ<Button>(f, "buttonCreer").PerformClick();
+                }
+                try { Assert.Contains("{ Interlayer Material: " + cas.Item2 + " }", File.ReadAllLines(sortie)); }
+                finally { File.Delete(sortie); }
             }
         }
     }

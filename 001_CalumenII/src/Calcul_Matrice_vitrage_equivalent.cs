@@ -1391,7 +1391,7 @@ namespace Calumen_II
             {
                 T[index] = tvis[i]; index++;
             }
-            T[index] = (tvis[tvis.Length - 1] + tsol[0]) / 2; index++;
+            T[index] = (tvis[tvis.Length - 1] + tsol[25]) / 2; index++;
 
             for (int i = 25; i < 29; i++)
             {

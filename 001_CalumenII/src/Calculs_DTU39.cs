@@ -551,7 +551,7 @@ namespace Calumen_II
             // These are fixed glass constants. Their product with Kt forms the denominator of the
             // allowed temperature difference.
             verre.E = 70000.0;
-            verre.Alpha = 9E-07;
+            verre.Alpha = 9E-06;
             if (vitrage.Ombre == OmbrePortee.Avec)
             {
                 switch (vitrage.inertie)
@@ -705,8 +705,8 @@ namespace Calumen_II
                 }
             }
             // Allowed difference = Kv*Ka*Sigma_vm / (Kt*E*Alpha). Kv is read from the pane and is
-            // not set here. With Kv 1, Ka 0.8, Sigma 20 and Kt 0.95, this gives 16 / 0.05985 ≈
-            // 267.
+            // not set here. With Kv 1, Ka 0.8, Sigma 20 and Kt 0.95, this gives 16 / 0.5985 ≈
+            // 26.7.
             verre.DeltaTT = ((verre.Kv * verre.Ka) * verre.Sigma_vm) / ((verre.Kt * verre.E) * verre.Alpha);
             // Equality counts as risk; only a strictly smaller delta passes.
             if (deltaT < verre.DeltaTT)

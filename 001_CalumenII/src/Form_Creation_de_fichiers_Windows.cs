@@ -272,7 +272,7 @@ namespace Calumen_II
 
             //Assignation des matériaux pour le film glissant
             //--------------------
-            cbxMateriauFilm.Items.AddRange(new object[] { Materiau.NONE, Materiau.PVB });
+            cbxMateriauFilm.Items.AddRange(new object[] { Materiau.PVB, Materiau.NONE });
             cbxMateriauFilm.SelectedIndex = 1;
             
             // The single "NONE" item keeps index 0 valid, so the Create step always has a selected

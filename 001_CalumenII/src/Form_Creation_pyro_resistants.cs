@@ -865,13 +865,12 @@ namespace Calumen_II
                 }
             }
             epaisseur_totale = epaisseur_gel = epaisseur_substrat = 0;
-            // Integer division means entries 0 and 1 (the first glass and first gel) go to
-            // epaisseur_substrat. All later entries go to epaisseur_gel. Example: 3 panes of 4 mm
-            // with 5 mm gels give substrat 9 and gel 13.
+            // Even entries are glasses and go to epaisseur_substrat; odd entries are gels and go to
+            // epaisseur_gel. Example: 3 panes of 4 mm with 5 mm gels give substrat 12 and gel 10.
             for (int i = 0; i < nbr_vitrage*2 - 1; i++)
             {
                 epaisseur_totale = epaisseur_totale + EpaisseurFeu[i];
-                if (i/2 != 0) epaisseur_gel = epaisseur_gel + EpaisseurFeu[i];
+                if (i%2 != 0) epaisseur_gel = epaisseur_gel + EpaisseurFeu[i];
                 else epaisseur_substrat = epaisseur_substrat + EpaisseurFeu[i];
             }
         }
@@ -1124,9 +1123,9 @@ namespace Calumen_II
                     return;
                 }
             }
-            // The product name is the text between the last backslash and the first dot. Example:
+            // The product name is the text between the last separator and the first dot. Example:
             // "Feu.v2.fir" becomes "Feu".
-            position = repertoire.LastIndexOf(@"\");
+            position = repertoire.LastIndexOfAny(new char[] { '\\', '/' });
             nomfichier = repertoire.Substring(position + 1);
             position = nomfichier.IndexOf(".");
             nomfichier = nomfichier.Substring(0, position);

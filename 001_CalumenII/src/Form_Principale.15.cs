@@ -234,7 +234,7 @@ namespace Calumen_II
       Consultation_Film.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
       try
       {
-        Consultation_Film.ShowDialog();
+        if (!Consultation_Film.IsDisposed) Consultation_Film.ShowDialog();
       }
       catch { }
     }

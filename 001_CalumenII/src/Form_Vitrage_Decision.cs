@@ -99,10 +99,11 @@ namespace Calumen_II
             NB_COUCHES_VITRAGE = Nb_Couche_vitrage;
             FPrincipale = Form_principale;
             // Take a snapshot of the main window's glazing before this window changes it.
-            // Array.Copy fills a new array, so when the main window's array is replaced later the
-            // snapshot keeps the original entries for Restauration_vitrage_Form_principale.
+            // Each entry is deep-cloned, because the batch clears and overwrites the main window's
+            // entries; the snapshot keeps the originals for Restauration_vitrage_Form_principale.
             Assemblage_memoire = Description.init(FPrincipale.Assemblage.Length);
-            Array.Copy(FPrincipale.Assemblage, Assemblage_memoire, FPrincipale.Assemblage.Length);
+            for (int k = 0; k < FPrincipale.Assemblage.Length; k++)
+                Assemblage_memoire[k] = Clonage.DeepClone<Description>(FPrincipale.Assemblage[k]);
             MemoireIlluminant = FPrincipale.Illuminant;
             // The batch always runs under illuminant D65 with observer 2. The previous values are
             // saved just above and put back in buttonQuitterVitrage1_Click.
