@@ -19,7 +19,7 @@ namespace Tests
             return (T)o.GetType().GetField(nom, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
         }
 
-        private static string Fichier_identite()
+        internal static string Fichier_identite()
         {
             string chemin;
             Repertoires.RepertoireParametres(Repertoires.Repertoire_Travail(), out chemin);
@@ -29,7 +29,7 @@ namespace Tests
         /// <summary>
         /// Garde le fichier d'identité de la machine et le remet après le test.
         /// </summary>
-        private static void Avec_fichier_identite(Action test)
+        internal static void Avec_fichier_identite(Action test)
         {
             string chemin = Fichier_identite();
             string sauvegarde = File.Exists(chemin) ? File.ReadAllText(chemin) : null;
@@ -41,7 +41,7 @@ namespace Tests
             }
         }
 
-        private static readonly string[] Identite = { "Jeanne Martin", "Verrerie du Nord", "Bureau d'études", "12 rue des Vitriers",
+        internal static readonly string[] Identite = { "Jeanne Martin", "Verrerie du Nord", "Bureau d'études", "12 rue des Vitriers",
             "59000", "Lille", "03 20 00 00 00", "06 00 00 00 00", "03 20 00 00 01", "j.martin@example.org", "" };
 
         private static readonly string[] NomsChamps = { "textBoxNom", "textBoxSociete", "textBoxService", "textBoxAdresse", "textBoxCodePostal",

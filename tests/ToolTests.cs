@@ -1,9 +1,12 @@
 using System;
+using System.Diagnostics;
+using System.Drawing.Printing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Calumen_II;
 using Xunit;
@@ -340,6 +343,50 @@ namespace Tests
                 Assert.Equal(Math.Round(218.6 * gw - 68.5 * FP.U_EN673), Nombre(f, "textBoxWER"), 0);
                 Assert.Equal("G", Champ<TextBox>(f, "textBoxClass").Text);
             }
+        }
+
+        /// <summary>Prints a page to a PostScript file on Mono's print surface and reads its text back with ghostscript (installed with cups-pdf).</summary>
+        private static string Imprimer(PrintPageEventHandler page)
+        {
+            string ps = Path.Combine(Path.GetTempPath(), "Impression_" + Guid.NewGuid().ToString("N") + ".ps");
+            PrintDocument document = new PrintDocument();
+            document.PrinterSettings.PrintToFile = true;
+            document.PrinterSettings.PrintFileName = ps;
+            document.PrintPage += page;
+            document.Print();
+            Process gs = Process.Start(new ProcessStartInfo("gs", "-q -dNOPAUSE -dBATCH -sDEVICE=txtwrite -sOutputFile=- " + ps) { UseShellExecute = false, RedirectStandardOutput = true });
+            string texte = gs.StandardOutput.ReadToEnd();
+            gs.WaitForExit();
+            File.Delete(ps);
+            return Regex.Replace(texte, @"\s+", " ");
+        }
+
+        // Printing (the cups-pdf queue .ci/run adds): the results sheet, the expert sheet and the
+        // WERs page, which prints a hidden results sheet, carry on paper the values shown on screen.
+        [Fact]
+        public void Impression_FichesEtWER_PortentLeursValeurs()
+        {
+            DialogTests.Avec_fichier_identite(() =>
+            {
+                File.WriteAllLines(DialogTests.Fichier_identite(), DialogTests.Identite);
+                using (var fiche = new Form_Fiche_Affichage_Resultat(false, false, FP, FP.fe_EN, "EN410"))
+                using (var expert = new Form_Fiche_Affichage_Resultats_Expert(FP, FP.Assemblage, FP.epaisseur_couche_par_defaut, Form_Principale.epaisseur_unitaire_du_film, FP.fe_EN, "EN410", "D65", "2"))
+                using (var uw = new Form_Uw(FP, FP.U_EN673, FP.fe_EN.g, FP.numFormat))
+                {
+                    fiche.Show();
+                    expert.Show();
+                    uw.Show();
+                    string[] lignes = new[] { "Epaisseur", "FacteursLumineuxTransmission", "FacteurEnergetiquesTransmission" }
+                        .Select(l => Champ<Label>(fiche, "label" + l).Text + " " + Champ<Label>(fiche, "labelValeur" + l).Text).ToArray();
+                    string texte = Imprimer(fiche.PrintPage_Form);
+                    Assert.All(lignes, l => Assert.Contains(l, texte));
+                    texte = Imprimer((PrintPageEventHandler)Delegate.CreateDelegate(typeof(PrintPageEventHandler), expert, "PrintPage_Form"));
+                    Assert.Contains(Champ<Label>(expert, "TllabelTFacteursLumineux").Text + " : " + Champ<Label>(expert, "TltextBoxTFacteursLumineux").Text, texte);
+                    Assert.Contains(Champ<Label>(expert, "labelAvertissement").Text, texte);
+                    texte = Imprimer(uw.PrintPage_Form);
+                    Assert.All(lignes, l => Assert.Contains(l, texte));
+                }
+            });
         }
 
         // Casse thermique on the current glazing: annealed float with cut edges, urban façade,

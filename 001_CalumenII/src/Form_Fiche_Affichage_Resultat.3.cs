@@ -153,10 +153,6 @@ namespace Calumen_II
             #endregion
 
             #region Qualité du rendu
-            // SourceCopy replaces pixels rather than blending them. Anything drawn with
-            // transparency after this point overwrites what lies beneath, instead of mixing with
-            // it.
-            e.Graphics.CompositingMode    = CompositingMode.SourceCopy;
             e.Graphics.CompositingQuality = CompositingQuality.HighQuality;
             e.Graphics.InterpolationMode  = InterpolationMode.HighQualityBicubic;
             e.Graphics.PixelOffsetMode    = PixelOffsetMode.HighQuality;

@@ -109,9 +109,6 @@ namespace Calumen_II
             // box advance by exactly this amount.
             int celluleTexte = statut.Height;
 
-            // SourceCopy replaces destination pixels instead of blending them. This lets the white
-            // fills under box titles cleanly cover the box borders behind them.
-            e.Graphics.CompositingMode = System.Drawing.Drawing2D.CompositingMode.SourceCopy;
             e.Graphics.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
             e.Graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
             e.Graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
