@@ -255,28 +255,33 @@ namespace Tests
         [Fact]
         public void LePdfEnvoyeEstCeluiQueLaFicheSauvegarde()
         {
-            Double_vitrage("");
-            Double_vitrage(Une_couche());
-            Clic("BtnCalculer");
-            string sauve = Path.Combine(Path.GetTempPath(), "fiche_" + Guid.NewGuid().ToString("N") + ".pdf");
-            Fichier_a_ouvrir = sauve;
-            using (Form_Fiche_Affichage_Resultat fiche = new Form_Fiche_Affichage_Resultat(false, false, FP, FP.fe_EN, "EN410"))
+            // The sheet reads the user's identity before it is drawn: a complete one is prepared.
+            DialogTests.Avec_fichier_identite(() =>
             {
-                fiche.Show();
-                ((Button)typeof(Form_Fiche_Affichage_Resultat).GetField("buttonSauvegarder", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(fiche)).PerformClick();
-            }
-            // xdg-email hands the message to $BROWSER: no mail client is started.
-            Environment.SetEnvironmentVariable("BROWSER", "true");
-            Clic("buttonEnvoyer");
-            string envoye = Repertoires.Repertoire_User() + "\\" + Calumen_II.Properties.Resources.lbl_Resultats + ".pdf";
-            Func<string, List<string>> textes = f =>
-            {
-                List<string> l = new List<string>();
-                ReportTests.Textes(ContentReader.ReadContent(PdfReader.Open(f, PdfDocumentOpenMode.Import).Pages[0]), l);
-                return l;
-            };
-            Assert.Equal(textes(sauve), textes(envoye));
-            File.Delete(sauve);
+                File.WriteAllLines(DialogTests.Fichier_identite(), DialogTests.Identite);
+                Double_vitrage("");
+                Double_vitrage(Une_couche());
+                Clic("BtnCalculer");
+                string sauve = Path.Combine(Path.GetTempPath(), "fiche_" + Guid.NewGuid().ToString("N") + ".pdf");
+                Fichier_a_ouvrir = sauve;
+                using (Form_Fiche_Affichage_Resultat fiche = new Form_Fiche_Affichage_Resultat(false, false, FP, FP.fe_EN, "EN410"))
+                {
+                    fiche.Show();
+                    ((Button)typeof(Form_Fiche_Affichage_Resultat).GetField("buttonSauvegarder", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(fiche)).PerformClick();
+                }
+                // xdg-email hands the message to $BROWSER: no mail client is started.
+                Environment.SetEnvironmentVariable("BROWSER", "true");
+                Clic("buttonEnvoyer");
+                string envoye = Repertoires.Repertoire_User() + "\\" + Calumen_II.Properties.Resources.lbl_Resultats + ".pdf";
+                Func<string, List<string>> textes = f =>
+                {
+                    List<string> l = new List<string>();
+                    ReportTests.Textes(ContentReader.ReadContent(PdfReader.Open(f, PdfDocumentOpenMode.Import).Pages[0]), l);
+                    return l;
+                };
+                Assert.Equal(textes(sauve), textes(envoye));
+                File.Delete(sauve);
+            });
         }
 
         // Laminated box: ticking it adds the film and the second glass to the first pane,

@@ -20,6 +20,21 @@ namespace Tests
     /// </summary>
     public class MarquageCETests
     {
+        /// <summary>
+        /// The window is not shown, so its Load does not close the splash screen: it is closed here
+        /// as Load closes it, once the update check is over, so that its thread does not go on
+        /// drawing beside the later tests.
+        /// </summary>
+        private static void Fermer_accueil(Form_Principale FP)
+        {
+            while (!FP.End_Update)
+            {
+                System.Windows.Forms.Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            Form_Disclaimer.CloseSplashScreen();
+        }
+
         private static string Dossier_test()
         {
             string dossier = Path.Combine(Path.GetTempPath(), "marquagece_" + Guid.NewGuid().ToString("N"));
@@ -55,6 +70,7 @@ namespace Tests
             using (Form_Principale FP = new Form_Principale())
             using (OleDbConnection cnx = new OleDbConnection { ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + fichier })
             {
+                Fermer_accueil(FP);
                 cnx.Open();
                 DataTable nulle = new DataTable();
                 new OleDbDataAdapter("SELECT * FROM COUCHE WHERE NOM_COUCHE='NONE'", cnx).Fill(nulle);
@@ -124,6 +140,7 @@ namespace Tests
             MainWindowTests.Preparer_poste();
             using (Form_Principale FP = new Form_Principale())
             {
+                Fermer_accueil(FP);
                 // The screen's constructor asks for the workbook through dialogs; the batch itself
                 // is run on a bare instance with the fields the screen fills from its lists.
                 Form_Vitrage_Decision decision = (Form_Vitrage_Decision)FormatterServices.GetUninitializedObject(typeof(Form_Vitrage_Decision));
