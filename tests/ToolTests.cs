@@ -258,9 +258,15 @@ namespace Tests
                 r.Fichier = sortie;
                 Champ<Button>(f, "buttonCreerFichier").PerformClick();
             }
+            return Relire(sortie);
+        }
+
+        /// <summary>A spectral file written by a tool, read back by the program's own reader.</summary>
+        internal static DataNouveauFichier Relire(string fichier)
+        {
             bool erreur;
             var lu = new DataNouveauFichier();
-            Lecture_fichier.Lecture_cryptee_fichier(false, Form_Principale.NB_ELEMENTS, sortie, lu, new DataNouveauFichier(), out erreur);
+            Lecture_fichier.Lecture_cryptee_fichier(false, Form_Principale.NB_ELEMENTS, fichier, lu, new DataNouveauFichier(), out erreur);
             Assert.False(erreur);
             return lu;
         }
@@ -441,10 +447,7 @@ namespace Tests
                     Reponses.Fichier = fir;
                     Champ<Button>(f, "buttonCreerFichier").PerformClick();
                 }
-                bool erreur;
-                var lu = new DataNouveauFichier();
-                Lecture_fichier.Lecture_cryptee_fichier(false, Form_Principale.NB_ELEMENTS, fir, lu, new DataNouveauFichier(), out erreur);
-                Assert.False(erreur);
+                DataNouveauFichier lu = ToolTests.Relire(fir);
                 Assert.Equal(Path.GetFileNameWithoutExtension(fir), lu.NomProduit);
                 Assert.Equal(8.0, lu.EpaisseurFilm);
                 // 780, 790 and 800 nm are points 59 to 61 of the 112-point grid.
