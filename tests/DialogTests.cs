@@ -6,6 +6,8 @@ using System.Windows.Forms;
 using Calumen_II;
 using Xunit;
 
+using static Tests.ToolTests;
+
 namespace Tests
 {
     /// <summary>
@@ -14,11 +16,6 @@ namespace Tests
     /// </summary>
     public class DialogTests
     {
-        private static T Champ<T>(object o, string nom)
-        {
-            return (T)o.GetType().GetField(nom, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-        }
-
         internal static string Fichier_identite()
         {
             string chemin;

@@ -7,6 +7,8 @@ using System.Windows.Forms;
 using Calumen_II;
 using Xunit;
 
+using static Tests.ToolTests;
+
 namespace Tests
 {
     /// <summary>
@@ -15,11 +17,6 @@ namespace Tests
     /// </summary>
     public class FormResourcesTests
     {
-        private static T Champ<T>(object o, string nom)
-        {
-            return (T)o.GetType().GetField(nom, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-        }
-
         // Casse thermique opens on a double glazing: the département list is in official order
         // (its index feeds the climate tables) and the glass-type lists follow TypeDeVerre.
         // Every control lies inside its container and no two visible controls overlap.

@@ -267,7 +267,7 @@ namespace Tests
                 using (Form_Fiche_Affichage_Resultat fiche = new Form_Fiche_Affichage_Resultat(false, false, FP, FP.fe_EN, "EN410"))
                 {
                     fiche.Show();
-                    ((Button)typeof(Form_Fiche_Affichage_Resultat).GetField("buttonSauvegarder", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(fiche)).PerformClick();
+                    ToolTests.Champ<Button>(fiche, "buttonSauvegarder").PerformClick();
                 }
                 // xdg-email hands the message to $BROWSER: no mail client is started.
                 Environment.SetEnvironmentVariable("BROWSER", "true");
@@ -329,7 +329,7 @@ namespace Tests
             using (Form_Vitrage_Decision decision = new Form_Vitrage_Decision(FP, Form_Principale.NB_ELEMENTS_VITRAGE))
             {
                 decision.Show();
-                ((Button)typeof(Form_Vitrage_Decision).GetField("buttonQuitterVitrage1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(decision)).PerformClick();
+                ToolTests.Champ<Button>(decision, "buttonQuitterVitrage1").PerformClick();
             }
             File.Delete(Fichier_a_ouvrir);
             Clic("BtnCalculer");

@@ -11,6 +11,8 @@ using System.Windows.Forms;
 using Calumen_II;
 using Xunit;
 
+using static Tests.ToolTests;
+
 namespace Tests
 {
     /// <summary>
@@ -18,7 +20,7 @@ namespace Tests
     /// </summary>
     public class ToolTests
     {
-        private static T Champ<T>(object o, string nom)
+        internal static T Champ<T>(object o, string nom)
         {
             return (T)o.GetType().GetField(nom, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
         }
@@ -321,11 +323,6 @@ namespace Tests
             FP.Close();
             FP.Dispose();
             Reponses.Dispose();
-        }
-
-        private static T Champ<T>(object o, string nom)
-        {
-            return (T)o.GetType().GetField(nom, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
         }
 
         private static double Nombre(Form f, string boite)
