@@ -345,5 +345,19 @@ namespace Tests
             Menu("filmToolStripMenuItem");
             Assert.True(FP.Enabled);
         }
+
+        // Vitrage > Disponibilité de la couche left with Quitter: the main window takes input again.
+        [Fact]
+        public void QuitterLaDisponibiliteCoucheLaisseLaFenetreActive()
+        {
+            using (Timer quitter = new Timer { Interval = 100 })
+            {
+                quitter.Tick += (s, e) => { foreach (Form f in Application.OpenForms.OfType<Form_Disponibilite_couche>().ToArray()) ToolTests.Champ<Button>(f, "buttonQuitter").PerformClick(); };
+                quitter.Start();
+                Menu("disponibilitéCoucheToolStripMenuItem");
+            }
+            MethodInfo actif = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("IsEnabled", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
+            Assert.True((bool)actif.Invoke(null, new object[] { FP.Handle }));
+        }
     }
 }

@@ -453,6 +453,52 @@ namespace Tests
             finally { File.Delete(fir); }
         }
 
+        // Outils > Multi-stadip: a picked glass is labelled by its file name; a copy of it whose
+        // name begins with "contraflam" is refused with a message and left unlabelled.
+        [Fact]
+        public void MultiStadip_NomDuFichierEtContraflamRefuse()
+        {
+            string substrats, contraflam = Path.Combine(Path.GetTempPath(), "CONTRAFLAM_" + Guid.NewGuid().ToString("N") + ".sub");
+            Repertoires.RepertoireSubstrat(FP.dossier, out substrats);
+            File.Copy(Path.Combine(substrats, "CLEAR4.sub"), contraflam);
+            try
+            {
+                using (var f = new Form_Multi_stadip(FP, FP.dossier, Form_Principale.NB_ELEMENTS))
+                {
+                    f.Show();
+                    Reponses.Fichier = Path.Combine(substrats, "CLEAR4.sub");
+                    Champ<Button>(f, "buttonVerre1").PerformClick();
+                    Reponses.Fichier = contraflam;
+                    Champ<Button>(f, "buttonVerre2").PerformClick();
+                    Assert.Equal("CLEAR4.sub", Champ<Label>(f, "labelVerre1").Text);
+                    Assert.Equal("", Champ<Label>(f, "labelVerre2").Text);
+                    Assert.Contains(Calumen_II.Properties.Resources.Info_Attention, Reponses.Messages);
+                }
+            }
+            finally { File.Delete(contraflam); }
+        }
+
+        // Outils > Constructeur de fichier Vitrage émaillé: the layer written is named after its file.
+        [Fact]
+        public void VitrageEmaille_NomDeCouche()
+        {
+            string emails, sortie = Path.Combine(Path.GetTempPath(), "EN_" + Guid.NewGuid().ToString("N"));
+            Repertoires.RepertoireCreationEmail(FP.dossier, out emails);
+            try
+            {
+                using (var f = new Form_Creation_vitrage_emailles(FP, FP.dossier, Form_Principale.NB_ELEMENTS, Form_Principale.NB_ELEMENTS_VITRAGE))
+                {
+                    f.Show();
+                    Reponses.Fichier = Path.Combine(emails, "WHITE.enl");
+                    Champ<Button>(f, "buttonEmail").PerformClick();
+                    Reponses.Fichier = sortie;
+                    f.buttonCreer.PerformClick();
+                }
+                Assert.Equal(Path.GetFileName(sortie), ToolTests.Relire(sortie + ".enl").NomCouche);
+            }
+            finally { File.Delete(sortie + ".enl"); }
+        }
+
         // Outils > program file -> Window file on a laminated glazing: the interlayer material
         // picked in the list is the one written (NONE is written as Unknown).
         [Fact]

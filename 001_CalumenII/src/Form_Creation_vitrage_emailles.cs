@@ -1495,7 +1495,7 @@ namespace Calumen_II
             }
             // Strips the folder and extension from the chosen path to get the layer name. A name
             // with no '.' makes LastIndexOf return -1, and Substring then throws.
-            h=newFileFullPath.LastIndexOf(@"\");
+            h=newFileFullPath.LastIndexOfAny(new char[] { '\\', '/' });
             fichier.NomCouche=newFileFullPath.Substring(h+1);
             h=fichier.NomCouche.LastIndexOf(@".");
             fichier.NomCouche=fichier.NomCouche.Substring(0,h);

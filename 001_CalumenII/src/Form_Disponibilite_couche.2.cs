@@ -319,9 +319,8 @@ namespace Calumen_II {
         }
 
         private void buttonQuitter_Click(object sender, System.EventArgs e) {
-            // The form is disposed before Close is called. Both run on the same click.
-            this.Dispose();
             this.Close();
+            this.Dispose();
         }
 
         private void Form_Disponibilite_couche_Load(object sender, System.EventArgs e) {

@@ -866,8 +866,7 @@ namespace Calumen_II
         /// <param name="Nom">Nom du fichier</param>
         public static void Extraction_du_nom_du_fichier(string Acces, out string Nom)
         {
-            // LastIndexOf returns -1 when there is no '\', so the whole path is taken as the name.
-            int j = Acces.LastIndexOf("\\") + 1;
+            int j = Acces.LastIndexOfAny(new char[] { '\\', '/' }) + 1;
             Nom = Acces.Substring(j, Acces.Length - j);
 
         }
