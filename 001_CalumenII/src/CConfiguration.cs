@@ -142,11 +142,19 @@ namespace Calumen_II
 				input.Write(Lecture_parametres.Version);
 				// Each string is stored as its char count followed by its chars. A null string is
 				// stored as a bare count of 0, which reads back as an unchanged field.
-				taille=ORGANISATION_CLIENT.Length;
-				cTampon=new Char[taille];
-				cTampon=ORGANISATION_CLIENT.ToCharArray(0,taille);
-				input.Write(taille);
-				input.Write(cTampon);
+				if (ORGANISATION_CLIENT!=null)
+				{
+					taille=ORGANISATION_CLIENT.Length;
+					cTampon=new Char[taille];
+					cTampon=ORGANISATION_CLIENT.ToCharArray(0,taille);
+					input.Write(taille);
+					input.Write(cTampon);
+				}
+				else
+				{
+					taille=0;
+					input.Write(taille);
+				}
 				if (Lecture_parametres.RepertoireSpectres!=null)
 				{
 					taille=Lecture_parametres.RepertoireSpectres.Length;
