@@ -228,7 +228,7 @@ namespace Calumen_II
                         Tg2 = Saison.Hiver.T9 + U / hi * (Saison.Hiver.T0 - Saison.Hiver.T9 + Flux_solaire_apporte);
                         calcul_ecart_1 = Math.Abs(Tg1 - Tg1_t_minus_1);
                         calcul_ecart_2 = Math.Abs(Tg2 - Tg2_t_minus_1);
-                    } while (calcul_ecart_1 > 0.001 && calcul_ecart_2 > 0.001);
+                    } while (calcul_ecart_1 > 0.001 || calcul_ecart_2 > 0.001);
                     Ash_values.Tg1_w = Tg1;
                     Ash_values.Tg2_w = Tg2;
                     Ash_values.Uw_W = U;
@@ -258,7 +258,7 @@ namespace Calumen_II
                         Tg2 = Saison.Ete.T9 + U / hi * (Saison.Ete.T0 - Saison.Ete.T9 + Flux_solaire_apporte);
                         calcul_ecart_1 = Math.Abs(Tg1 - Tg1_t_minus_1);
                         calcul_ecart_2 = Math.Abs(Tg2 - Tg2_t_minus_1);
-                    } while (calcul_ecart_1 > 0.001);
+                    } while (calcul_ecart_1 > 0.001 || calcul_ecart_2 > 0.001);
                     Ash_values.Tg1_s = Tg1;
                     Ash_values.Tg2_s = Tg2;
                     Ash_values.Us_W = U;
@@ -325,7 +325,7 @@ namespace Calumen_II
                         calcul_ecart_1 = Math.Abs(Tg1 - Tg1_t_minus_1);
                         calcul_ecart_2 = Math.Abs(Tg2 - Tg2_t_minus_1);
                         calcul_ecart_3 = Math.Abs(Tg3 - Tg3_t_minus_1);
-                    } while (calcul_ecart_1 > 0.001 && calcul_ecart_2 > 0.001 && calcul_ecart_3 > 0.001);
+                    } while (calcul_ecart_1 > 0.001 || calcul_ecart_2 > 0.001 || calcul_ecart_3 > 0.001);
                     Ash_values.Tg1_w = Tg1;
                     Ash_values.Tg2_w = Tg2;
                     Ash_values.Tg3_w = Tg3;
@@ -363,7 +363,7 @@ namespace Calumen_II
                         calcul_ecart_1 = Math.Abs(Tg1 - Tg1_t_minus_1);
                         calcul_ecart_2 = Math.Abs(Tg2 - Tg2_t_minus_1);
                         calcul_ecart_3 = Math.Abs(Tg3 - Tg3_t_minus_1);
-                    } while (calcul_ecart_1 > 0.001 && calcul_ecart_2 > 0.001 && calcul_ecart_3 > 0.001);
+                    } while (calcul_ecart_1 > 0.001 || calcul_ecart_2 > 0.001 || calcul_ecart_3 > 0.001);
                     Ash_values.Tg1_s = Tg1;
                     Ash_values.Tg2_s = Tg2;
                     Ash_values.Tg3_s = Tg3;
