@@ -554,7 +554,7 @@ namespace Calumen_II
                 // That is why deltaT6 uses R_lame1 + R_int while pane 2 uses only R_int.
                 deltaT6 = Eclairement * fe_Norme.alpha_e1 * (R_lame1 + R_int);
                 deltaT7 = Eclairement * fe_Norme.alpha_e2 * R_int;
-                T_vitrage1 = T_ext - (deltaT5 - deltaT6) * R_ext / R_tot;
+                T_vitrage1 = T_ext - (deltaT5 - deltaT6 - deltaT7) * R_ext / R_tot;
                 // Pane 2 is reached by dropping further from pane 1 across the gas space.
                 // T_vitrage1 must therefore be computed first.
                 T_vitrage2 = T_vitrage1 - (deltaT5 - deltaT7) * R_lame1 / R_tot;
@@ -733,7 +733,7 @@ namespace Calumen_II
                 den = 1 - ro_prime1[i] * ro2[i];
                 // Pane 1 absorbs the direct beam plus what pane 2 reflects back through it onto
                 // its inner face. Pane 2 absorbs only what pane 1 transmits.
-                x3[i] = (alpha1[i] + alpha_prime1[i] * to1[i] * ro2[i]) / den;
+                x3[i] = alpha1[i] + alpha_prime1[i] * to1[i] * ro2[i] / den;
                 x4[i] = alpha2[i] * to1[i] / den;
             }
             f1 = 0;
