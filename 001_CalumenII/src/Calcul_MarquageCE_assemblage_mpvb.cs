@@ -148,6 +148,8 @@ namespace Calumen_II
 				//C'est une couche qu'il faut d´efinir grace a l'identifiant alors on stocke l'information dans la matrice Matrice[0] de dimension [indexCouche][112][2][2]
 				Calcul_Matrice_vitrage_equivalent.Calcul_Matrice_Couche(0, 112, Fprincipale.dossier, Matrice_Clair, ref Fprincipale.Assemblage[0], ref Matrice_Temp, out erreur);
 
+				if(erreur) return;
+
 				// Ecriture de Matrice[0]
 				for(index_Spectral=0;index_Spectral<112;index_Spectral++)
 				{
@@ -243,6 +245,8 @@ namespace Calumen_II
 			{
 				//C'est une couche qu'il faut d´efinir grace a l'identifiant alors on stocke l'information dans la matrice Matrice[0] de dimension [indexCouche][112][2][2]
 				Calcul_Matrice_vitrage_equivalent.Calcul_Matrice_Couche(0, 112, Fprincipale.dossier, Matrice_Clair, ref Fprincipale.Assemblage[idxc], ref Matrice_Temp, out erreur);
+
+				if(erreur) return;
 
 				// Ecriture de Matrice_Temp dans Matrice[indexCouche - 1]
 				for(index_Spectral=0;index_Spectral<112;index_Spectral++)
