@@ -670,10 +670,10 @@ Calculs_du_facteur_energetique_integre_EN410(56, Spectre1Re, SpectreSolaire, out
 				FluxRetourV3[i]=-SpectreSolaire[i]*TabRintLowE3[i]*TabTran[i]*TabTran1[i]*TabTran2[i]/denominateur;
 				
 				// Absorbed flux is the forward flux times the front absorptance plus the backward
-				// flux times the rear factor. The rear factors are not all written the same way
-				// across panes.
-				FluxAbsorbeV1[i]=(1-TabRintLowE[i]-TabTran[i])*SpectreSolaire[i]+(1-TabRext[i]*TabTran[i])*FluxRetourV1[i];
-				FluxAbsorbeV2[i]=(1-TabRintLowE1[i]-TabTran1[i])*FluxIncidentV2[i]+(1-TabRext1[i]*TabTran1[i])*FluxRetourV2[i];
+				// flux times the rear factor. Each rear factor is 1 minus the exterior-side
+				// reflectance minus the transmittance of that pane.
+				FluxAbsorbeV1[i]=(1-TabRintLowE[i]-TabTran[i])*SpectreSolaire[i]+(1-TabRext[i]-TabTran[i])*FluxRetourV1[i];
+				FluxAbsorbeV2[i]=(1-TabRintLowE1[i]-TabTran1[i])*FluxIncidentV2[i]+(1-TabRext1[i]-TabTran1[i])*FluxRetourV2[i];
 				FluxAbsorbeV3[i]=(1-TabRintLowE2[i]-TabTran2[i])*FluxIncidentV3[i]+(1-TabRext2[i]-TabTran2[i])*FluxRetourV3[i];
 				// Pane 4 receives no backward flux because nothing lies behind it, so only its
 				// forward term counts.
