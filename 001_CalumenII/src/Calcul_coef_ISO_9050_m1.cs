@@ -621,8 +621,8 @@ namespace Calumen_II
 
                 // Each pane absorbs its inward flux times its absorptance seen from outside, plus
                 // its outward flux times a term built from its R2 side.
-                Abs_m1[i] = (1 - R1_m1[i] - TauT_m1[i]) * solaire_m1[i] + (1 - R2_m1[i] * TauT_m1[i]) * Flux5[i];
-                Abs_m2[i] = (1 - R1_m2[i] - TauT_m2[i]) * Flux1[i] + (1 - R2_m2[i] * TauT_m2[i]) * Flux6[i];
+                Abs_m1[i] = (1 - R1_m1[i] - TauT_m1[i]) * solaire_m1[i] + (1 - R2_m1[i] - TauT_m1[i]) * Flux5[i];
+                Abs_m2[i] = (1 - R1_m2[i] - TauT_m2[i]) * Flux1[i] + (1 - R2_m2[i] - TauT_m2[i]) * Flux6[i];
                 Abs_m3[i] = (1 - R1_m3[i] - TauT_m3[i]) * Flux2[i] + (1 - R2_m3[i] - TauT_m3[i]) * Flux7[i];
                 Abs_m4[i] = (1 - R1_m4[i] - TauT_m4[i]) * Flux3[i];
             }
