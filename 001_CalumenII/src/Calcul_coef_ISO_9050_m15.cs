@@ -710,9 +710,9 @@ namespace Calumen_II
             Reformatage_du_spectre_selon_m15(Rp2UV, Rp2VIS, Rp2SOL, ref Ro_prime_2);
             Reformatage_du_spectre_selon_m15(Rp3UV, Rp3VIS, Rp3SOL, ref Ro_prime_3);
 
-            // Only the first 20 grid points (indices 0 to 19) are summed here, while the double
-            // and triple routines use all 95; the result depends on that bound.
-            for (j = 0; j < 20; j++)
+            // All 95 grid points (indices 0 to 94) are summed here, as in the double
+            // and triple routines.
+            for (j = 0; j < n; j++)
             {
                 num1 = Ro_prime_2[j] * (Ro_2[j] * Ro_3[j] * Ro_4[j] * Ro_prime_3[j] - Ro_2[j] * Ro_4[j] * To_3[j] * To_3[j] - Ro_2[j] * Ro_3[j]);
                 num2 = To_2[j] * To_2[j] * (Ro_4[j] * To_3[j] * To_3[j] - Ro_3[j] * Ro_4[j] * Ro_prime_3[j] + Ro_3[j]) - Ro_2[j] * Ro_4[j] * Ro_prime_3[j] + Ro_2[j];
@@ -730,8 +730,8 @@ namespace Calumen_II
                 apha5[j] = -solaire_m15[j] * To_1[j] * To_2[j] * (Ro_4[j] * To_3[j] * To_3[j] - Ro_3[j] * Ro_4[j] * Ro_prime_3[j] + Ro_3[j]) / den;
                 apha6[j] = -solaire_m15[j] * Ro_4[j] * To_1[j] * To_2[j] * To_3[j] / den;
 
-                k1[j] = (1 - Ro_1[j] - To_1[j]) * solaire_m15[j] + (1 - Ro_prime_1[j] * To_1[j]) * apha4[j];
-                k2[j] = (1 - Ro_2[j] - To_2[j]) * apha1[j] + (1 - Ro_prime_2[j] * To_2[j]) * apha5[j];
+                k1[j] = (1 - Ro_1[j] - To_1[j]) * solaire_m15[j] + (1 - Ro_prime_1[j] - To_1[j]) * apha4[j];
+                k2[j] = (1 - Ro_2[j] - To_2[j]) * apha1[j] + (1 - Ro_prime_2[j] - To_2[j]) * apha5[j];
                 k3[j] = (1 - Ro_3[j] - To_3[j]) * apha2[j] + (1 - Ro_prime_3[j] - To_3[j]) * apha6[j];
                 k4[j] = (1 - Ro_4[j] - To_4[j]) * apha3[j];
             }
@@ -741,7 +741,7 @@ namespace Calumen_II
             somme3 = 0;
             somme4 = 0;
             solar = 0;
-            for (j = 0; j < 20; j++)
+            for (j = 0; j < n; j++)
             {
                 somme1 += k1[j];
                 somme2 += k2[j];
