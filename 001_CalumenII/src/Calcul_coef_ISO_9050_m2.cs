@@ -661,8 +661,8 @@ namespace Calumen_II
         {
             int i;
 
-            // The working arrays have 95 elements, but only the first 20 are filled by the loops,
-            // and the reformat writes 36.
+            // The working arrays have 95 elements, but the reformat and the loops fill only the
+            // first 36.
             int n = 95;
 
             double b;
@@ -827,9 +827,9 @@ namespace Calumen_II
 
             #region calculs intermédiaires
 
-            // Only the first 20 of the 36 points are used in this model, and the normalisation
-            // below also adds only those 20 weights. The point count differs from the other cases.
-            for (i = 0; i < 20; i++)
+            // All 36 points are used, as in the double and triple routines, and the normalisation
+            // below adds the same 36 weights.
+            for (i = 0; i < 36; i++)
             {
                 // c, d and e are the parts of the determinant b of the four-pane reflection
                 // system. The same groups come back in the numerators of RV21m and TVV21m, so a
@@ -852,15 +852,15 @@ namespace Calumen_II
                 TVV31m[i] = -ParryMoon[i] * ATV41m[i] * AT1m[i] * AT2m[i] * AT3m[i] / b;
 
                 // Each pane absorbs, per point, 1 - T - R times the flux arriving from each side.
-                Rp1m[i] = (1 - ATV11m[i] - AT1m[i]) * ParryMoon[i] + (1 - ARV11m[i] * AT1m[i]) * RV11m[i];
-                Rp2m[i] = (1 - ATV21m[i] - AT2m[i]) * RV21m[i] + (1 - ARV21m[i] * AT2m[i]) * TVV21m[i];
+                Rp1m[i] = (1 - ATV11m[i] - AT1m[i]) * ParryMoon[i] + (1 - ARV11m[i] - AT1m[i]) * RV11m[i];
+                Rp2m[i] = (1 - ATV21m[i] - AT2m[i]) * RV21m[i] + (1 - ARV21m[i] - AT2m[i]) * TVV21m[i];
                 Rp3m[i] = (1 - ATV31m[i] - AT3m[i]) * RV31m[i] + (1 - ARV31m[i] - AT3m[i]) * TVV31m[i];
                 Rp4m[i] = (1 - ATV41m[i] - AT4m[i]) * RV41m[i];
             }
             #endregion
 
             #region calculs des alpha
-            // All the sums start at zero; knumrad adds the 20 weights that are used for
+            // All the sums start at zero; knumrad adds the 36 weights that are used for
             // normalisation.
             double knumtot = 0;
             l = knumtot;
@@ -868,7 +868,7 @@ namespace Calumen_II
             h = knumtot;
             g = knumtot;
             double knumrad = knumtot;
-            for (i = 0; i < 20; i++)
+            for (i = 0; i < 36; i++)
             {
                 g += Rp1m[i];
                 h += Rp2m[i];
@@ -877,7 +877,7 @@ namespace Calumen_II
                 knumrad += ParryMoon[i];
             }
 
-            // Each alpha is the absorbed flux over the incident weight on the first 20 points. For
+            // Each alpha is the absorbed flux over the incident weight on the 36 points. For
             // example, g = 2 and knumrad = 10 give 0.2.
             alpha1 = (float)(g / knumrad);
             alpha2 = (float)(h / knumrad);
