@@ -881,10 +881,9 @@ namespace Calumen_II
 				}
 				else
 				{
-					// Linear branch with no +16/116 offset; a, b and L near zero therefore follow
-					// these exact formulas, and results compared with other tools should be
-					// checked against them.
-					R = (float)((7.787 * X / Xzero) + 0.0);
+					// Linear branch with the +16/116 offset, so it meets the cube-root branch at
+					// the threshold.
+					R = (float)((7.787 * X / Xzero) + (16.0 / 116.0));
 				}
 
 				if ((Y / Yzero) > 0.008856)
@@ -893,7 +892,7 @@ namespace Calumen_II
 				}
 				else
 				{
-					G = (float)((7.787 * Y / Yzero) + (0.0));
+					G = (float)((7.787 * Y / Yzero) + (16.0 / 116.0));
 					// Dark samples: L is replaced by the linear form, so Y/Y0 = 0.005 gives L =
 					// 903.3*0.005 = 4.52 rather than the cube-root value.
 					L = 903.3F * (Y / Yzero);
@@ -905,7 +904,7 @@ namespace Calumen_II
 				}
 				else
 				{
-					B = (float)(7.787 * Z / Zzero + 0.0);
+					B = (float)(7.787 * Z / Zzero + (16.0 / 116.0));
 				}
 
 				// a compares the X and Y cube-root terms and b compares the Y and Z terms, so a >
