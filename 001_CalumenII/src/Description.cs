@@ -527,7 +527,7 @@ namespace Calumen_II
 
             for (int i = 0; i < splittedInput.Length; i++)
             {
-                // Odd part i is the film between panes i-1 and i+1, so it goes to slot i*4+3,
+                // Odd part i is the film between panes i-1 and i+1, so it goes to slot i*4-1,
                 // which gives 3 for i=1 and 11 for i=3.
                 if (i % 2 != 0)
                 {
@@ -541,10 +541,10 @@ namespace Calumen_II
                     pos_opening = splittedInput[i].IndexOf("(") + 1;
                     pos_closing = splittedInput[i].IndexOf(")");
                     reference = splittedInput[i].Substring(pos_opening, pos_closing - pos_opening).Trim();                     
-                    // The parsed value goes into epaisseur, not Ep_Film, so
-                    // CalculEpaisseurAssemblage does not count it.
-                    assemblage[i * 4 + 3].NomElement = reference;
-                    assemblage[i * 4 + 3].epaisseur = epaisseur;
+                    // The parsed value goes into Ep_Film, so
+                    // CalculEpaisseurAssemblage counts it.
+                    assemblage[i * 4 - 1].NomElement = reference;
+                    assemblage[i * 4 - 1].Ep_Film = (float)epaisseur;
                 }
                 else
                 {
