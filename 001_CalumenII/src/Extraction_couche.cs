@@ -59,7 +59,7 @@ namespace Calumen_II
                     substrat += Convert.ToString(DataBdD.Substrat[i]);
                 // Cuts at the first null character; IndexOf returns -1 when there is none and
                 // Substring then throws, so the stored name must contain a terminator.
-                substrat = substrat.Substring(0, substrat.IndexOf("\0"));
+                substrat = substrat.Substring(0, substrat.IndexOf('\0'));
                 epaisseur = DataBdD.Epaisseur_substrat; //résultat en mm
                 emiss = DataBdD.Emissivite_corrigee;
                 // Fixed sizes: 17 UV, 41 visible and 56 solar points. Values are stored as
