@@ -108,8 +108,8 @@ namespace Calumen_II
                 // Lien_web.
                 request.Proxy = Get_proxy.Get(FTP.Lien_web, null);
                 request.Credentials = new NetworkCredential(User, Password);
-                // An empty file name makes the address end in a slash after PathFileToDl.
-                byte[] fileData = request.DownloadData(Uri_SetPort(FTP.FullpathFTP(Host, Port, PathFileToDl, ""), int.Parse(Port)));
+                // An empty file name makes the address end in a slash after PathFileToDl, which is trimmed.
+                byte[] fileData = request.DownloadData(Uri_SetPort(FTP.FullpathFTP(Host, Port, PathFileToDl, "").TrimEnd('/'), int.Parse(Port)));
 
                 FileStream file = File.Create(PathFile.ToString());
                 file.Write(fileData, 0, fileData.Length);
