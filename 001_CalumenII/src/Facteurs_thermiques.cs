@@ -518,7 +518,7 @@ namespace Calumen_II
                     {
                         emissivite[i * 2] = (float)Assemblage[cpt_1 + i * 8].EmissiviteFace1;
                     }
-                    else if (Assemblage[cpt_1 - 1 + i * 8].EmissiviteFace1 != 0d)
+                    else if (Assemblage[cpt_1 - 1 + i * 8].EmissiviteFace2 != 0d)
                         emissivite[i * 2] = (float)Assemblage[cpt_1 - 1 + i * 8].EmissiviteFace2;
                 }
                 else
@@ -661,7 +661,7 @@ namespace Calumen_II
             double mone = 0d;
             float[] tempElagazCelcius = new float[Temperature.Length];
             MatchCollection MyMatchCollection;
-            String MyPattern1 = @"\d*\b";
+            String MyPattern1 = @"\d*";
             Regex MyRegex1 = new Regex(MyPattern1);
             test = 0;
 
