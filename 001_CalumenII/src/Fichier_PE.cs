@@ -517,7 +517,8 @@ namespace Calumen_II
 				}
 
 				//Test du contenu du fichier.
-				test_du_Fichier_Winlab(Is_MessageSpectreLimite,X[0],X[nb_points-1],out erreur);
+				if (nb_points<1) erreur=true;
+				else test_du_Fichier_Winlab(Is_MessageSpectreLimite,X[0],X[nb_points-1],out erreur);
 			}			
 		}
 
