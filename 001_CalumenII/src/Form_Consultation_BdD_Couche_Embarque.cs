@@ -45,8 +45,8 @@ namespace Calumen_II
                 openFileDialog1.Filter = "Fichiers (*.emb)|*.emb";
                 openFileDialog1.FilterIndex = 0;
                 openFileDialog1.FileName = "";
-                // The dialog is shown until a file is picked. Cancelling closes the form and
-                // leaves the constructor before the file is read.
+                // The dialog is shown until a file is picked. Cancelling leaves the constructor
+                // before the file is read, and the form closes itself as soon as it loads.
                 while (N == 0)
                 {
                     if (openFileDialog1.ShowDialog() == DialogResult.OK)
@@ -55,7 +55,7 @@ namespace Calumen_II
                         N = 1;
                     }
                     else
-                    { Close(); return; }
+                    { Load += (s, e) => Close(); return; }
                 }
             }
             Lecture_fichier.Lecture_cryptee_fichier(true , NB_ELEMENTS, NomFichier, NvlBdD, nvlBdDFeuillete, out erreur);
