@@ -68,6 +68,7 @@ namespace Calumen_II
 		{
 			int i,j;
 			int sauvegarde=0;
+			bool renomme=false;
 			// Row label of the first spectral line. Each written row carries this counter, which
 			// grows by 5, then 10, then 50 per row as the sampling gets coarser toward the end of
 			// the array.
@@ -81,15 +82,20 @@ namespace Calumen_II
 			System.IO.FileInfo fichiersurlequelgarder= new System.IO.FileInfo(nom);
 			try
 			{
-				// The move is done before the save dialog opens, so the source is already renamed
-				// if the user cancels the dialog. If a ".old" file already exists or the source is
-				// missing, MoveTo throws, the exception is swallowed and the source keeps its
-				// name.
+				// The move is done before the save dialog opens; a cancelled dialog moves the
+				// source back. If a ".old" file already exists, MoveTo throws and this file is not
+				// converted; a missing source is passed over.
 				fichiersurlequelgarder.MoveTo(nom + ".old");
+				renomme=true;
 			}
-			catch
+			catch (Exception ex)
 			{
 				//fichier inexistant
+				if (System.IO.File.Exists(nom))
+				{
+					MessageBox.Show (Resources.Info_ErreurFatale+"\n"+ex,Resources.Info_Erreur ,MessageBoxButtons.OK, MessageBoxIcon.Hand); 
+					return;
+				}
 			}
 
 			try 
@@ -112,7 +118,11 @@ namespace Calumen_II
 						sauvegarde=1;
 	   				}
 				   else
+				   {
+					   if (renomme)
+						   System.IO.File.Move(nom + ".old", nom);
 					   return;
+				   }
    				}
 
 				fichier = new System.IO.StreamWriter(nom);
@@ -490,7 +500,7 @@ namespace Calumen_II
 							// The substrate name comes from a fixed-length character buffer and is
 							// cut at the first null character. Underscores become spaces before
 							// the name is stored.
-							i=NvlBdD.NomSubstrat.IndexOf("\0");
+							i=NvlBdD.NomSubstrat.IndexOf('\0');
 							NvlBdD.EmissiviteCorrigeeFace1=tab.Emissivite_corrigee;
 							NvlBdD.NomSubstrat = NvlBdD.NomSubstrat.Substring(0, i);
 							NvlBdD.NomSubstrat = NvlBdD.NomSubstrat.Replace ("_", " ");
@@ -529,11 +539,11 @@ namespace Calumen_II
 							NvlBdD.NomSubstrat = "";
 							for ( j=0; j<tab.Substrat.Length; j++ )
 								NvlBdD.NomSubstrat = NvlBdD.NomSubstrat + tab.Substrat[j];
-							if (NvlBdD.NomSubstrat == "PLANILUX")
-								NvlBdD.NomSubstrat = "PLANILUX OLD";
-							i=NvlBdD.NomSubstrat.IndexOf("\0");
+							i=NvlBdD.NomSubstrat.IndexOf('\0');
 							NvlBdD.NomSubstrat = NvlBdD.NomSubstrat.Substring(0,i);
 							NvlBdD.NomSubstrat = NvlBdD.NomSubstrat.Replace ("_", " ");
+							if (NvlBdD.NomSubstrat == "PLANILUX")
+								NvlBdD.NomSubstrat = "PLANILUX OLD";
 							NvlBdD.EpaisseurSubstrat=tab.Epaisseur_substrat;
 							NvlBdD.EpaisseurFilm=tab.Epaisseur_film;
 							NvlBdD.Poids=tab.Poids;
