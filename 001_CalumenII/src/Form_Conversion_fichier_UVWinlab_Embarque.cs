@@ -159,6 +159,7 @@ namespace Calumen_II
                         Lecture_du_Fichier_Winlab2(NomDuFichierT, out nb, out pas, ref lambda, ref SUBSTRAT_UV);
                         break;
                 }
+                if (nb == 0) return;
                 // lambda, nb and pas are overwritten by every file read. Each range check and each
                 // resampling therefore uses the values of the file just read.
                 test_du_Fichier_Winlab(lambda[0], lambda[nb - 1], out test);
@@ -189,6 +190,7 @@ namespace Calumen_II
                         Lecture_du_Fichier_Winlab2(NomDuFichierTC, out nb, out pas, ref lambda, ref COUCHE_T_UV);
                         break;
                 }
+                if (nb == 0) return;
                 test_du_Fichier_Winlab(lambda[0], lambda[nb - 1], out test);
                 if (test != 1)
                 {
@@ -198,6 +200,7 @@ namespace Calumen_II
                 Spectre_Winlab(lambda, pas, COUCHE_T_UV, ref SPECTRE55_TC);
 
                 Analyse_du_type_de_fichier(NomDuFichierR1, out index);
+                if (index == -1) return;
                 switch (index)
                 {
                     case 1:
@@ -207,6 +210,7 @@ namespace Calumen_II
                         Lecture_du_Fichier_Winlab2(NomDuFichierR1, out nb, out pas, ref lambda, ref COUCHE_R1_UV);
                         break;
                 }
+                if (nb == 0) return;
                 test_du_Fichier_Winlab(lambda[0], lambda[nb - 1], out test);
                 if (test != 1)
                 {
@@ -216,6 +220,7 @@ namespace Calumen_II
                 Spectre_Winlab(lambda, pas, COUCHE_R1_UV, ref SPECTRE55_R1);
 
                 Analyse_du_type_de_fichier(NomDuFichierR2, out index);
+                if (index == -1) return;
                 switch (index)
                 {
                     case 1:
@@ -225,6 +230,7 @@ namespace Calumen_II
                         Lecture_du_Fichier_Winlab2(NomDuFichierR2, out nb, out pas, ref lambda, ref COUCHE_R2_UV);
                         break;
                 }
+                if (nb == 0) return;
                 test_du_Fichier_Winlab(lambda[0], lambda[nb - 1], out test);
                 if (test != 1)
                 {
@@ -251,6 +257,7 @@ namespace Calumen_II
                         Lecture_du_Fichier_Winlab2(NomDuFichierTF, out nb, out pas, ref lambda, ref COUCHE_F_UV);
                         break;
                 }
+                if (nb == 0) return;
                 test_du_Fichier_Winlab(lambda[0], lambda[nb - 1], out test);
                 if (test != 1)
                 {
@@ -271,6 +278,7 @@ namespace Calumen_II
                         Lecture_du_Fichier_Winlab2(NomDuFichierTSF, out nb, out pas, ref lambda, ref SUBSTRAT_FILM_UV);
                         break;
                 }
+                if (nb == 0) return;
                 test_du_Fichier_Winlab(lambda[0], lambda[nb - 1], out test);
                 if (test != 1)
                 {
@@ -970,6 +978,7 @@ namespace Calumen_II
             }
             catch
             {
+                nb_points = 0;
                 MessageBox.Show(Resources.Info_FichierAbsent, Resources.Info_Erreur, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
             // Example: FIRSTX = 295, LASTX = 2500 and NPOINTS = 442 give (2500 - 295) / 441 = 5
@@ -1005,6 +1014,7 @@ namespace Calumen_II
             }
             catch
             {
+                nb_points = 0;
                 MessageBox.Show(Resources.Info_FichierAbsent, Resources.Info_ErreurFatale, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -1086,6 +1096,7 @@ namespace Calumen_II
             }
             catch
             {
+                nb_points = 0;
                 MessageBox.Show(Resources.Info_FichierAbsent, Resources.Info_ErreurFatale, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
