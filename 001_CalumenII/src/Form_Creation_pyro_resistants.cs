@@ -457,16 +457,16 @@ namespace Calumen_II
             {
                 if (openFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    // The path is stored before the contraflam check below. A file rejected there
-                    // stays in the assembly even though its label is not updated.
-                    AssemblageAntiFeu[Num_element].NomduFichier = openFileDialog1.FileName;
+                    // The path is stored only after the contraflam check below, so a file rejected
+                    // there does not enter the assembly.
                     reponse = 1;
                 }
                 else return;
             }
-            Form_Multi_stadip.Extraction_du_nom_du_fichier(AssemblageAntiFeu[Num_element].NomduFichier, out nom);
+            Form_Multi_stadip.Extraction_du_nom_du_fichier(openFileDialog1.FileName, out nom);
             Form_Multi_stadip.Elimination_du_contraflam(nom, out contraflam);
             if (contraflam) return;
+            AssemblageAntiFeu[Num_element].NomduFichier = openFileDialog1.FileName;
             Label_verre.Text = nom;
             if (PremierVerre)
             {
@@ -549,6 +549,7 @@ namespace Calumen_II
                 if (AssemblageAntiFeu[i].NomduFichier == "" || AssemblageAntiFeu[i].NomduFichier == null)
                 {
                     AssemblageAntiFeu[i].NomduFichier = AssemblageAntiFeu[1].NomduFichier;
+                    sub_mly[i / 2] = sub_mly[0];
                 }
             }
             // By this point the only slots that can still be empty are the first glass and the
