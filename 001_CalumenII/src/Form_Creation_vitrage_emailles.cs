@@ -592,8 +592,8 @@ namespace Calumen_II
                 MatperteUV.MatriceElement[0,h,1,1]=MatsubstratinitUV.MatriceElement[0,h,1,1];
                 h++;
             }
-            // If no enamel file is chosen, only a message is shown. MatsubstratUV is left as the
-            // bare substrate and the computation goes on without it.
+            // If no enamel file is chosen, a message is shown. Without a layer file either,
+            // MatsubstratUV is left as the bare substrate and the computation goes on without it.
             if (AssemblageEmail[1].NomduFichier.Length>0)
             {
                 // Calcul du substrat à emailler avec l'email
@@ -613,9 +613,11 @@ namespace Calumen_II
             }
             else
             {
-                // This does not stop the build. The file is still written from the substrate
-                // alone.
+                // Without a layer file this does not stop the build. The file is still written
+                // from the substrate alone.
                 MessageBox.Show(Properties.Resources.Info_SelectionFichierEmail,Properties.Resources.Info_Information,MessageBoxButtons.OK,MessageBoxIcon.Information);
+                if (AssemblageEmail[0].NomduFichier.Length>0)
+                    return;
             }
 
             // Création du vitrage proprement dit
@@ -806,8 +808,8 @@ namespace Calumen_II
                 h++;
             }
 
-            // Uses the substrate built in the enamel path. If no enamel file was chosen, that
-            // matrix is still all zeros when inverted.
+            // Uses the substrate built in the enamel path. The caller only reaches this when an
+            // enamel file was chosen.
             Calcul_Matrice_vitrage_equivalent.Calcul_Matrice_Inverse(NB_Elements,MatriceSubstratSeul,ref MatriceInvSubstrat);
             h=0;
             while (h<NB_Elements)
