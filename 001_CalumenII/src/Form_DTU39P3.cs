@@ -3127,18 +3127,24 @@ namespace Calumen_II
       radioButtonVitrage3Scie.Checked = Convert.ToBoolean(logging);
 
       // The first combo is restored first because its handler copies its index into all five other
-      // combos. The lines after it then put back each pane's own saved type.
+      // combos. The saved types are kept aside beforehand, and the lines after it then put back
+      // each pane's own saved type.
+      int typeV1_2 = (int)vitrage.V1.TypeVerre2;
+      int typeV2_1 = vitrage.V2 != null ? (int)vitrage.V2.TypeVerre1 : -1;
+      int typeV2_2 = vitrage.V2 != null ? (int)vitrage.V2.TypeVerre2 : -1;
+      int typeV3_1 = vitrage.V3 != null ? (int)vitrage.V3.TypeVerre1 : -1;
+      int typeV3_2 = vitrage.V3 != null ? (int)vitrage.V3.TypeVerre2 : -1;
       cbxNatureVitrage1_1.SelectedIndex = (int)vitrage.V1.TypeVerre1;
-      cbxNatureVitrage1_2.SelectedIndex = (int)vitrage.V1.TypeVerre2;
+      cbxNatureVitrage1_2.SelectedIndex = typeV1_2;
       if (vitrage.V2 != null)
       {
-        cbxNatureVitrage2_1.SelectedIndex = (int)vitrage.V2.TypeVerre1;
-        cbxNatureVitrage2_2.SelectedIndex = (int)vitrage.V2.TypeVerre2;
+        cbxNatureVitrage2_1.SelectedIndex = typeV2_1;
+        cbxNatureVitrage2_2.SelectedIndex = typeV2_2;
       }
       if (vitrage.V3 != null)
       {
-        cbxNatureVitrage3_1.SelectedIndex = (int)vitrage.V3.TypeVerre1;
-        cbxNatureVitrage3_2.SelectedIndex = (int)vitrage.V3.TypeVerre2;
+        cbxNatureVitrage3_1.SelectedIndex = typeV3_1;
+        cbxNatureVitrage3_2.SelectedIndex = typeV3_2;
       }
 
 			// Zone.Indeterminee matches no case, so no zone button is checked.
