@@ -142,11 +142,11 @@ namespace Calumen_II
 
                 try
                 {
-                    // A zero film thickness is rejected. This happens when the total equals
-                    // exactly two panes.
+                    // A zero or negative film thickness is rejected. This happens when the
+                    // total is at most two panes.
                     Double test = Convert.ToDouble(char_epaisseur_film_feuillete);
                     // Si la valeur est égale à 0, ça veut dire que la manipulation est invalide
-                    if (test == 0)
+                    if (test <= 0)
                     {
                         MessageBox.Show(Properties.Resources.Info_EpaisseurEgaleA0, Properties.Resources.Info_ErreurFichier, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
