@@ -435,8 +435,8 @@ namespace Calumen_II
                 }
                 foreach (var fichier in fileFullNames)
                 {
-                    // Deletion is retried until the file is gone, and errors are swallowed.
-                    while (File.Exists(fichier))
+                    // Deletion is attempted once, and errors are swallowed.
+                    if (File.Exists(fichier))
                     {
                         try
                         {
