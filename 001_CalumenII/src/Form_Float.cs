@@ -202,7 +202,7 @@ namespace Calumen_II
                     else if (date != null && date.Length >= 3)
                         dateTimePicker1.Value = new DateTime(Convertion.StringToInt(date[2]), Convertion.StringToInt(date[1]), Convertion.StringToInt(date[0]));
                     else if (heure != null && heure.Length >= 2)
-                        dateTimePicker1.Value = new DateTime(0, 0, 0, Convertion.StringToInt(heure[0]), Convertion.StringToInt(heure[1]), 0);
+                        dateTimePicker1.Value = new DateTime(dateTimePicker1.Value.Year, dateTimePicker1.Value.Month, dateTimePicker1.Value.Day, Convertion.StringToInt(heure[0]), Convertion.StringToInt(heure[1]), 0);
 
                 }
                 Fichier.Close();
@@ -266,11 +266,11 @@ namespace Calumen_II
                     break;
             }
 
+            if (Data.FichierSpectre == "" || PeakHeight == null) return;
+
             // The measured transmission at 1000 nm is taken before the spectrum is reformatted, so
             // the raw value can be put back at slot 141 afterwards.
             for (i = 0; i < PeakWavelength.Length; i++) if (PeakWavelength[i] == 1000) { fT100float = PeakHeight[i]; break; }
-
-            if (Data.FichierSpectre == "" || PeakHeight == null) return;
 
             lambda_min = PeakWavelength[0];
             lambda_max = PeakWavelength[nb_pts_spectre_PE - 1];
@@ -848,9 +848,9 @@ namespace Calumen_II
                     }
                     foreach ( string path in FilePath)
                     {
-                        // Deletion is retried until the file is gone, and any exception from
+                        // Deletion is attempted once, and any exception from
                         // File.Delete is ignored.
-                        while (File.Exists(path))
+                        if (File.Exists(path))
                         {
                             try
                             {
