@@ -496,6 +496,9 @@ namespace Calumen_II
                             System.Windows.Forms.MessageBox.Show(Properties.Resources.Info_FilmNonDefini,
                                 Properties.Resources.lbl_Vitre1, System.Windows.Forms.MessageBoxButtons.OK,
                                 System.Windows.Forms.MessageBoxIcon.Error);
+
+                            // Retour
+                            return false;
                         }
 
                         // On verifie si on a rien oublié au niveau vitrage n° 2
@@ -544,6 +547,9 @@ namespace Calumen_II
                             System.Windows.Forms.MessageBox.Show(Properties.Resources.Info_FilmNonDefini,
                                 Properties.Resources.lbl_Vitre2, System.Windows.Forms.MessageBoxButtons.OK,
                                 System.Windows.Forms.MessageBoxIcon.Error);
+
+                            // Retour
+                            return false;
                         }
 
                         // On vérifie si il manque l'épaisseur de gaz
