@@ -292,12 +292,14 @@ namespace Calumen_II
 
         /// <summary>
         /// Runs on the UI thread. The wait window stays open with its Close button enabled, and the
-        /// label shows the cancellation text only when e.Cancelled is true.
+        /// label shows the cancellation text when e.Cancelled is true, or the error of a failed run.
         /// </summary>
         private void backgroundWorkerCalculVitrage1_RunWorkerCompleted(Object sender, RunWorkerCompletedEventArgs e)
         {
             // Affichage de l'annulation
             if (e.Cancelled) attente.labelInfo.Text = annulation;
+            // Affichage de l'erreur survenue pendant le calcul
+            else if (e.Error != null) attente.labelInfo.Text = e.Error.Message;
             // Arrêt de l'affichage de l'état de chargement de la barre
             attente.toolStripProgressBar1.MarqueeAnimationSpeed = 0;
             // Affichage du bouton "fermer"
