@@ -260,9 +260,13 @@ namespace Calumen_II
 
         private void backgroundWorkerCalculVitrageFeuillete_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // When the run is cancelled, the info label is overwritten. In every case the
-            // animation stops and the close button is enabled.
-            if (e.Cancelled)
+            // When the run failed or was cancelled, the info label is overwritten. In every case
+            // the animation stops and the close button is enabled.
+            if (e.Error != null)
+            {
+                attente.labelInfo.Text = e.Error.Message;
+            }
+            else if (e.Cancelled)
             {
                 attente.labelInfo.Text = annulation;
             }
