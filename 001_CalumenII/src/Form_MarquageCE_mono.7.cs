@@ -739,12 +739,13 @@ namespace Calumen_II
 
         /// <summary>
         /// This runs back on the UI thread, so it can update the progress window. The marquee stops
-        /// and the close button is enabled whether the run finished or was cancelled. Only a
-        /// cancelled run changes the label.
+        /// and the close button is enabled whether the run finished, failed or was cancelled. Only a
+        /// cancelled or failed run changes the label.
         /// </summary>
         private void backgroundWorkerCalculVitrageMpvb_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             if (e.Cancelled) attente.labelInfo.Text = annulation;
+            else if (e.Error != null) attente.labelInfo.Text = e.Error.Message;
             attente.toolStripProgressBar1.MarqueeAnimationSpeed = 0;
             attente.buttonFermer.Enabled = true;
             Cursor.Current = Cursors.Default;
