@@ -473,12 +473,12 @@ namespace Calumen_II
             }
 
             // lecture_des_donnees_gaz
-            lecture_des_donnees_gaz("Air", out ro_air, out mu_air, out lbd_air, out c_air);
+            if (lecture_des_donnees_gaz("Air", out ro_air, out mu_air, out lbd_air, out c_air)) return;
             // These names must match the pure-gas files in the gas directory. The method ends in
             // ".gas" itself, so "Argon 100" opens "Argon 100.gas".
-            lecture_des_donnees_gaz("Argon 100", out ro_argon, out mu_argon, out lbd_argon, out c_argon);
-            lecture_des_donnees_gaz("Krypton 100", out ro_krypton, out mu_krypton, out lbd_krypton, out c_krypton);
-            lecture_des_donnees_gaz("Xenon 100", out ro_xenon, out mu_xenon, out lbd_xenon, out c_xenon);
+            if (lecture_des_donnees_gaz("Argon 100", out ro_argon, out mu_argon, out lbd_argon, out c_argon)) return;
+            if (lecture_des_donnees_gaz("Krypton 100", out ro_krypton, out mu_krypton, out lbd_krypton, out c_krypton)) return;
+            if (lecture_des_donnees_gaz("Xenon 100", out ro_xenon, out mu_xenon, out lbd_xenon, out c_xenon)) return;
 
             // Each property is a linear mix of the pure-gas values weighted by percentage, e.g.
             // 90% argon and 10% air gives ro_mix = 0.9*ro_argon + 0.1*ro_air. The weights total 1
