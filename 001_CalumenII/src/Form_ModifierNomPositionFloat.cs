@@ -69,6 +69,7 @@ namespace Calumen_II
             // 
             // comboBoxLangue
             // 
+            this.comboBoxLangue.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxLangue.FormattingEnabled = true;
             this.comboBoxLangue.Location = new System.Drawing.Point(254, 12);
             this.comboBoxLangue.Name = "comboBoxLangue";
