@@ -351,18 +351,18 @@ namespace Calumen_II
                 if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     //Création du chemin de stockage du fichier 1
-                    AssemblageMpvb[0].NomduFichier = openFileDialog1.FileName;
                     j = 1;
                 }
                 else return; //Sortir si abandon
             }
 
             //Extrait le nom du fichier à partir du chemin de stockage
-            Extraction_du_nom_du_fichier(AssemblageMpvb[0].NomduFichier, out Nom);
-            // A contraflam file is rejected after NomduFichier has been stored but before the
-            // label and compteur are updated. The button therefore stays disabled for that slot.
+            Extraction_du_nom_du_fichier(openFileDialog1.FileName, out Nom);
+            // A contraflam file is rejected before NomduFichier, the label and compteur are
+            // updated, so the slot keeps its previous file.
             Elimination_du_contraflam(Nom, out contraflam);
             if (contraflam) return;
+            AssemblageMpvb[0].NomduFichier = openFileDialog1.FileName;
 
             //Mise à jour du nom du fichier sur l'étiquette associée
             labelVerre1.Text = Nom;
@@ -375,8 +375,8 @@ namespace Calumen_II
             //Mise à jour du compteur de fichier sélectionné   
             compteur |= 1;        
             // compteur gathers one constant per selected file using bitwise OR: glass 1 to 5 use
-            // 1, 100, 10000, 1000000 and 100000000, and films 1 to 4 use 10, 1000, 100000 and
-            // 10000000. The create button is enabled only when every bit of the mask for the
+            // 1, 100, 9744, 1000000 and 99966976, and films 1 to 4 use 10, 1000, 100000 and
+            // 9967232. The create button is enabled only when every bit of the mask for the
             // current pane count is set.
             switch (Nbr_Vitrage)
             {
@@ -419,16 +419,16 @@ namespace Calumen_II
                 if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     //Création du chemin de stockage du fichier 2
-                    AssemblageMpvb[2].NomduFichier = openFileDialog1.FileName;
                     i = 1;
                 }
                 else return;//Sotir si abandon
             }
 
             //Extrait le nom du fichier
-            Extraction_du_nom_du_fichier(AssemblageMpvb[2].NomduFichier, out Nom);
+            Extraction_du_nom_du_fichier(openFileDialog1.FileName, out Nom);
             Elimination_du_contraflam(Nom, out contraflam);
             if (contraflam) return;
+            AssemblageMpvb[2].NomduFichier = openFileDialog1.FileName;
 
             //Mise à jour du nom du fichier sur l'étiquette associée
             labelVerre2.Text = Nom;
@@ -477,22 +477,22 @@ namespace Calumen_II
                 if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     //Création du chemin de stockage du fichier 3
-                    AssemblageMpvb[4].NomduFichier = openFileDialog1.FileName;
                     i = 1;
                 }
                 else return;//Sortir si abandon
             }
 
             //Extrait le nom du fichier
-            Extraction_du_nom_du_fichier(AssemblageMpvb[4].NomduFichier, out Nom);
+            Extraction_du_nom_du_fichier(openFileDialog1.FileName, out Nom);
             Elimination_du_contraflam(Nom, out contraflam);
             if (contraflam) return;
+            AssemblageMpvb[4].NomduFichier = openFileDialog1.FileName;
 
             //Mise à jour du nom du fichier sur l'étiquette associée
             labelVerre3.Text = Nom;
 
             //Mise à jour du compteur de fichier sélectionné
-            compteur |= 10000;
+            compteur |= 9744;
 
             switch (Nbr_Vitrage)
             {
@@ -535,16 +535,16 @@ namespace Calumen_II
                 if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     //Création du chemin de stockage du fichier 4
-                    AssemblageMpvb[6].NomduFichier = openFileDialog1.FileName;
                     i = 1;
                 }
                 else return;//Sortir si abandon
             }
 
             //Extrait le nom du fichier
-            Extraction_du_nom_du_fichier(AssemblageMpvb[6].NomduFichier, out Nom);
+            Extraction_du_nom_du_fichier(openFileDialog1.FileName, out Nom);
             Elimination_du_contraflam(Nom, out contraflam);
             if (contraflam) return;
+            AssemblageMpvb[6].NomduFichier = openFileDialog1.FileName;
 
             //Mise à jour du nom du fichier sur l'étiquette associée
             labelVerre4.Text = Nom;
@@ -593,22 +593,22 @@ namespace Calumen_II
                 if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     //Création du chemin de stockage du fichier 5
-                    AssemblageMpvb[8].NomduFichier = openFileDialog1.FileName;
                     i = 1;
                 }
                 else return;//Sortir si abandon
             }
 
             //Extrait le nom du fichier
-            Extraction_du_nom_du_fichier(AssemblageMpvb[8].NomduFichier, out Nom);
+            Extraction_du_nom_du_fichier(openFileDialog1.FileName, out Nom);
             Elimination_du_contraflam(Nom, out contraflam);
             if (contraflam) return;
+            AssemblageMpvb[8].NomduFichier = openFileDialog1.FileName;
 
             //Mise à jour du nom du fichier sur l'étiquette associée
             labelVerre5.Text = Nom;
 
             //Mise à jour du compteur de fichier sélectionné
-            compteur |= 100000000;
+            compteur |= 99966976;
 
             switch (Nbr_Vitrage)
             {
@@ -651,15 +651,15 @@ namespace Calumen_II
                 if (openFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     //Création du chemin de stockage du fichier 1
-                    AssemblageMpvb[1].NomduFichier = openFileDialog1.FileName;
                     i = 1;
                 }
                 else return;
             }
             //Extrait le nom du fichier
-            Extraction_du_nom_du_fichier(AssemblageMpvb[1].NomduFichier, out Nom);
+            Extraction_du_nom_du_fichier(openFileDialog1.FileName, out Nom);
             Elimination_du_contraflam(Nom, out contraflam);
             if (contraflam) return;
+            AssemblageMpvb[1].NomduFichier = openFileDialog1.FileName;
 
             //Mise à jour du nom du fichier sur l'étiquette associée
             labelFilm1.Text = Nom;
@@ -709,16 +709,16 @@ namespace Calumen_II
                 if (openFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     //Création du chemin de stockage du fichier 2
-                    AssemblageMpvb[3].NomduFichier = openFileDialog1.FileName;
                     i = 1;
                 }
                 else return;
             }
 
             //Extrait le nom du fichier
-            Extraction_du_nom_du_fichier(AssemblageMpvb[3].NomduFichier, out Nom);
+            Extraction_du_nom_du_fichier(openFileDialog1.FileName, out Nom);
             Elimination_du_contraflam(Nom, out contraflam);
             if (contraflam) return;
+            AssemblageMpvb[3].NomduFichier = openFileDialog1.FileName;
 
             //Mise à jour du nom du fichier sur l'étiquette associée
             labelFilm2.Text = Nom;
@@ -767,16 +767,16 @@ namespace Calumen_II
                 if (openFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     //Création du chemin de stockage du fichier 3
-                    AssemblageMpvb[5].NomduFichier = openFileDialog1.FileName;
                     i = 1;
                 }
                 else return;
             }
 
             //Extrait le nom du fichier
-            Extraction_du_nom_du_fichier(AssemblageMpvb[5].NomduFichier, out Nom);
+            Extraction_du_nom_du_fichier(openFileDialog1.FileName, out Nom);
             Elimination_du_contraflam(Nom, out contraflam);
             if (contraflam) return;
+            AssemblageMpvb[5].NomduFichier = openFileDialog1.FileName;
 
             //Mise à jour du nom du fichier sur l'étiquette associée
             labelFilm3.Text = Nom;
@@ -825,22 +825,22 @@ namespace Calumen_II
                 if (openFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     //Création du chemin de stockage du fichier 4
-                    AssemblageMpvb[7].NomduFichier = openFileDialog1.FileName;
                     i = 1;
                 }
                 else return;
             }
 
             //Extrait le nom du fichier
-            Extraction_du_nom_du_fichier(AssemblageMpvb[7].NomduFichier, out Nom);
+            Extraction_du_nom_du_fichier(openFileDialog1.FileName, out Nom);
             Elimination_du_contraflam(Nom, out contraflam);
             if (contraflam) return;
+            AssemblageMpvb[7].NomduFichier = openFileDialog1.FileName;
 
             //Mise à jour du nom du fichier sur l'étiquette associée
             labelFilm4.Text = Nom;
 
             //Mise à jour du compteur de fichier sélectionné
-            compteur |= 10000000;
+            compteur |= 9967232;
 
             switch (Nbr_Vitrage)
             {
