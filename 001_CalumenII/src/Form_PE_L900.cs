@@ -249,6 +249,8 @@ namespace Calumen_II
 				{
 					// Ici on formate le spectre, on prend celui qu'il faut dans les données UV VIS IR
 					Formatage_du_spectre(nb_pts_spectre_PE, pas, Data.energetique, lbd, Spectre, ref spectre_sortie);
+					// A 1 nm file is read one point in five, so the formatted spectrum is 5 nm apart.
+					if (pas == 1) pas = 5;
 
 					j = 0;
 					for (i=0;i<NB_POINTS_standardS;i++)
@@ -269,7 +271,7 @@ namespace Calumen_II
 						{
 							if (j != 0)
 								// Changement d'épaisseur du spectre uniquement si on a déclaré un changement d'épaisseur
-								Changement_epaisseur_spectre_PE(NB_POINTS_standardS,Data.Resultats[0].epaisseur, Data.Resultats[j].epaisseur, lbd, spectre_entree, ref spectre_sortie);
+								Changement_epaisseur_spectre_PE(NB_POINTS_standardS,Data.Resultats[0].epaisseur, Data.Resultats[j].epaisseur, Lambda, spectre_entree, ref spectre_sortie);
 
 							// Extraction du spectre ressemblant à celui fourni avec le code source du prof suisse
 							// Extraction du spectre UV
