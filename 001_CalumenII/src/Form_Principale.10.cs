@@ -92,10 +92,10 @@ namespace Calumen_II
                 if (Acoustic != "") { if (W) Fonction += " OR "; Fonction += Acoustic; W = true; }
                 if (Fonction != "")
                 {
-                    // Fonction is appended after AND without brackets, so every OR term it holds
-                    // is combined with the join condition as it stands.
+                    // Fonction is appended after AND within brackets, so every OR term it holds
+                    // is combined with the join condition as a whole.
                     OleDbDataAdapter myCommand_films = new OleDbDataAdapter(
-                            string.Format("SELECT DISTINCT CO.{0} FROM COATING_FUNCTION AS CF,COATING AS CO WHERE CO.COATING_ID=CF.COATING_ID AND {1}", SEGMENTATION_LIBELLE, Fonction), Connection_BdD);
+                            string.Format("SELECT DISTINCT CO.{0} FROM COATING_FUNCTION AS CF,COATING AS CO WHERE CO.COATING_ID=CF.COATING_ID AND ({1})", SEGMENTATION_LIBELLE, Fonction), Connection_BdD);
                     designTable = new DataTable();
                     myCommand_films.Fill(designTable);
                     resultats_bis = new string[designTable.Rows.Count];
