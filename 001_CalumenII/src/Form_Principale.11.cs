@@ -212,8 +212,8 @@ namespace Calumen_II
         /// </summary>
         private void stockage_resultats_txt(string CheminFichier)
         {
-            FE FE = null;
-            string Texte = "";
+            FE FE = fe_EN;
+            string Texte = "European standard CEN (EN410)";
             int Nombre_de_lame;
 
             // The writer overwrites any existing file at this path. It is only closed at the very
@@ -345,20 +345,18 @@ namespace Calumen_II
             resultats.WriteLine(String.Format("b*\t\t= {0}", CouleurR2.b.ToString(this.numFormat)));
 
             // The energy factors that get written follow the result tab open at the time of
-            // saving. If the tab is not EN, M1, M15 or M2, or if Norme is neither ISO m1 nor m1.5
-            // on tab M1 or M15, FE stays null and the next FE access throws. The file is then left
-            // unclosed.
+            // saving. If the tab is not EN, M1, M15 or M2, the default EN 410 factors are written.
             if (tabControlResultat.SelectedTab.Name == "EN")
             {
                 FE = fe_EN;
                 Texte = "European standard CEN (EN410)";
             }
 
-            // Tabs M1 and M15 share one branch. Which ISO set is written depends on
-            // Lecture_parametres.Norme, not on which of the two tabs is open.
+            // Tabs M1 and M15 share one branch. Which ISO set is written depends on which of the
+            // two tabs is open.
             if (tabControlResultat.SelectedTab.Name == "M1" || tabControlResultat.SelectedTab.Name == "M15")
             {
-                switch (this.Lecture_parametres.Norme)
+                switch (tabControlResultat.SelectedTab.Name == "M1" ? NORME.Iso9050m1 : NORME.Iso9050m15)
                 {
                     case NORME.Iso9050m1:
                         FE = fe_ISOm1;
