@@ -22,10 +22,9 @@ namespace Calumen_II
             // absorption block further down reuses it, so it must stay the pane count once the
             // loop has run.
             int nombre_element = 0;
-            // Stays null until one of the result-tab checks below matches. Every energy value is
-            // read from it, so the selected tab must be "EN", "M1", "M15" or "M2".
-            FE fe_temp = null;
-            string norme= "";
+            // Any result tab other than "M1", "M15" or "M2" writes the EN 410 factors.
+            FE fe_temp = fe_EN;
+            string norme= "European standard CEN (EN410)";
 
             // A null encoding makes the writer use UTF-8 and leave the encoding attribute out of
             // the declaration. The file is created or overwritten here.
@@ -512,12 +511,11 @@ namespace Calumen_II
                 fe_temp = fe_EN;
                 norme = "European standard CEN (EN410)";
             }
-            // Both M1 and M15 tabs pick between the two ISO air-mass sets using
-            // Lecture_parametres.Norme, not using which of the two tabs is shown. Any other NORME
-            // value leaves fe_temp and norme unchanged. The single "|" evaluates both comparisons.
+            // Both M1 and M15 tabs pick between the two ISO air-mass sets using which of the two
+            // tabs is shown. The single "|" evaluates both comparisons.
             if (tabControlResultat.SelectedTab.Name == "M1" | tabControlResultat.SelectedTab.Name == "M15")
             {
-                switch (Lecture_parametres.Norme)
+                switch (tabControlResultat.SelectedTab.Name == "M1" ? NORME.Iso9050m1 : NORME.Iso9050m15)
                 {
                     case NORME.Iso9050m1:
                         fe_temp = fe_ISOm1;
