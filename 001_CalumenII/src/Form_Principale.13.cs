@@ -700,7 +700,11 @@ namespace Calumen_II
                 //---------------------------------------------------------------------------------------------
 
                 if (Nom_Element == "")
+                {
+                    if (modif_vitrageen_cour)
+                        Fct_MAJ_vitrage = true;
                     return;
+                }
 
                 // The name and current thickness are resolved to a database element. From here on
                 // Nom_Element holds the file code, not the display name.
@@ -783,11 +787,11 @@ namespace Calumen_II
                 {
                     if (SEGMENTATION_Epaisseur.ContainsKey(Epaisseur))
                     {
-                        if (!Tab_épaisseur[pos])
+                        if (!Tab_épaisseur[Array.IndexOf(SEGMENTATION_Epaisseur_Tableau, Epaisseur)])
                         {
                             if (Tab_épaisseur[pos])
                             {
-                                CBoxEpaisseurSubstrat.SelectedText = (4).ToString();
+                                CBoxEpaisseurSubstrat.SelectedIndex = pos;
                             }
                             else
                             {
@@ -816,10 +820,11 @@ namespace Calumen_II
                         MessageBox.Show(Calumen_II.Properties.Resources.Info_SusbtratNonDisponibleSurCetteEpaisseur, Calumen_II.Properties.Resources.Info_Erreur, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                         // recherche de l'epaisseur la plus proche +
+                        pos = Array.IndexOf(SEGMENTATION_Epaisseur_Tableau, Epaisseurs_disponibles[0]);
                         for (i = 0; i < Epaisseurs_disponibles.Length; i++)
                         {
                             if (Convert.ToDouble(Epaisseurs_disponibles[i]) < Convert.ToDouble(Epaisseur))
-                                pos = i;
+                                pos = Array.IndexOf(SEGMENTATION_Epaisseur_Tableau, Epaisseurs_disponibles[i]);
                         }
 
                         CBoxEpaisseurSubstrat.SelectedIndex = pos;
@@ -1014,7 +1019,7 @@ namespace Calumen_II
                 Vitrage3numericUpDownSubstrat1Epaisseur,
                 Vitrage3comboBoxCoucheFace5,
                 Vitrage3comboBoxCoucheFace5Prim,
-                NB_DONNEES_UV);
+                17);
         }
     }
 }
