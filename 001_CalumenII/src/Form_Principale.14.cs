@@ -79,7 +79,7 @@ namespace Calumen_II
 		}
 		private void Vitrage3comboBoxSubstrat1Epaisseur_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			selection_epaisseur_substrat(false, Vitrage3comboBoxSubstrat1, Vitrage3comboBoxSubstrat1Epaisseur, NB_DONNEES_UV);
+			selection_epaisseur_substrat(false, Vitrage3comboBoxSubstrat1, Vitrage3comboBoxSubstrat1Epaisseur, ID_SUBSTRAT_1 + (2 * TAILLE_SYSTEME));
 		}
 		private void Vitrage3comboBoxSubstrat2Epaisseur_SelectedIndexChanged(object sender, EventArgs e)
 		{
@@ -546,6 +546,7 @@ namespace Calumen_II
 						// entry. Setting SelectedIndex raises this handler again for that entry.
 						MessageBox.Show(Properties.Resources.Info_CoucheNonDisponibleSurCeSubstrat_VoulezVousLEffacer, Properties.Resources.Info_Erreur, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						CBox.SelectedIndex=0;
+						return;
 					}
 
 					Assemblage[Num_Element].Element_Affiche=true;
