@@ -82,15 +82,15 @@ namespace Calumen_II
         index_tmp = ligne.IndexOf("\t");
         // Both "." and "," are mapped to the current culture's decimal separator, so an emissivity
         // such as "0.84" or "0,84" parses the same way whatever the save and load cultures were.
-        // The thickness and film fields below are parsed with the current culture as is.
+        // The thickness and film fields below are normalised the same way.
         Tmp[i].EmissiviteFace1 = Convert.ToDouble(ligne.Substring(0,index_tmp).Replace(".",cult.NumberFormat.NumberDecimalSeparator).Replace(",",cult.NumberFormat.NumberDecimalSeparator));
         ligne = ligne.Substring(index_tmp+1);
         
         //récupération du deuxième champs
         index_tmp = ligne.IndexOf("\t");
-        // Only the emissivity field is normalised. A thickness written with the other decimal
-        // separator is parsed with the current culture alone.
-        Tmp[i].Epaisseur = Convert.ToDouble(ligne.Substring(0,index_tmp));
+        // The thickness is normalised like the emissivity, so either decimal separator is read
+        // with the current culture.
+        Tmp[i].Epaisseur = Convert.ToDouble(ligne.Substring(0,index_tmp).Replace(".",cult.NumberFormat.NumberDecimalSeparator).Replace(",",cult.NumberFormat.NumberDecimalSeparator));
         ligne = ligne.Substring(index_tmp+1);
 
         //récupération du troisième champs
@@ -103,7 +103,7 @@ namespace Calumen_II
         //récupération du quatrième champs
         index_tmp = ligne.IndexOf("\t");
         // Ep_Film is stored as float, so the parsed double loses precision here.
-        Tmp[i].Ep_Film = (float)Convert.ToDouble(ligne.Substring(0,index_tmp));
+        Tmp[i].Ep_Film = (float)Convert.ToDouble(ligne.Substring(0,index_tmp).Replace(".",cult.NumberFormat.NumberDecimalSeparator).Replace(",",cult.NumberFormat.NumberDecimalSeparator));
         ligne = ligne.Substring(index_tmp+1);
         
         //récupération du cinquième champs
