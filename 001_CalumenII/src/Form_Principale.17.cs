@@ -50,14 +50,14 @@ namespace Calumen_II
                 Vitrage4comboBoxSubstrat2Epaisseur_SelectedIndexChanged(new Object(), new EventArgs());
 
                 //Selection ID substrat
-                Nom_save = Recherche_ID_Substrat(Vitrage4comboBoxSubstrat2.Text, Vitrage4comboBoxSubstrat1Epaisseur.Text).File_Code;
+                Nom_save = Recherche_ID_Substrat(Vitrage4comboBoxSubstrat2.Text, Vitrage4comboBoxSubstrat2Epaisseur.Text).File_Code;
                 // Slot 29 of Assemblage holds this pane; the file path is the substrate folder
                 // plus the File_Code plus ".sub".
                 Assemblage[29].Element_Affiche = true;
                 Assemblage[29].TypeElement = ELEMENT.VERRE;
                 Repertoires.RepertoireSubstrat(dossier, out String Chemin_Répertoire);
                 Assemblage[29].NomduFichier = Chemin_Répertoire + Nom_save + ".sub";
-                Assemblage[29].Epaisseur = Convert.ToDouble(Vitrage4comboBoxSubstrat1Epaisseur.Text);
+                Assemblage[29].Epaisseur = Convert.ToDouble(Vitrage4comboBoxSubstrat2Epaisseur.Text);
                 Assemblage[29].NomElement = Vitrage4comboBoxSubstrat2.Text;
                 //Fin de sélection de substrat
                 if (Entree)
