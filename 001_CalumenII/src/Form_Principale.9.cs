@@ -437,7 +437,7 @@ namespace Calumen_II
                             foreach (DictionaryEntry Element in SEGMENTATION_Couche)
                             {
                                 s = (Organisation_Element_datas)Element.Value;
-                                CB.Items.Add(s);
+                                CB.Items.Add(s.Name);
 
 
                             }
