@@ -170,11 +170,12 @@ namespace Calumen_II
 
         /// <summary>
         /// FileMode.Open requires the file to exist already; it is expected to have been created by
-        /// Ouverture_fichier_excel. The workbook is written over it from offset 0.
+        /// Ouverture_fichier_excel. The file is emptied and the workbook written over it.
         /// </summary>
         private void sauvegarde_fichier_excel()
         {
             fs = new FileStream(FichierExcel, FileMode.Open, FileAccess.ReadWrite);
+            fs.SetLength(0);
             wb.Write(fs);
             fs.Close();
         }
@@ -749,7 +750,12 @@ namespace Calumen_II
 
         private void backgroundWorkerCalculVitrageFeuillete_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            if (e.Cancelled) attente.labelInfo.Text = annulation;
+            if (e.Error != null)
+            {
+                attente.labelInfo.Text = e.Error.Message;
+                MessageBox.Show(attente, e.Error.Message, Properties.Resources.Info_Erreur);
+            }
+            else if (e.Cancelled) attente.labelInfo.Text = annulation;
             attente.toolStripProgressBar1.MarqueeAnimationSpeed = 0;
             attente.buttonFermer.Enabled = true;
             Cursor.Current = Cursors.Default;
