@@ -106,7 +106,8 @@ namespace Calumen_II
                 Assemblage_memoire[k] = Clonage.DeepClone<Description>(FPrincipale.Assemblage[k]);
             MemoireIlluminant = FPrincipale.Illuminant;
             // The batch always runs under illuminant D65 with observer 2. The previous values are
-            // saved just above and put back in buttonQuitterVitrage1_Click.
+            // saved just above and put back in buttonQuitterVitrage1_Click, or below when the
+            // form closes at once.
             FPrincipale.Illuminant = ILLUMINANT.ILLUMINANTD65;
             MemoireObservateur = FPrincipale.Observateur;
             FPrincipale.Observateur = 2;
@@ -140,6 +141,8 @@ namespace Calumen_II
                     i = 1;
                 }
                 else{
+                    FPrincipale.Illuminant = MemoireIlluminant;
+                    FPrincipale.Observateur = MemoireObservateur;
                     Close();
                     return;
                 }
@@ -148,6 +151,8 @@ namespace Calumen_II
             // The form closes unless the check reports that the workbook opened.
             Verification_fichier_excel(out OuvertureFichier);
             if (OuvertureFichier != true){
+                FPrincipale.Illuminant = MemoireIlluminant;
+                FPrincipale.Observateur = MemoireObservateur;
                 Close();
             }
         }
@@ -194,7 +199,8 @@ namespace Calumen_II
         }
 
         /// <summary>
-        /// Scan down from row Cellule_suivante until a row whose cell at index 3 holds an empty
+        /// Scan down from row Cellule_suivante until a missing row, a row of fewer than four cells,
+        /// or a row whose fourth stored cell (index 3 of its cell list, not column 3) holds an empty
         /// string. Cellule_suivante is then left on that first free row, where new results go.
         /// </summary>
         private void Recherche_ligne_suivante()
@@ -202,7 +208,7 @@ namespace Calumen_II
             NPOI.SS.UserModel.IRow ligne = null;
             while (true){
                 ligne = ws.GetRow(Cellule_suivante);
-                if (ligne.Cells[3].StringCellValue == ""){
+                if (ligne == null || ligne.Cells.Count <= 3 || ligne.Cells[3].StringCellValue == ""){
                     return;
                 }
                 Cellule_suivante++;
@@ -506,9 +512,14 @@ namespace Calumen_II
 
         private void backgroundWorkerCalculVitrage1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // The label shows the cancellation text only for a cancelled run. In either case the
-            // marquee stops and the close button is enabled.
-            if (e.Cancelled)
+            // The label shows the error of a failed run, or the cancellation text for a cancelled
+            // run. In every case the marquee stops and the close button is enabled.
+            if (e.Error != null)
+            {
+                attente.labelInfo.Text = e.Error.Message;
+                MessageBox.Show(attente, e.Error.Message, Properties.Resources.Info_Erreur);
+            }
+            else if (e.Cancelled)
                 attente.labelInfo.Text = annulation;
             attente.toolStripProgressBar1.MarqueeAnimationSpeed = 0;
             attente.buttonFermer.Enabled = true;
