@@ -222,6 +222,8 @@ namespace Calumen_II
             PE Sub = Initialisation_PE_subtrat(PLX, index);
             PE T, R1, R2;
             Initialisation_PE_couche(index, Sub, textBoxT.Text,textBoxCoatedSideR.Text, textBoxGlassSideR.Text, out T, out R1, out R2);
+            if (R2 == null)
+                return;
             double[] lambda_NG;
 
             if (T.energetique)
@@ -322,10 +324,13 @@ namespace Calumen_II
             if (Double.TryParse(textBoxEpaisseur.Text.Replace(".", culture.NumberFormat.NumberDecimalSeparator).Replace(",", culture.NumberFormat.NumberDecimalSeparator), out epaisseur_couche))
             {
                 T = Initialisation(index, NomFichierT, epaisseur_couche, out nb_pts_spectre_PE, out lambda);
+                if (T == null) return;
                 T = PE.Formatage_spectre_112_valeurs(index, T, lambda);
                 R1 = Initialisation(index, NomfichierCoated, epaisseur_couche, out nb_pts_spectre_PE, out lambda);
+                if (R1 == null) return;
                 R1 = PE.Formatage_spectre_112_valeurs(index, R1, lambda);
                 R2 = Initialisation(index, NomFichierGlass, epaisseur_couche, out nb_pts_spectre_PE, out lambda);
+                if (R2 == null) return;
                 R2 = PE.Formatage_spectre_112_valeurs(index, R2, lambda);
             }
 
@@ -352,9 +357,8 @@ namespace Calumen_II
             Fichier_PE.Lecture_du_Fichier_Winlab(false, NomFichier, out nb_pts_spectre_PE, out pe.step, ref lambda, ref pe.Resultats[index].spectre_brut, out Zscan);
 
 
-            // An empty file name or a file that gave no data yields null. The callers then
-            // dereference the result, so the checks in Tests_de_fin_de_saisie_des_données must run
-            // before this point.
+            // An empty file name or a file that gave no data yields null, and
+            // Initialisation_PE_couche then stops with R2 left null.
             if (NomFichier == "" || pe.Resultats[index].spectre_brut == null)
                 return null;
 
@@ -972,10 +976,9 @@ namespace Calumen_II
                 foreach (String fn in listefichier)
                 {
                     // On export, the local copies are deleted again after the upload is started.
-                    // Delete is retried until the file is gone, and any error from a file still in
-                    // use is swallowed, so this loop can spin for as long as the file stays
-                    // locked.
-                    while (File.Exists(fn))
+                    // Delete is attempted once, and any error from a file still in use is
+                    // swallowed, so a locked file is left in place.
+                    if (File.Exists(fn))
                         try
                         {
                             File.Delete(fn);
