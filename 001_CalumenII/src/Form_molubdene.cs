@@ -100,6 +100,8 @@ namespace Calumen_II
                 // The coated-side reflection is read first. Lancement_des_calculs uses mem_R1 and
                 // replaces mem_T only when a transmission file is given.
                 Calcul_des_couleurs();
+                if (mem_R1 == null)
+                    return;
                 if (this.textBoxT.Text != "")
                 {
                     if (Tests_de_fin_de_saisie_des_données(true))
@@ -132,6 +134,8 @@ namespace Calumen_II
             double[] lambda;
 
             mem_R1 = Lecture_Fichier(this.textBoxCoatedSideR.Text, out lambda);
+            if (mem_R1 == null)
+                return;
 
             mem_R1 = PE.Lancement_des_calculs_en_transmission(false, 0, mem_R1, lambda[0], lambda[lambda.Length - 1]);
         }
@@ -200,6 +204,8 @@ namespace Calumen_II
             // mem_T is replaced by the transmission file's data, and this also sets the wavelength
             // grid used for the 400–450 nm averages.
             mem_T = Lecture_Fichier(this.textBoxT.Text, out lambda);
+            if (mem_T == null)
+                return;
 
             // Calcul de l'Emissivité équivalente normale
             mem_T.Resultats[0].EN410.f_energie400 = (float)(Calcul_du_T_moy_400_450(mem_T, 0));
