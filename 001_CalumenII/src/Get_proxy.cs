@@ -107,7 +107,8 @@ namespace Calumen_II
             //Permet d'obtenir la configuration du proxy du système
             wc.Proxy = WebRequest.GetSystemWebProxy();
             // WebRequest.GetSystemWebProxy is a separate setting from WebRequest.DefaultWebProxy,
-            // whose credentials were set above.
+            // so the credentials of the default proxy are carried over to it.
+            wc.Proxy.Credentials = WebRequest.DefaultWebProxy.Credentials;
             return wc.Proxy;  
         }
     }
