@@ -86,19 +86,20 @@ namespace Calumen_II
           taille_font_new = (taille_font_new + taille_petit) / 2;
         }
 
-        // Font.Height is an integer, so the loop ends only when the rounded height equals the slot
-        // height exactly; a slot no rounded height can hit keeps the loop running.
+        // Font.Height is an integer, so the loop ends when the rounded height equals the slot
+        // height exactly, or once the bisection interval can no longer be split.
         Police = new Font(Police.FontFamily, taille_font_new, Police.Style);
         height_font = Police.Height;
 
         A = (float)height_area / (float)height_font;
       }
-      while (height_area != height_font);
+      while (height_area != height_font && (premier_passage || (taille_font_new != taille_petit && taille_font_new != taille_grand)));
 
 
 
 
-      // The returned size is the last size tried, whose height equals the slot height.
+      // The returned size is the last size tried, whose height equals the slot height unless the
+      // interval could no longer be split.
       return taille_font_new;
     }
 
@@ -132,7 +133,8 @@ namespace Calumen_II
       A = (float)height_area / (float)height_font;
 
       // Same doubling-then-bisection search as the printer overload; the exit test compares the
-      // integer slot height with XFont.Height for equality.
+      // integer slot height with XFont.Height for equality, or stops once the interval can no
+      // longer be split.
       do
       {
 
@@ -165,7 +167,7 @@ namespace Calumen_II
 
         A = (float)height_area / (float)height_font;
       }
-      while (height_area != height_font);
+      while (height_area != height_font && (premier_passage || (taille_font_new != taille_petit && taille_font_new != taille_grand)));
 
 
 
@@ -1177,12 +1179,13 @@ namespace Calumen_II
       Rectangle rect_col;
       if (NomColonneExiste)
       {
-        // Header cells are placed by column index i, so a hidden column still leaves a gap; with
-        // row headers the last count of number_col is skipped because it is the row-header column.
-        for (i = 0; i < number_col; i++)
+        // Header cells are placed by their position among visible columns; with row headers the
+        // last count of number_col is skipped because it is the row-header column.
+        int col_visible = 0;
+        for (i = 0; i < tableau.ColumnCount; i++)
         {
           if (EnteteLigne)
-            if (i == number_col - 1) break;
+            if (col_visible == number_col - 1) break;
             else{}
           if (tableau.Columns[i].Visible)
           {
@@ -1190,7 +1193,7 @@ namespace Calumen_II
             // cells are still drawn.
             try
             {
-              rect_col = new Rectangle(rect.Location.X + width_col * (i), rect.Location.Y, width_col, height_line);
+              rect_col = new Rectangle(rect.Location.X + width_col * (col_visible++), rect.Location.Y, width_col, height_line);
               dc.FillRectangle(new SolidBrush(tableau.ColumnHeadersDefaultCellStyle.BackColor), rect_col);
               dc.DrawRectangle(Pentableau, rect_col);
               dc.DrawString(tableau.Columns[i].HeaderText, fonttableau, Brushes.Black, rect_col, stringFormat);
@@ -1203,15 +1206,17 @@ namespace Calumen_II
       }
       if (EnteteLigne)
       {
-        // Row headers are drawn for every row, visible or not, and a null header value throws
+        // Row headers are drawn for every visible row, and a null header value throws
         // inside the try, so that header cell is skipped.
+        int row_entete = 0;
         for (int k = 0; k < tableau.RowCount; k++)
         {
+          if (!tableau.Rows[k].Visible) continue;
           try
           {
             // Row headers sit one column to the left of rect, which was moved right above, and one
             // line down when the header row exists.
-            rect_col = new Rectangle(rect.Location.X - width_col, rect.Location.Y + (height_line * (k + offset_entete)), width_col, height_line);
+            rect_col = new Rectangle(rect.Location.X - width_col, rect.Location.Y + (height_line * (row_entete++ + offset_entete)), width_col, height_line);
             dc.FillRectangle(new SolidBrush(tableau.RowHeadersDefaultCellStyle.BackColor), rect_col);
             dc.DrawRectangle(Pentableau, rect_col);
             dc.DrawString(tableau.Rows[k].HeaderCell.Value.ToString(), fonttableau, Brushes.Black, rect_col, stringFormat);
@@ -1221,17 +1226,19 @@ namespace Calumen_II
           }
         }
       }
-      // Cells are placed by column index i and row index k, so hidden rows and columns leave empty
-      // slots while the cell size was worked out from visible ones only.
+      // Cells are placed by their position among visible columns and rows, matching the cell size
+      // worked out from visible ones only.
+      int col_cell = 0;
       for (i = 0; i < tableau.ColumnCount; i++)
       {
+        int row_cell = 0;
         for (int k = 0; k < tableau.RowCount; k++)
         {
-          if (tableau.Columns[i].Visible)
+          if (tableau.Columns[i].Visible && tableau.Rows[k].Visible)
           {
             try
             {
-              rect_col = new Rectangle(rect.Location.X + width_col * i, rect.Location.Y + (height_line * (k + offset_entete)), width_col, height_line);
+              rect_col = new Rectangle(rect.Location.X + width_col * col_cell, rect.Location.Y + (height_line * (row_cell++ + offset_entete)), width_col, height_line);
               dc.FillRectangle(new SolidBrush(tableau[i, k].Style.BackColor), rect_col);
               dc.DrawRectangle(Pentableau, rect_col);
               // A null cell value throws in ToString and is caught; the fill and border already
@@ -1243,6 +1250,7 @@ namespace Calumen_II
             }
           }
         }
+        if (tableau.Columns[i].Visible) col_cell++;
       }
 
     }
@@ -1299,17 +1307,18 @@ namespace Calumen_II
       else height_line = rect.Height / (number_row + 1); //calcul de la hauteur d'une colonne, avec en plus le header
 
 
-      // Header cells are placed by column index, so hidden columns leave gaps as in the GDI+
+      // Header cells are placed by their position among visible columns, as in the GDI+
       // version.
       if (NomColonneExiste)
       {
+        var col_visible = 0;
         for (var i = 0; i < tableau.ColumnCount; i++)
         {
           if (tableau.Columns[i].Visible)
           {
             try
             {
-              rect_col = new XRect(rect.Location.X + width_col * (i), rect.Location.Y, width_col, height_line);
+              rect_col = new XRect(rect.Location.X + width_col * (col_visible++), rect.Location.Y, width_col, height_line);
               pdf_draw.drawRect(rect_col, tableau.Columns[i].HeaderText, new XSolidBrush(XColor.FromArgb(tableau.ColumnHeadersDefaultCellStyle.BackColor.ToArgb())), Pentableau, fonttableau, XBrushes.Black, true, true, false);
             }
             catch
@@ -1319,15 +1328,17 @@ namespace Calumen_II
         }
       }
 
+      var col_cell = 0;
       for (var i = 0; i < tableau.ColumnCount; i++)
       {
+        var row_cell = 0;
         for (var k = 0; k < tableau.RowCount; k++)
         {
-          if (tableau.Columns[i].Visible)
+          if (tableau.Columns[i].Visible && tableau.Rows[k].Visible)
           {
             try
             {
-              rect_col = new XRect(rect.Location.X + width_col * i, rect.Location.Y + (height_line * (k + offset_entete)), width_col, height_line);
+              rect_col = new XRect(rect.Location.X + width_col * col_cell, rect.Location.Y + (height_line * (row_cell++ + offset_entete)), width_col, height_line);
               // A null cell value is drawn as an empty cell with its fill and border, instead of
               // being dropped by an exception.
               if (tableau[i, k].Value != null)
@@ -1340,6 +1351,7 @@ namespace Calumen_II
             }
           }
         }
+        if (tableau.Columns[i].Visible) col_cell++;
       }
 
     }
