@@ -197,10 +197,9 @@ namespace Calumen_II
                 if(FPrincipale.Assemblage[i*4+1].Element_Affiche)
             {
 
-                // The thickness is spliced in without replacing the comma, unlike the PVB and gas
-                // checks; the query text therefore depends on the current culture's decimal
-                // separator.
-                string Epaiss = FPrincipale.Assemblage[i*4+1].Epaisseur.ToString();
+                // The thickness is spliced in with its decimal comma turned into a point, as in the
+                // PVB and gas checks.
+                string Epaiss = FPrincipale.Assemblage[i*4+1].Epaisseur.ToString().Replace(",", ".");
                 nbelemnt = -1;
                 DataTable OleCustomers = new DataTable();
                 string requette = "SELECT * FROM EPAISSEUR_SUBSTRAT WHERE EPAISSEUR_SUBSTRAT=" + Epaiss;
@@ -237,7 +236,7 @@ namespace Calumen_II
                         OleCustomers = new DataTable();
                         requette = "SELECT SUB.NOM_SUBSTRAT, SUB.CODE_SUBSTRAT FROM SUBSTRAT AS SUB, EPAISSEUR_SUBSTRAT AS EP "
                             + "WHERE SUB.NOM_SUBSTRAT=? AND SUB.ID_EPAISSEUR_SUBSTRAT=EP.ID_EPAISSEUR_SUBSTRAT "
-                            + "AND EP.EPAISSEUR_SUBSTRAT=" + Epais;
+                            + "AND EP.EPAISSEUR_SUBSTRAT=" + Epais.ToString().Replace(",", ".");
                         OleAdapt = Creation_adaptateur(requette, Nom);
                         OleCmd = new OleDbCommandBuilder(OleAdapt);
                         OleAdapt.Fill(OleCustomers);
@@ -245,7 +244,7 @@ namespace Calumen_II
                         if (nbelemnt == 0)
                         {
                             requette = "INSERT INTO SUBSTRAT (NOM_SUBSTRAT,CODE_SUBSTRAT,ID_EPAISSEUR_SUBSTRAT)  " +
-                                "SELECT ?,?, ID_EPAISSEUR_SUBSTRAT FROM EPAISSEUR_SUBSTRAT WHERE EPAISSEUR_SUBSTRAT=" + Epais;
+                                "SELECT ?,?, ID_EPAISSEUR_SUBSTRAT FROM EPAISSEUR_SUBSTRAT WHERE EPAISSEUR_SUBSTRAT=" + Epais.ToString().Replace(",", ".");
                             Mise_a_jour_tableau(requette, Nom, DNF.CodeMarquageCE);
                         }
                         else
@@ -427,7 +426,7 @@ namespace Calumen_II
                      nbelemnt = -1;
                     OleCustomers = new DataTable();
                     requette = "SELECT GAZ.NOM_GAZ, GAZ.CODE_GAZ FROM GAZ AS GAZ, EPAISSEUR_GAZ AS EP "
-                        + "WHERE GAZ.NOM_GAZ=? AND GAZ.ID_EPAISSEUR_GAZ=EP.ID_EPAISSEUR_GAZ AND EP.EPAISSEUR_GAZ=" + Epais;
+                        + "WHERE GAZ.NOM_GAZ=? AND GAZ.ID_EPAISSEUR_GAZ=EP.ID_EPAISSEUR_GAZ AND EP.EPAISSEUR_GAZ=" + Epais.ToString().Replace(",", ".");
                     OleAdapt = Creation_adaptateur(requette, Nom);
                     OleCmd = new OleDbCommandBuilder(OleAdapt);
                     OleAdapt.Fill(OleCustomers);
@@ -435,7 +434,7 @@ namespace Calumen_II
                     if (nbelemnt == 0)
                     {
                         requette = "INSERT INTO GAZ (NOM_GAZ,CODE_GAZ,ID_EPAISSEUR_GAZ)  SELECT ?, ?, ID_EPAISSEUR_GAZ "
-                        + "FROM EPAISSEUR_GAZ WHERE EPAISSEUR_GAZ=" + Epais;
+                        + "FROM EPAISSEUR_GAZ WHERE EPAISSEUR_GAZ=" + Epais.ToString().Replace(",", ".");
                         Mise_a_jour_tableau(requette, Nom, Code_GAZ);
                     }
                     else
@@ -660,7 +659,7 @@ namespace Calumen_II
                    
                         Requete = "SELECT SUB.ID_SUBSTRAT FROM SUBSTRAT AS SUB, EPAISSEUR_SUBSTRAT AS EP "
                             + "WHERE SUB.NOM_SUBSTRAT=? AND SUB.ID_EPAISSEUR_SUBSTRAT=EP.ID_EPAISSEUR_SUBSTRAT "
-                            + "AND EP.EPAISSEUR_SUBSTRAT=" + Epais;
+                            + "AND EP.EPAISSEUR_SUBSTRAT=" + Epais.ToString().Replace(",", ".");
                         OleDbDataAdapter OleAdapt = Creation_adaptateur(Requete, Nom);
                         OleDbCommandBuilder OleCmd = new OleDbCommandBuilder(OleAdapt);
                         OleAdapt.Fill(OleCustomers);
@@ -747,7 +746,7 @@ namespace Calumen_II
                     double Epais = FPrincipale.Assemblage[i * 8 + 7].Epaisseur;
                         OleCustomers = new DataTable();
                         Requete = "SELECT GAZ.ID_GAZ FROM GAZ AS GAZ, EPAISSEUR_GAZ AS EP "
-                            + "WHERE GAZ.NOM_GAZ=? AND GAZ.ID_EPAISSEUR_GAZ=EP.ID_EPAISSEUR_GAZ AND EP.EPAISSEUR_GAZ=" + Epais;
+                            + "WHERE GAZ.NOM_GAZ=? AND GAZ.ID_EPAISSEUR_GAZ=EP.ID_EPAISSEUR_GAZ AND EP.EPAISSEUR_GAZ=" + Epais.ToString().Replace(",", ".");
                         OleAdapt = Creation_adaptateur(Requete, Nom);
                         OleCmd = new OleDbCommandBuilder(OleAdapt);
                         OleAdapt.Fill(OleCustomers);
