@@ -215,7 +215,14 @@ namespace Calumen_II
 
                 va = Array.IndexOf<string>(VersionCalumenWeb, Pays);
 
-                texte = VersionCalumenWeb[va+1];
+                if (va != -1)
+                {
+                    texte = VersionCalumenWeb[va+1];
+                }
+                else
+                {
+                    texte = "0";
+                }
 
 
                 UpdateCalumen.NoBdDonnees = System.Convert.ToInt32(texte);
