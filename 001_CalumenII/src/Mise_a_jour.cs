@@ -185,6 +185,12 @@ namespace Calumen_II
                         for (int i = 0; i < Tests.Length; i++)
                             if (Tests[i] == false)
                                 erreur = true;
+                        if (erreur == true)
+                        {
+                            MessageBox.Show(Properties.Resources.Info_MessageInformationClient, Properties.Resources.Info_Information, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            Form_Information_Client Flux_info_client = new Form_Information_Client(Dossier, (int)Version);
+                            Flux_info_client.ShowDialog();
+                        }
                     } while (erreur == true);
                     if (erreur == false)
                     {
