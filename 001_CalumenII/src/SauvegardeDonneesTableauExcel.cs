@@ -107,6 +107,7 @@ namespace Calumen_II
 
             //  Ecriture du document
             file = new FileStream(CheminFichier, FileMode.Open, FileAccess.ReadWrite);
+            file.SetLength(0);
             hssfworkbook.Write(file);
             file.Close();
 
