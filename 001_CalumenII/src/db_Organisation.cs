@@ -85,15 +85,23 @@ namespace Calumen_II
             // An unknown id leaves toReturn in its default state rather than returning null. That
             // default state includes ids of -1 from get_OrganisationID.
             Organisation_datas toReturn = new Organisation_datas();
-            if (Instance.Ta.FillById(Instance.dt, Organisation_ID) != 0)
+            try
             {
-                toReturn.OrganisationID = System.Convert.ToString(Instance.dt.Rows[0]["ORGANISATION_ID"]);
-                toReturn.Name = System.Convert.ToString(Instance.dt.Rows[0]["NAME"]);
-                toReturn.Parent = System.Convert.ToString(Instance.dt.Rows[0]["PARENT"]);
-                // These direct casts require the columns to hold non-null ints; a DBNull here
-                // throws after the mutex was taken, and the mutex is then never released.
-                toReturn.Logo_ID = (int)Instance.dt.Rows[0]["ID_MES_IMAGES"];
-                toReturn.Watermark_ID = (int)Instance.dt.Rows[0]["ID_WATERMARK"];
+                if (Instance.Ta.FillById(Instance.dt, Organisation_ID) != 0)
+                {
+                    toReturn.OrganisationID = System.Convert.ToString(Instance.dt.Rows[0]["ORGANISATION_ID"]);
+                    toReturn.Name = System.Convert.ToString(Instance.dt.Rows[0]["NAME"]);
+                    toReturn.Parent = System.Convert.ToString(Instance.dt.Rows[0]["PARENT"]);
+                    // These direct casts require the columns to hold non-null ints; a DBNull here
+                    // throws, and the mutex is released before the exception propagates.
+                    toReturn.Logo_ID = (int)Instance.dt.Rows[0]["ID_MES_IMAGES"];
+                    toReturn.Watermark_ID = (int)Instance.dt.Rows[0]["ID_WATERMARK"];
+                }
+            }
+            catch
+            {
+                mut.ReleaseMutex();
+                throw;
             }
             
             mut.ReleaseMutex();
@@ -110,17 +118,25 @@ namespace Calumen_II
 
             // Returns -1 when no organisation has this name. When several match, the first row
             // wins.
-            if (Instance.Ta.FillByName(Instance.dt, name) == 0)
+            try
             {
-                mut.ReleaseMutex();
-                return -1;
+                if (Instance.Ta.FillByName(Instance.dt, name) == 0)
+                {
+                    mut.ReleaseMutex();
+                    return -1;
+                }
+                else
+                {
+                    // The mutex is released before reading the row. Another thread can therefore
+                    // refill dt before the read, and the id returned may then not belong to this name.
+                    mut.ReleaseMutex();
+                    return Convert.ToInt32(Instance.dt.Rows[0]["ORGANISATION_ID"]);
+                }
             }
-            else
+            catch
             {
-                // The mutex is released before reading the row. Another thread can therefore
-                // refill dt before the read, and the id returned may then not belong to this name.
                 mut.ReleaseMutex();
-                return Convert.ToInt32(Instance.dt.Rows[0]["ORGANISATION_ID"]);
+                throw;
             }
         }
 
@@ -133,22 +149,30 @@ namespace Calumen_II
 
             List<Organisation_datas> toReturn = new List<Organisation_datas>();
 
-            if (Instance.Ta.Fill(Instance.dt) != 0)
+            try
             {
-                for (int i = 0; i < Instance.dt.Rows.Count; i++)
+                if (Instance.Ta.Fill(Instance.dt) != 0)
                 {
-                    Organisation_datas d = new Organisation_datas();
+                    for (int i = 0; i < Instance.dt.Rows.Count; i++)
+                    {
+                        Organisation_datas d = new Organisation_datas();
 
-                    d.OrganisationID = Convert.ToString(Instance.dt.Rows[i]["ORGANISATION_ID"]);
-                    d.Name = Convert.ToString(Instance.dt.Rows[i]["NAME"]);
-                    d.Parent = Convert.ToString(Instance.dt.Rows[i]["PARENT"]); 
-                    // Convert.ToInt32 is used here, whereas get_OrganisationDatas casts. A DBNull
-                    // throws in both cases, but here a decimal or string column would still
-                    // convert.
-                    d.Logo_ID = Convert.ToInt32(Instance.dt.Rows[i]["ID_MES_IMAGES"]);
-                    d.Watermark_ID = Convert.ToInt32(Instance.dt.Rows[i]["ID_WATERMARK"]);
-                    toReturn.Add(d);
+                        d.OrganisationID = Convert.ToString(Instance.dt.Rows[i]["ORGANISATION_ID"]);
+                        d.Name = Convert.ToString(Instance.dt.Rows[i]["NAME"]);
+                        d.Parent = Convert.ToString(Instance.dt.Rows[i]["PARENT"]); 
+                        // Convert.ToInt32 is used here, whereas get_OrganisationDatas casts. A DBNull
+                        // throws in both cases, but here a decimal or string column would still
+                        // convert.
+                        d.Logo_ID = Convert.ToInt32(Instance.dt.Rows[i]["ID_MES_IMAGES"]);
+                        d.Watermark_ID = Convert.ToInt32(Instance.dt.Rows[i]["ID_WATERMARK"]);
+                        toReturn.Add(d);
+                    }
                 }
+            }
+            catch
+            {
+                mut.ReleaseMutex();
+                throw;
             }
 
             mut.ReleaseMutex();
@@ -166,18 +190,26 @@ namespace Calumen_II
 
             // An unknown name gives -1, which gives a default Organisation_datas. Its Watermark_ID
             // is then whatever that class defaults to.
-            Organisation_datas org = get_OrganisationDatas(get_OrganisationID(name));
-            if (Instance.Ta_watermark.FillByIdWatermark(Instance.dt_watermark, org.Watermark_ID) != 0)
+            try
             {
-                mut.ReleaseMutex();
-                return Convert.ToString(Instance.dt_watermark.Rows[0]["NOM_WATERMARK"]);
+                Organisation_datas org = get_OrganisationDatas(get_OrganisationID(name));
+                if (Instance.Ta_watermark.FillByIdWatermark(Instance.dt_watermark, org.Watermark_ID) != 0)
+                {
+                    mut.ReleaseMutex();
+                    return Convert.ToString(Instance.dt_watermark.Rows[0]["NOM_WATERMARK"]);
+                }
+                else
+                {
+                    mut.ReleaseMutex();
+                    // Falls back to a fixed resource text when the organisation has no matching
+                    // watermark row.
+                    return Calumen_II.Properties.Resources.lbl_StRalvebexGlass;
+                }
             }
-            else
+            catch
             {
                 mut.ReleaseMutex();
-                // Falls back to a fixed resource text when the organisation has no matching
-                // watermark row.
-                return Calumen_II.Properties.Resources.lbl_StRalvebexGlass;
+                throw;
             }
         }
         /*******************************************************************************
@@ -187,26 +219,35 @@ namespace Calumen_II
         {
             mut.WaitOne();
 
-            Organisation_datas org = get_OrganisationDatas(get_OrganisationID(name));
-            if (Instance.Ta_Logo.FillByIdImage(Instance.dt_logo, org.Logo_ID) != 0)
+            try
             {
-                string nom_logo = Convert.ToString(Instance.dt_logo.Rows[0]["NOM_IMAGE"]);
+                Organisation_datas org = get_OrganisationDatas(get_OrganisationID(name));
+                if (Instance.Ta_Logo.FillByIdImage(Instance.dt_logo, org.Logo_ID) != 0)
+                {
+                    string nom_logo = Convert.ToString(Instance.dt_logo.Rows[0]["NOM_IMAGE"]);
                 
-                // The whole image is read from the BYTE_IMAGE column into memory. Bitmap needs the
-                // stream to stay open for the bitmap's lifetime, so ms is not disposed here.
-                byte[] data = (byte[])Instance.dt_logo.Rows[0]["BYTE_IMAGE"];
-                System.IO.MemoryStream ms = new System.IO.MemoryStream();
-                ms.Write(data, 0, data.Length);
-                System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(ms);
+                    // The whole image is read from the BYTE_IMAGE column into memory. Bitmap needs the
+                    // stream to stay open for the bitmap's lifetime, so ms is not disposed here.
+                    byte[] data = (byte[])Instance.dt_logo.Rows[0]["BYTE_IMAGE"];
+                    System.IO.MemoryStream ms = new System.IO.MemoryStream();
+                    ms.Write(data, 0, data.Length);
+                    ms.Position = 0;
+                    System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(ms);
 
-                mut.ReleaseMutex();
-                return bmp;
+                    mut.ReleaseMutex();
+                    return bmp;
+                }
+                else
+                {
+                    mut.ReleaseMutex();
+                    // Falls back to a bundled resource image when no logo row matches.
+                    return Calumen_II.Properties.Resources.OBMEREL_logo;
+                }
             }
-            else
+            catch
             {
                 mut.ReleaseMutex();
-                // Falls back to a bundled resource image when no logo row matches.
-                return Calumen_II.Properties.Resources.OBMEREL_logo;
+                throw;
             }
         }
 
