@@ -14,6 +14,7 @@ namespace Calumen_II
         const string nom_bdd="coater.mdb";
         OleDbConnection Connection_BdD = null;
         string ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Repertoires.Repertoire_Travail() + "\\Data\\coater\\coater.mdb;Persist Security Info=True";
+        bool Reprise_en_cours = false;
 
 #region main
 
@@ -80,6 +81,8 @@ namespace Calumen_II
                 string source;
                 Repertoires.RepertoireDatabase(Repertoires.Repertoire_Travail(), out source);
                 source += nom_bdd;
+                if (Connection_BdD != null)
+                    Connection_BdD.Close();
                 System.IO.File.Copy(source, Emplacement_db(), true);
                 Connection_a_la_BdD();
             }
@@ -279,11 +282,15 @@ namespace Calumen_II
             }
             catch
             {
+                if (Reprise_en_cours)
+                    return retour;
                 MessageBox.Show(Calumen_II.Properties.Resources.lbl_BaseDeDonneesObsolete, Calumen_II.Properties.Resources.Info_Information, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 Overwritedb();
-                // If the user declines the overwrite, the retry fails the same way and the prompt
-                // comes back again.
-                retour = GetAllNumeroLigne(ID_MODE);
+                // If the user declines the overwrite, the single retry fails the same way and what
+                // it read is returned.
+                Reprise_en_cours = true;
+                try { retour = GetAllNumeroLigne(ID_MODE); }
+                finally { Reprise_en_cours = false; }
             }
 
             return retour;
@@ -549,9 +556,13 @@ namespace Calumen_II
             }
             catch
             {
+                if (Reprise_en_cours)
+                    return Retour;
                 MessageBox.Show(Calumen_II.Properties.Resources.lbl_BaseDeDonneesObsolete, Calumen_II.Properties.Resources.Info_Information, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 Overwritedb();
-                Retour = Get_ID_Mode(Mode);
+                Reprise_en_cours = true;
+                try { Retour = Get_ID_Mode(Mode); }
+                finally { Reprise_en_cours = false; }
             }
 
          return Retour;
@@ -581,9 +592,13 @@ namespace Calumen_II
             }
             catch
             {
+                if (Reprise_en_cours)
+                    return Retour;
                 MessageBox.Show(Calumen_II.Properties.Resources.lbl_BaseDeDonneesObsolete, Calumen_II.Properties.Resources.Info_Information, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 Overwritedb();
-                Retour = Get_AllProduitMol();
+                Reprise_en_cours = true;
+                try { Retour = Get_AllProduitMol(); }
+                finally { Reprise_en_cours = false; }
             }
 
             return Retour;
