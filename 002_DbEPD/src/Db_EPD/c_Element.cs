@@ -187,10 +187,12 @@ namespace Db_EPD
                 // If no row matches, Epaisseur keeps its previous values.
                 dr.Read();
                 int Epai = (dr[Table.ID_EPAISSEUR] != DBNull.Value) ? Convert.ToInt32(dr[Table.ID_EPAISSEUR].ToString()) : 0;
+                dr.Close();
                 // The row's ID_EPAISSEUR goes to the ID overload. If it is 0 or NULL, the
                 // thickness is reset to its defaults.
                 Epaisseur.GetValue(Epai);
             }
+            dr.Close();
         }
 
         /// <summary>
