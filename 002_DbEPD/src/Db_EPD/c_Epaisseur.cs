@@ -50,6 +50,7 @@ namespace Db_EPD
                 // double.
                 Liste.Add(Predicate_Fonction.StringToDouble(dr[Table.Epaisseur].ToString()));
             }
+            dr.Close();
             return Liste;
         }
 
@@ -166,6 +167,7 @@ namespace Db_EPD
                 this.Epaisseur = (dr[c_Epaisseur.Table.Epaisseur] != DBNull.Value) ? Convert.ToDouble(dr[c_Epaisseur.Table.Epaisseur].ToString()) : 0;
                 this.Is_Type_PVB = (dr[c_Epaisseur.Table.Type_PVB] != DBNull.Value) ? Convert.ToBoolean(dr[c_Epaisseur.Table.Type_PVB].ToString()) : false;
             }
+            dr.Close();
         }
 
         /// <summary>
@@ -220,6 +222,7 @@ namespace Db_EPD
                 Epaisseur.Is_Type_PVB = (dr[c_Epaisseur.Table.Type_PVB] != DBNull.Value) ? Convert.ToBoolean(dr[c_Epaisseur.Table.Type_PVB].ToString()) : false;
                 Liste.Add(Epaisseur);
             }
+            dr.Close();
             return Liste;
         }
 
