@@ -345,7 +345,7 @@ public class DrawFunctions
         // the last file of that name.
         FileStream fileStream = new FileStream(path, FileMode.Create, FileAccess.Write);
 
-        EncoderParameter codec = new EncoderParameter(System.Drawing.Imaging.Encoder.Compression, quality);
+        EncoderParameter codec = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, quality);
         var encoder = getEncoder(ImageFormat.Jpeg);
         EncoderParameters codecParams = new EncoderParameters(1);
         codecParams.Param[0] = codec;
@@ -398,7 +398,7 @@ public class DrawFunctions
         MemoryStream memory7 = new MemoryStream();
         FileStream fileStream = new FileStream(path, FileMode.Create, FileAccess.Write);
 
-        EncoderParameter codec = new EncoderParameter(System.Drawing.Imaging.Encoder.Compression, quality);
+        EncoderParameter codec = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, quality);
         var encoder = getEncoder(ImageFormat.Jpeg);
         EncoderParameters codecParams = new EncoderParameters(1);
         codecParams.Param[0] = codec;
