@@ -26,7 +26,7 @@ class Rapport_EPD
 
         d.Donnees(Elements);
 
-        d.saveDoc(@"d:\test.pdf");
+        d.saveDoc(DrawFunctions.RepertoireTemp() + "EPD.pdf");
 
         //Ouverture du fichier pdf
         Ouverture_pdf(d.Path);
