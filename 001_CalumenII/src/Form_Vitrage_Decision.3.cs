@@ -707,10 +707,10 @@ namespace Calumen_II
             double Emissivite;
             int NDelta;
 
-            IRow Row = ws.GetRow(Cellule_suivante);
+            IRow Row = ws.GetRow(Cellule_suivante) ?? ws.CreateRow(Cellule_suivante);
 
-            // A new row is created only when column 9 of the current row already holds text.
-            if (Row.Cells[9].StringCellValue != "")
+            // A new row is created only when the tenth stored cell of the current row already holds text.
+            if (Row.Cells.Count > 9 && Row.Cells[9].StringCellValue != "")
             {
                 Row = ws.CreateRow(Cellule_suivante + 1);
             }
