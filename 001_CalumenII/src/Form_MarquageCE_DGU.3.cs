@@ -711,6 +711,7 @@ namespace Calumen_II
         private void backgroundWorkerDGU_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             if (e.Cancelled) attente.labelInfo.Text = annulation;
+            else if (e.Error != null) attente.labelInfo.Text = e.Error.Message;
             attente.toolStripProgressBar1.MarqueeAnimationSpeed = 0;
             attente.buttonFermer.Enabled = true;
             Cursor.Current = Cursors.Default;
