@@ -187,8 +187,9 @@ namespace Calumen_II
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // The lines computed before cancellation are still written, so the output may hold
-            // fewer lines than the input.
+            // fewer lines than the input. A failed run shows its error.
             if (e.Cancelled) attente.labelInfo.Text = Properties.Resources.lbl_Annuler;
+            else if (e.Error != null) attente.labelInfo.Text = e.Error.Message;
             StreamWriter ecrivain = new StreamWriter(File_Save);
             foreach (string ligne in LignesFichiers)
             {
