@@ -283,9 +283,7 @@ namespace Calumen_II
             MemoryStream stream = new MemoryStream();
             
             FileStream fs = new FileStream(tempImage, FileMode.Create, FileAccess.Write);
-            // The setting passed is Compression, not Quality, with the value of the quality field
-            // (100).
-            EncoderParameter qualityParam = new EncoderParameter(System.Drawing.Imaging.Encoder.Compression, quality);
+            EncoderParameter qualityParam = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, quality);
             ImageCodecInfo jpegCodec = this.getEncoder(ImageFormat.Jpeg);
             EncoderParameters encoderParams = new EncoderParameters(1);
             encoderParams.Param[0] = qualityParam;
@@ -342,7 +340,7 @@ namespace Calumen_II
             MemoryStream stream = new MemoryStream();
             
             FileStream fs = new FileStream(tempImage, FileMode.Create, FileAccess.Write);
-            EncoderParameter qualityParam = new EncoderParameter(System.Drawing.Imaging.Encoder.Compression, quality);
+            EncoderParameter qualityParam = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, quality);
             ImageCodecInfo jpegCodec = this.getEncoder(ImageFormat.Jpeg);
             EncoderParameters encoderParams = new EncoderParameters(1);
             encoderParams.Param[0] = qualityParam;
