@@ -54,7 +54,7 @@ namespace Calumen_II
                     substrat = substrat + Convert.ToString(DataBdD.Substrat[i]);
                 // The legacy name is a fixed 32-character field. It is cut at the first null
                 // character to drop the padding.
-                j = substrat.IndexOf("\0");
+                j = substrat.IndexOf('\0');
                 substrat = substrat.Substring(0, j);
                 ep_verre = DataBdD.Epaisseur_substrat;
                 ep_film = DataBdD.Epaisseur_film;
