@@ -329,7 +329,7 @@ namespace Calumen_II
 			int iAIR, iARGON, iKRYPTON, iXENON;
 			int ipourcent = 0;
 			double _proportiongaz = 0;
-			string patternnumber = @"\d*\b";//Expression Régulière
+			string patternnumber = @"\d*";//Expression Régulière
 			Regex rxnumber = new Regex(patternnumber);
 			test = 0;
 			//liste des constantes d'état des gaz à 0°C sec
