@@ -124,5 +124,27 @@ namespace Tests
                 Assert.Equal(6.0.ToString("0.00"), t[3, 5].Value);
             }
         }
+
+        // parameters.dat without an organisation (the database choice left empty): the other
+        // settings are still written and read back, and the organisation reads back as none.
+        [Fact]
+        public void ParametresSansOrganisation_SauvesEtRelus()
+        {
+            try
+            {
+                Parametres p = new Parametres { Langue = LANGUE.FRANCAIS, PREMIERE_SESSION = false, NomSite = "Lille" };
+                CConfiguration.Sauvegarde_des_parametres(Repertoires.Repertoire_Travail(), 2, ILLUMINANT.ILLUMINANTD65, p, null);
+                Parametres lu = new Parametres();
+                int observateur = 2;
+                ILLUMINANT illuminant = ILLUMINANT.ILLUMINANTD65;
+                string organisation;
+                CConfiguration.Lecture_des_parametres(Repertoires.Repertoire_Travail(), CONFIG.CLIENT, new Parametres_logiciel(), ref observateur, ref illuminant, ref lu, out organisation);
+                Assert.False(lu.PREMIERE_SESSION);
+                Assert.Equal(LANGUE.FRANCAIS, lu.Langue);
+                Assert.Equal("Lille", lu.NomSite);
+                Assert.Null(organisation);
+            }
+            finally { MainWindowTests.Preparer_poste(); }
+        }
     }
 }

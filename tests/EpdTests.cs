@@ -51,5 +51,32 @@ namespace Tests
             Assert.True(relu.Pages[1].Contents.Elements.Count > 0);
             Assert.True(new FileInfo(sortie).Length > new FileInfo(Path.Combine(data, "Doc", "EPD_NV.pdf")).Length);
         }
+
+        // The whole report as Form_EPD's Create button runs it: saved in the program's temporary
+        // folder (no D: drive here), then handed to the viewer, which Mono cannot start for a
+        // document: its error message is answered.
+        [Fact]
+        public void LeRapportEpdEstEnregistreDansLeDossierTemporaire()
+        {
+            string data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data");
+            RequetesDb Db = new RequetesDb(new Info(Path.Combine(data, "database") + Path.DirectorySeparatorChar, "EPD.mdb", "", "", false));
+            Db.Connection_a_la_BdD();
+            c_elements Elements = new c_elements(1);
+            Elements.Composition[0].Type = "GLASS";
+            Elements.Composition[0].Epaisseur = 4;
+            Elements.Composition[0].Is_Affiche = true;
+            Elements.GetDonnees(Db);
+            Elements.Composition[0].Nom = "PLANILUX";
+            Elements.GlassConfiguration = "4";
+            Elements.NomCommercial = "Vitrage essai";
+            Elements.ShortDescription = "Verre clair monolithique";
+            string rapport = DrawFunctions.RepertoireTemp() + "EPD.pdf";
+            File.Delete(rapport);
+
+            using (new ToolTests.Reponses())
+                Rapport_EPD.Generer_Document_EPD(data + "\\", Elements);
+
+            Assert.Equal(2, PdfReader.Open(rapport, PdfDocumentOpenMode.Import).PageCount);
+        }
     }
 }

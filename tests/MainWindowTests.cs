@@ -199,6 +199,18 @@ namespace Tests
             Assert.NotEqual(g, Valeur("textBoxgEN"));
         }
 
+        // A2: in a quadruple glazing each norm's solar energy adds up: direct transmittance,
+        // reflectance and the four panes' absorptances make one.
+        [Fact]
+        public void UnQuadrupleVitrageConserveLEnergieSolaire()
+        {
+            Clic("Vitrage4radioActive");
+            Clic("BtnCalculer");
+            Assert.True(FP.calculs_fait);
+            foreach (FE fe in new[] { FP.fe_EN, FP.fe_ISOm1, FP.fe_ISOm15, FP.fe_ISOm2 })
+                Assert.Equal(1.0, fe.Te + fe.R1e + fe.alpha_e1 + fe.alpha_e2 + fe.alpha_e3 + fe.alpha_e4, 3);
+        }
+
         // A10 + A9: the glazing written to a .glz comes back into the same composition.
         [Fact]
         public void UnVitrageEnregistreSeRouvreALIdentique()
@@ -337,12 +349,113 @@ namespace Tests
             Assert.Equal(g, Valeur("textBoxgEN"));
         }
 
+        // Vitrage décision on a blank workbook (a sheet with no rows) opens; with its chooser
+        // cancelled, the main window keeps its illuminant and observer.
+        [Fact]
+        public void LeVitrageDecisionSOuvreSurUnClasseurVideEtSonAnnulationRendLIlluminant()
+        {
+            Fichier_a_ouvrir = Path.Combine(Path.GetTempPath(), "decision_" + Guid.NewGuid().ToString("N") + ".xls");
+            NPOI.HSSF.UserModel.HSSFWorkbook wb = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            wb.CreateSheet();
+            using (FileStream fs = new FileStream(Fichier_a_ouvrir, FileMode.Create)) wb.Write(fs);
+            using (Form_Vitrage_Decision decision = new Form_Vitrage_Decision(FP, Form_Principale.NB_ELEMENTS_VITRAGE))
+            {
+                Assert.False(decision.IsDisposed);
+                ToolTests.Champ<Button>(decision, "buttonQuitterVitrage1").PerformClick();
+            }
+            File.Delete(Fichier_a_ouvrir);
+
+            FP.Illuminant = ILLUMINANT.ILLUMINANTA;
+            FP.Observateur = 10;
+            Fichier_a_ouvrir = null;
+            using (new Form_Vitrage_Decision(FP, Form_Principale.NB_ELEMENTS_VITRAGE)) { }
+            Assert.Equal(ILLUMINANT.ILLUMINANTA, FP.Illuminant);
+            Assert.Equal(10, FP.Observateur);
+        }
+
+        // Results saved while the ISO 9050 m1.5 tab is shown (the default standard shows it): the
+        // text and the XML file both carry that tab's factors.
+        [Fact]
+        public void LesResultatsSauvesSuiventLOngletM15()
+        {
+            Double_vitrage("");
+            Clic("BtnCalculer");
+            Champ<TabControl>("tabControlResultat").SelectedTab = Champ<TabPage>("M15");
+            foreach (string extension in new[] { ".txt", ".xml" })
+            {
+                Fichier_a_ouvrir = Path.Combine(Path.GetTempPath(), "resultats_" + Guid.NewGuid().ToString("N") + extension);
+                Menu("sauverRésultatsToolStripMenuItem");
+                Assert.Contains("(ISO 9050 m1.5)", File.ReadAllText(Fichier_a_ouvrir));
+                File.Delete(Fichier_a_ouvrir);
+            }
+        }
+
+        // A substrate whose thicknesses leave out 4 mm but hold the one shown keeps that thickness.
+        [Fact]
+        public void UnSubstratSans4mmGardeLEpaisseurChoisie()
+        {
+            ComboBox epaisseur = Champ<ComboBox>("Vitrage1comboBoxSubstrat1Epaisseur");
+            epaisseur.SelectedIndex = epaisseur.Items.IndexOf("8");
+            Application.DoEvents();
+            ComboBox substrat = Champ<ComboBox>("Vitrage1comboBoxSubstrat1");
+            substrat.SelectedIndex = substrat.Items.IndexOf("Clear float 6 mm");
+            Application.DoEvents();
+            Assert.Equal("8", epaisseur.Text);
+            Assert.Equal(8.0, FP.Assemblage[1].Epaisseur);
+        }
+
+        // A laminated glazing saved with decimal commas opens with the same film thickness where
+        // the decimal sign is a point.
+        [Fact]
+        public void UnFeuilleteEnregistreAvecVirgulesSeRouvreALIdentique()
+        {
+            Champ<CheckBox>("Vitrage1FeuilletecheckBox").Checked = true;
+            Application.DoEvents();
+            float film = FP.Assemblage[3].Ep_Film;
+            Fichier_a_ouvrir = Path.Combine(Path.GetTempPath(), "vitrage_" + Guid.NewGuid().ToString("N") + ".glz");
+            CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            try { Clic("BtnSauver"); }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+            Champ<CheckBox>("Vitrage1FeuilletecheckBox").Checked = false;
+            Application.DoEvents();
+            Menu("ouvrirToolStripMenuItem");
+            Assert.Equal(film, FP.Assemblage[3].Ep_Film);
+            File.Delete(Fichier_a_ouvrir);
+        }
+
+        // A laminated fourth pane: its second glass takes the thickness shown for it, not the
+        // first glass's.
+        [Fact]
+        public void LeSecondVerreDuQuatriemeVitrageFeuilletePrendSonEpaisseur()
+        {
+            Clic("Vitrage4radioActive");
+            ComboBox epaisseur = Champ<ComboBox>("Vitrage4comboBoxSubstrat1Epaisseur");
+            epaisseur.SelectedIndex = epaisseur.Items.IndexOf("6");
+            Application.DoEvents();
+            Champ<CheckBox>("Vitrage4FeuilletecheckBox").Checked = true;
+            Application.DoEvents();
+            Assert.Equal(4.0, FP.Assemblage[29].Epaisseur);
+            Assert.Equal("4", Champ<ComboBox>("Vitrage4comboBoxSubstrat2Epaisseur").Text);
+        }
+
         // Base de données > Film with its file chooser cancelled: the main window stays usable.
         [Fact]
         public void AnnulerLaConsultationFilmLaisseLaFenetreActive()
         {
             Fichier_a_ouvrir = null;
             Menu("filmToolStripMenuItem");
+            Assert.True(FP.Enabled);
+        }
+
+        // Base de données > Embedded coating in the Expert edition with its file chooser cancelled:
+        // the main window stays usable.
+        [Fact]
+        public void AnnulerLaConsultationCoucheEmbarqueeLaisseLaFenetreActive()
+        {
+            FP.Param_logiciel.VERSION = VERSION.EXPERT;
+            Fichier_a_ouvrir = null;
+            Menu("embeddedCoatingToolStripMenuItem");
             Assert.True(FP.Enabled);
         }
 

@@ -164,6 +164,25 @@ namespace Tests
         }
 
         [Fact]
+        public void StockageSpectre_Xls_RemplaceUnClasseurPlusLong()
+        {
+            SauvegardeDonneesTableauExcel.StockageSpectre(Spectres(), fichier + ".xls");
+            long attendu = new FileInfo(fichier + ".xls").Length;
+
+            // an earlier, longer workbook under the same name, as the save dialog lets the user replace it
+            HSSFWorkbook ancien = new HSSFWorkbook();
+            ISheet feuille = ancien.CreateSheet();
+            for (int i = 0; i < 2000; i++)
+                feuille.CreateRow(i).CreateCell(0).SetCellValue("Ancienne mesure " + i);
+            using (FileStream flux = new FileStream(fichier + ".xls", FileMode.Create))
+                ancien.Write(flux);
+            Assert.True(new FileInfo(fichier + ".xls").Length > attendu);
+
+            SauvegardeDonneesTableauExcel.StockageSpectre(Spectres(), fichier + ".xls");
+            Assert.Equal(attendu, new FileInfo(fichier + ".xls").Length);
+        }
+
+        [Fact]
         public void StockageSpectre_CheminTxt_EcritUnTexteTabule()
         {
             SauvegardeDonneesTableauExcel.StockageSpectre(Spectres(), fichier + ".txt");

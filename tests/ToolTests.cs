@@ -152,9 +152,45 @@ namespace Tests
             }
             finally { Directory.Delete(dossier, true); }
         }
+        // Outils > Conversion fichiers Calumen on a legacy film on PLANILUX: a cancelled save leaves
+        // the file under its name; saved over itself, the old one is kept as .old and the new one
+        // names the legacy substrate "PLANILUX OLD", as a converted coating does.
+        [Fact]
+        public void ConversionCalumen_FilmAnnulePuisConverti()
+        {
+            MainWindowTests.Preparer_poste();
+            string dossier = Dossier_temporaire();
+            try
+            {
+                string lay = Path.Combine(dossier, "FILM.lay");
+                using (var w = new BinaryWriter(File.Create(lay), Encoding.ASCII))
+                {
+                    w.Write("PLANILUX".PadRight(32, '\0').ToCharArray());
+                    w.Write(new char[80]);
+                    foreach (double v in new[] { 0.76, 8.76, 0.837 }.Concat(Enumerable.Repeat(80.0, 17 + 41 + 56))) w.Write(v);
+                }
+                using (var f = new Form_Conversion_Fichier_Calumen(null, Repertoires.Repertoire_Travail(), Form_Principale.NB_ELEMENTS_VITRAGE, Form_Principale.NB_ANCIENS_ELEMENTS, Form_Principale.NB_ELEMENTS))
+                using (var r = new Reponses(f))
+                {
+                    f.Show();
+                    foreach (string sortie in new[] { null, lay })
+                    {
+                        r.Fichier = lay;
+                        Champ<Button>(f, "buttonOuvrirFichier").PerformClick();
+                        r.Fichier = sortie;
+                        f.buttonConversion.PerformClick();
+                        Assert.True(File.Exists(lay));
+                        Assert.Equal(sortie != null, File.Exists(lay + ".old"));
+                    }
+                }
+                Assert.Equal("PLANILUX OLD", Relire(lay).NomSubstrat);
+            }
+            finally { Directory.Delete(dossier, true); }
+        }
+
         /// <summary>
         /// Answers the modal windows a screen opens while a test drives it: the prepared path to
-        /// file choosers, OK to messages (whose captions are kept).
+        /// file choosers (none, null, cancels them), OK to messages (whose captions are kept).
         /// </summary>
         internal sealed class Reponses : IDisposable
         {
@@ -182,7 +218,8 @@ namespace Tests
                         if (nom != null) nom.Text = Fichier;
                     }
                     else Messages.Add(f.Text);
-                    Button ok = Tous(f).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "OK" || b.Text.Replace("&", "") == "Open" || b.Text.Replace("&", "") == "Save")
+                    string[] reponses = Fichier == null ? new[] { "Cancel" } : new[] { "OK", "Open", "Save" };
+                    Button ok = Tous(f).OfType<Button>().FirstOrDefault(b => reponses.Contains(b.Text.Replace("&", "")))
                         ?? f.AcceptButton as Button;
                     if (ok != null) ok.PerformClick();
                 }
@@ -241,6 +278,21 @@ namespace Tests
                 }
             }
             finally { Directory.Delete(dossier, true); }
+        }
+
+        // Casse thermique takes a gap's gas from its file name: the name the mixer proposes for
+        // 90 % argon and 10 % krypton ("Argon 90 _ Krypton 10") gives that mix and no air (the
+        // density fits at 10 °C).
+        [Fact]
+        public void MelangeurDeGaz_NomProposeLuParLaCasseThermique()
+        {
+            Description[] assemblage = Description.init(31);
+            assemblage[7].NomduFichier = "Argon 90 _ Krypton 10.gas";
+            float[] lbd = new float[1], ro = new float[1], mu = new float[1], c = new float[1];
+            int test;
+            Facteurs_thermiques.Lecture_des_caracteristiques_des_gaz(1, assemblage, new[] { 283.15f }, out test, ref lbd, ref ro, ref mu, ref c);
+            Assert.Equal(0, test);
+            Assert.Equal(0.9 * (1.764 - 0.0063 * 10) + 0.1 * (3.6948 - 0.01336 * 10), ro[0], 3);
         }
 
         private static DataNouveauFichier Multi_films(string sortie, params string[] films)
@@ -420,6 +472,34 @@ namespace Tests
             }
         }
 
+        // Casse thermique on a laminated pane, float outside and tempered inside, saved and loaded
+        // again: each glass keeps its own type.
+        [Fact]
+        public void DTU39P3_ChargementGardeLesTypesDeVerre()
+        {
+            Champ<CheckBox>(FP, "Vitrage1FeuilletecheckBox").Checked = true;
+            Champ<Button>(FP, "BtnCalculer").PerformClick();
+            string dtu = Path.Combine(Path.GetTempPath(), "DTU_" + Guid.NewGuid().ToString("N") + ".dtu");
+            Reponses.Fichier = dtu;
+            try
+            {
+                foreach (string bouton in new[] { "buttonSave", "buttonLoad" })
+                    using (var f = new Form_DTU39P3(FP.dossier, FP.Assemblage, FP.r_thermique, FP.fe_EN))
+                    {
+                        f.Show();
+                        if (bouton == "buttonSave")
+                        {
+                            Champ<ComboBox>(f, "cbxNatureVitrage1_1").SelectedIndex = (int)TypeDeVerre.Float_Recuit;
+                            Champ<ComboBox>(f, "cbxNatureVitrage1_2").SelectedIndex = (int)TypeDeVerre.Trempe;
+                        }
+                        Champ<Button>(f, bouton).PerformClick();
+                        Assert.Equal((int)TypeDeVerre.Float_Recuit, Champ<ComboBox>(f, "cbxNatureVitrage1_1").SelectedIndex);
+                        Assert.Equal((int)TypeDeVerre.Trempe, Champ<ComboBox>(f, "cbxNatureVitrage1_2").SelectedIndex);
+                    }
+            }
+            finally { File.Delete(dtu); }
+        }
+
         // Outils > Création fichiers vitrages pyro-résistants: three 4 mm glasses with gels of 5
         // and 3 mm. The product is named after its file, the header holds the 8 mm of gel, and
         // the transmission at 790 nm lies between those at 780 and 800 nm.
@@ -453,6 +533,36 @@ namespace Tests
             finally { File.Delete(fir); }
         }
 
+        // Outils > pyro-résistants: a grey glass refused as contraflam for the second pane does not
+        // enter the product, which stays the one built with the first glass in both panes.
+        [Fact]
+        public void PyroResistant_VerreContraflamRefuseHorsDuProduit()
+        {
+            string substrats, gels, contraflam = Path.Combine(Path.GetTempPath(), "CONTRAFLAM_" + Guid.NewGuid().ToString("N") + ".sub");
+            Repertoires.RepertoireSubstrat(FP.dossier, out substrats);
+            Repertoires.RepertoireGel(FP.dossier, out gels);
+            File.Copy(Path.Combine(substrats, "GREY6.sub"), contraflam);
+            string[] fir = { Path.ChangeExtension(contraflam, "1.fir"), Path.ChangeExtension(contraflam, "2.fir") };
+            try
+            {
+                foreach (string sortie in fir)
+                    using (var f = new Form_Creation_pyro_resistants(FP))
+                    {
+                        f.Show();
+                        Reponses.Fichier = Path.Combine(substrats, "CLEAR4.sub");
+                        Champ<Button>(f, "buttonVerre1").PerformClick();
+                        Reponses.Fichier = contraflam;
+                        if (sortie == fir[1]) Champ<Button>(f, "buttonVerre2").PerformClick();
+                        Reponses.Fichier = Path.Combine(gels, "GEL.lay");
+                        Champ<Button>(f, "buttonFilm1").PerformClick();
+                        Reponses.Fichier = sortie;
+                        Champ<Button>(f, "buttonCreerFichier").PerformClick();
+                    }
+                Assert.Equal(ToolTests.Relire(fir[0]).T, ToolTests.Relire(fir[1]).T);
+            }
+            finally { foreach (string s in fir.Concat(new[] { contraflam })) File.Delete(s); }
+        }
+
         // Outils > Multi-stadip: a picked glass is labelled by its file name; a copy of it whose
         // name begins with "contraflam" is refused with a message and left unlabelled.
         [Fact]
@@ -478,6 +588,58 @@ namespace Tests
             finally { File.Delete(contraflam); }
         }
 
+        // Outils > Multi-stadip with four panes: every glass and films 1 and 3 picked, film 2 not
+        // yet, so creation stays off until film 2 is picked.
+        [Fact]
+        public void MultiStadip_QuatreVerres_Film2Requis()
+        {
+            string substrats, films;
+            Repertoires.RepertoireSubstrat(FP.dossier, out substrats);
+            Repertoires.RepertoireFilm(FP.dossier, out films);
+            using (var f = new Form_Multi_stadip(FP, FP.dossier, Form_Principale.NB_ELEMENTS))
+            {
+                f.Show();
+                Champ<ComboBox>(f, "comboBoxNbVerre").SelectedItem = "4";
+                Reponses.Fichier = Path.Combine(substrats, "CLEAR4.sub");
+                foreach (string verre in new[] { "buttonVerre1", "buttonVerre2", "buttonVerre3", "buttonVerre4" })
+                    Champ<Button>(f, verre).PerformClick();
+                Reponses.Fichier = Path.Combine(films, "PVB standard.lay");
+                Champ<Button>(f, "buttonFilm1").PerformClick();
+                Champ<Button>(f, "buttonFilm3").PerformClick();
+                Assert.False(Champ<Button>(f, "buttonCreerFichier").Enabled);
+                Champ<Button>(f, "buttonFilm2").PerformClick();
+                Assert.True(Champ<Button>(f, "buttonCreerFichier").Enabled);
+            }
+        }
+
+        // Outils > Perkin Elmer Lxxxx on a visible file measured every 1 nm (370-790 nm, a neutral
+        // 80 % filter at 4 mm), simulated at 6 mm: it is read one point in five onto the 5 nm
+        // grid, and at 6 mm the internal transmittance 0.872 becomes 0.872^1.5, so Y is about 75.
+        [Fact]
+        public void PEL900_FichierAuNanometre_Epaisseur6mm()
+        {
+            string mesure = Path.Combine(Path.GetTempPath(), "neutre80_" + Guid.NewGuid().ToString("N") + ".asc");
+            File.WriteAllLines(mesure, new[] { "421", "790", "370", "0", "100", "1" }.Concat(Enumerable.Repeat("80.0", 421)));
+            var fiches = new Timer { Interval = 100 };
+            fiches.Tick += (s, e) => { foreach (Form fiche in Application.OpenForms.OfType<Form_Fiche_PEL900_Calcul_Colorimetrique>().ToArray()) fiche.Close(); };
+            try
+            {
+                using (var f = new Form_PE_L900(FP, FP.dossier, "TRANSMISSION"))
+                {
+                    f.Show();
+                    Reponses.Fichier = mesure;
+                    Champ<Button>(f, "buttonSelectionFichier").PerformClick();
+                    Champ<TextBox>(f, "textBoxEpaisseur").Text = "4";
+                    Champ<CheckBox>(f, "checkBoxVariationepaisseur").Checked = true;
+                    Champ<CheckBox>(f, "checkBox6mm").Checked = true;
+                    fiches.Start();
+                    Champ<Button>(f, "buttonValider").PerformClick();
+                    Assert.InRange(Champ<Colorimetrie>(f, "ResultatCouleurD65").Y, 74, 76);
+                }
+            }
+            finally { fiches.Dispose(); File.Delete(mesure); }
+        }
+
         // Outils > Constructeur de fichier Vitrage émaillé: the layer written is named after its file.
         [Fact]
         public void VitrageEmaille_NomDeCouche()
@@ -495,6 +657,28 @@ namespace Tests
                     f.buttonCreer.PerformClick();
                 }
                 Assert.Equal(Path.GetFileName(sortie), ToolTests.Relire(sortie + ".enl").NomCouche);
+            }
+            finally { File.Delete(sortie + ".enl"); }
+        }
+
+        // Outils > Constructeur de fichier Vitrage émaillé with a coating layer but no enamel: the
+        // user is asked for the enamel file and nothing is written.
+        [Fact]
+        public void VitrageEmaille_CoucheSansEmail_RienNEstEcrit()
+        {
+            string emails, sortie = Path.Combine(Path.GetTempPath(), "EN_" + Guid.NewGuid().ToString("N"));
+            Repertoires.RepertoireCreationEmail(FP.dossier, out emails);
+            try
+            {
+                using (var f = new Form_Creation_vitrage_emailles(FP, FP.dossier, Form_Principale.NB_ELEMENTS, Form_Principale.NB_ELEMENTS_VITRAGE))
+                {
+                    f.Show();
+                    Reponses.Fichier = Path.Combine(emails, "WHITE.enl");
+                    Champ<Button>(f, "buttonCouche").PerformClick();
+                    Reponses.Fichier = sortie;
+                    f.buttonCreer.PerformClick();
+                }
+                Assert.False(File.Exists(sortie + ".enl"));
             }
             finally { File.Delete(sortie + ".enl"); }
         }
