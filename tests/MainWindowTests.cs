@@ -64,7 +64,7 @@ namespace Tests
             {
                 if (Directory.Exists(donnees)) Directory.Delete(donnees, true);
                 Donnees_copiees = true;
-                string source = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "001_CalumenII", "bin", "Debug", "net48", "data"));
+                string source = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "Calumen_II", "bin", "Debug", "net48", "data"));
                 Copier(source, donnees);
             }
             Parametres parametres = new Parametres();

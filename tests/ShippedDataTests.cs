@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The data the program ships (001_CalumenII/data, copied next to the program and here): each
+    /// The data the program ships (Calumen_II/data, copied next to the program and here): each
     /// kind of file read back through the program's own reader, and each built database opened
     /// through the OleDb stand-in with a query the program runs on it.
     /// </summary>
