@@ -845,7 +845,7 @@ namespace Calumen_II
             this.illuminantToolStripMenuItem,
             this.observateurColorimetriqueToolStripMenuItem});
             this.normesToolStripMenuItem.Name = "normesToolStripMenuItem";
-            this.normesToolStripMenuItem.Size = new System.Drawing.Size(NB_DONNEES_SOL, 19);
+            this.normesToolStripMenuItem.Size = new System.Drawing.Size(56, 19);
             this.normesToolStripMenuItem.Text = "&Norme";
             // iSO9050m1ToolStripMenuItem
             this.iSO9050m1ToolStripMenuItem.Checked = true;

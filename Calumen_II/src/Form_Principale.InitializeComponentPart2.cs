@@ -260,7 +260,7 @@ namespace Calumen_II
             this.descriptionToolStripMenuItem,
             this.disponibilitéCoucheToolStripMenuItem});
             this.vitrageToolStripMenuItem.Name = "vitrageToolStripMenuItem";
-            this.vitrageToolStripMenuItem.Size = new System.Drawing.Size(NB_DONNEES_SOL, 19);
+            this.vitrageToolStripMenuItem.Size = new System.Drawing.Size(56, 19);
             this.vitrageToolStripMenuItem.Text = "Vitrage";
             // 
             // spectreToolStripMenuItem
@@ -704,7 +704,7 @@ namespace Calumen_II
             this.Vitrage4groupBox2.Location = new System.Drawing.Point(461, 277);
             this.Vitrage4groupBox2.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
             this.Vitrage4groupBox2.Name = "Vitrage4groupBox2";
-            this.Vitrage4groupBox2.Size = new System.Drawing.Size(548, NB_DONNEES_SOL);
+            this.Vitrage4groupBox2.Size = new System.Drawing.Size(548, 56);
             this.Vitrage4groupBox2.TabIndex = 51;
             this.Vitrage4groupBox2.TabStop = false;
             this.Vitrage4groupBox2.Text = "Feuilleté 4";
@@ -938,7 +938,7 @@ namespace Calumen_II
             this.Vitrage4labelCoucheFace8Prim.Margin = new System.Windows.Forms.Padding(0, 0, 3, 0);
             this.Vitrage4labelCoucheFace8Prim.Name = "Vitrage4labelCoucheFace8Prim";
             this.Vitrage4labelCoucheFace8Prim.Size = new System.Drawing.Size(79, 18);
-            this.Vitrage4labelCoucheFace8Prim.TabIndex = NB_ELEMENTS_VITRAGE;
+            this.Vitrage4labelCoucheFace8Prim.TabIndex = 31;
             this.Vitrage4labelCoucheFace8Prim.Text = "Couche face 8\'";
             this.Vitrage4labelCoucheFace8Prim.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -951,7 +951,7 @@ namespace Calumen_II
             this.Vitrage4groupBox1.Location = new System.Drawing.Point(3, 277);
             this.Vitrage4groupBox1.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
             this.Vitrage4groupBox1.Name = "Vitrage4groupBox1";
-            this.Vitrage4groupBox1.Size = new System.Drawing.Size(452, NB_DONNEES_SOL);
+            this.Vitrage4groupBox1.Size = new System.Drawing.Size(452, 56);
             this.Vitrage4groupBox1.TabIndex = 49;
             this.Vitrage4groupBox1.TabStop = false;
             this.Vitrage4groupBox1.Text = "Vitrage 4";

@@ -556,7 +556,7 @@ namespace Calumen_II
             this.Vitrage3labelCoucheFace6Prim.Margin = new System.Windows.Forms.Padding(0, 0, 3, 0);
             this.Vitrage3labelCoucheFace6Prim.Name = "Vitrage3labelCoucheFace6Prim";
             this.Vitrage3labelCoucheFace6Prim.Size = new System.Drawing.Size(79, 17);
-            this.Vitrage3labelCoucheFace6Prim.TabIndex = NB_ELEMENTS_VITRAGE;
+            this.Vitrage3labelCoucheFace6Prim.TabIndex = 31;
             this.Vitrage3labelCoucheFace6Prim.Text = "Couche face 6'";
             this.Vitrage3labelCoucheFace6Prim.TextAlign = ((System.Drawing.ContentAlignment)((System.Drawing.ContentAlignment.MiddleLeft)));
             // Vitrage3labelCoucheFace6

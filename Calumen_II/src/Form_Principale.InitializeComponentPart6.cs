@@ -147,7 +147,7 @@ namespace Calumen_II
             this.textBoxReIEN.Name = "textBoxReIEN";
             this.textBoxReIEN.ReadOnly = true;
             this.textBoxReIEN.Size = new System.Drawing.Size(45, 18);
-            this.textBoxReIEN.TabIndex = NB_ELEMENTS_VITRAGE;
+            this.textBoxReIEN.TabIndex = 31;
             this.textBoxReIEN.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // labelREIEN
@@ -194,7 +194,7 @@ namespace Calumen_II
             this.labelAe2EN.Location = new System.Drawing.Point(107, 46);
             this.labelAe2EN.Name = "labelAe2EN";
             this.labelAe2EN.Size = new System.Drawing.Size(46, 23);
-            this.labelAe2EN.TabIndex = NB_DONNEES_UV;
+            this.labelAe2EN.TabIndex = 17;
             this.labelAe2EN.Text = "AE2 %";
             this.labelAe2EN.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labelAe2EN.Visible = false;
@@ -748,7 +748,7 @@ namespace Calumen_II
             this.textBoxReIm1.Name = "textBoxReIm1";
             this.textBoxReIm1.ReadOnly = true;
             this.textBoxReIm1.Size = new System.Drawing.Size(45, 18);
-            this.textBoxReIm1.TabIndex = NB_ELEMENTS_VITRAGE;
+            this.textBoxReIm1.TabIndex = 31;
             this.textBoxReIm1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // labelReIm1
@@ -783,7 +783,7 @@ namespace Calumen_II
             this.labelAe2m1.Location = new System.Drawing.Point(107, 46);
             this.labelAe2m1.Name = "labelAe2m1";
             this.labelAe2m1.Size = new System.Drawing.Size(46, 23);
-            this.labelAe2m1.TabIndex = NB_DONNEES_UV;
+            this.labelAe2m1.TabIndex = 17;
             this.labelAe2m1.Text = "AE2 %";
             this.labelAe2m1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labelAe2m1.Visible = false;

@@ -287,7 +287,7 @@ namespace Calumen_II
             this.labelAe2m15.Location = new System.Drawing.Point(107, 46);
             this.labelAe2m15.Name = "labelAe2m15";
             this.labelAe2m15.Size = new System.Drawing.Size(46, 23);
-            this.labelAe2m15.TabIndex = NB_DONNEES_UV;
+            this.labelAe2m15.TabIndex = 17;
             this.labelAe2m15.Text = "AE2 %";
             this.labelAe2m15.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labelAe2m15.Visible = false;
@@ -727,7 +727,7 @@ namespace Calumen_II
             this.textBoxReIm2.Name = "textBoxReIm2";
             this.textBoxReIm2.ReadOnly = true;
             this.textBoxReIm2.Size = new System.Drawing.Size(45, 18);
-            this.textBoxReIm2.TabIndex = NB_ELEMENTS_VITRAGE;
+            this.textBoxReIm2.TabIndex = 31;
             this.textBoxReIm2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // labelREIm2
@@ -762,7 +762,7 @@ namespace Calumen_II
             this.labelAe2m2.Location = new System.Drawing.Point(107, 46);
             this.labelAe2m2.Name = "labelAe2m2";
             this.labelAe2m2.Size = new System.Drawing.Size(46, 23);
-            this.labelAe2m2.TabIndex = NB_DONNEES_UV;
+            this.labelAe2m2.TabIndex = 17;
             this.labelAe2m2.Text = "AE2 %";
             this.labelAe2m2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.labelAe2m2.Visible = false;

@@ -20,7 +20,7 @@ namespace Calumen_II
             Vitrage3comboBoxCoucheFace5.DropDownStyle = ComboBoxStyle.DropDownList;
             Vitrage3comboBoxCoucheFace5.Font = new Font("Tahoma", 6.75f);
             Vitrage3comboBoxCoucheFace5.FormattingEnabled = true;
-            Vitrage3comboBoxCoucheFace5.Location = new Point(3, NB_DONNEES_UV);
+            Vitrage3comboBoxCoucheFace5.Location = new Point(3, 17);
             Vitrage3comboBoxCoucheFace5.Margin = new Padding(3, 0, 3, 0);
             Vitrage3comboBoxCoucheFace5.MaxDropDownItems = 12;
             Vitrage3comboBoxCoucheFace5.Name = "Vitrage3comboBoxCoucheFace5";
@@ -35,7 +35,7 @@ namespace Calumen_II
             Vitrage3FeuilletecheckBox.Location = new Point(383, 0);
             Vitrage3FeuilletecheckBox.Name = "Vitrage3FeuilletecheckBox";
             Vitrage3FeuilletecheckBox.RightToLeft = RightToLeft.Yes;
-            Vitrage3FeuilletecheckBox.Size = new Size(65, NB_DONNEES_UV);
+            Vitrage3FeuilletecheckBox.Size = new Size(65, 17);
             Vitrage3FeuilletecheckBox.TabIndex = 88;
             Vitrage3FeuilletecheckBox.Text = "Feuilleté";
             Vitrage3FeuilletecheckBox.UseVisualStyleBackColor = true;
@@ -50,7 +50,7 @@ namespace Calumen_II
             Vitrage1groupBox2.Margin = new Padding(3, 1, 3, 1);
             Vitrage1groupBox2.Name = "Vitrage1groupBox2";
             Vitrage1groupBox2.Size = new Size(548, 54);
-            Vitrage1groupBox2.TabIndex = NB_DONNEES_SOL;
+            Vitrage1groupBox2.TabIndex = 56;
             Vitrage1groupBox2.TabStop = false;
             Vitrage1groupBox2.Text = "Feuilleté 1";
             Vitrage1groupBox2.Visible = false;
@@ -118,7 +118,7 @@ namespace Calumen_II
             Vitrage1labelSubstrat2.Location = new Point(251, 0);
             Vitrage1labelSubstrat2.Margin = new Padding(0, 0, 3, 0);
             Vitrage1labelSubstrat2.Name = "Vitrage1labelSubstrat2";
-            Vitrage1labelSubstrat2.Size = new Size(57, NB_DONNEES_UV);
+            Vitrage1labelSubstrat2.Size = new Size(57, 17);
             Vitrage1labelSubstrat2.TabIndex = 33;
             Vitrage1labelSubstrat2.Text = "Substrat 1'";
             Vitrage1labelSubstrat2.TextAlign = ContentAlignment.MiddleLeft;
@@ -128,7 +128,7 @@ namespace Calumen_II
             Vitrage1comboBoxCoucheFace2.DropDownStyle = ComboBoxStyle.DropDownList;
             Vitrage1comboBoxCoucheFace2.Font = new Font("Tahoma", 6.75f);
             Vitrage1comboBoxCoucheFace2.FormattingEnabled = true;
-            Vitrage1comboBoxCoucheFace2.Location = new Point(383, NB_DONNEES_UV);
+            Vitrage1comboBoxCoucheFace2.Location = new Point(383, 17);
             Vitrage1comboBoxCoucheFace2.Margin = new Padding(3, 0, 3, 0);
             Vitrage1comboBoxCoucheFace2.MaxDropDownItems = 12;
             Vitrage1comboBoxCoucheFace2.Name = "Vitrage1comboBoxCoucheFace2";
@@ -144,7 +144,7 @@ namespace Calumen_II
             Vitrage1labelFilm.Location = new Point(0, 0);
             Vitrage1labelFilm.Margin = new Padding(0, 0, 3, 0);
             Vitrage1labelFilm.Name = "Vitrage1labelFilm";
-            Vitrage1labelFilm.Size = new Size(25, NB_DONNEES_UV);
+            Vitrage1labelFilm.Size = new Size(25, 17);
             Vitrage1labelFilm.TabIndex = 28;
             Vitrage1labelFilm.Text = "Film";
             Vitrage1labelFilm.TextAlign = ContentAlignment.MiddleLeft;
@@ -157,7 +157,7 @@ namespace Calumen_II
             Vitrage1labelCoucheFace2.Location = new Point(380, 0);
             Vitrage1labelCoucheFace2.Margin = new Padding(0, 0, 3, 0);
             Vitrage1labelCoucheFace2.Name = "Vitrage1labelCoucheFace2";
-            Vitrage1labelCoucheFace2.Size = new Size(77, NB_DONNEES_UV);
+            Vitrage1labelCoucheFace2.Size = new Size(77, 17);
             Vitrage1labelCoucheFace2.TabIndex = 36;
             Vitrage1labelCoucheFace2.Text = "Couche face 2";
             Vitrage1labelCoucheFace2.TextAlign = ContentAlignment.MiddleLeft;
@@ -167,7 +167,7 @@ namespace Calumen_II
             Vitrage1comboBoxCoucheFace2Prim.DropDownStyle = ComboBoxStyle.DropDownList;
             Vitrage1comboBoxCoucheFace2Prim.Font = new Font("Tahoma", 6.75f);
             Vitrage1comboBoxCoucheFace2Prim.FormattingEnabled = true;
-            Vitrage1comboBoxCoucheFace2Prim.Location = new Point(101, NB_DONNEES_UV);
+            Vitrage1comboBoxCoucheFace2Prim.Location = new Point(101, 17);
             Vitrage1comboBoxCoucheFace2Prim.Margin = new Padding(3, 0, 3, 0);
             Vitrage1comboBoxCoucheFace2Prim.MaxDropDownItems = 12;
             Vitrage1comboBoxCoucheFace2Prim.Name = "Vitrage1comboBoxCoucheFace2Prim";
@@ -180,7 +180,7 @@ namespace Calumen_II
             Vitrage1comboBoxSubstrat2.DropDownStyle = ComboBoxStyle.DropDownList;
             Vitrage1comboBoxSubstrat2.Font = new Font("Tahoma", 6.75f);
             Vitrage1comboBoxSubstrat2.FormattingEnabled = true;
-            Vitrage1comboBoxSubstrat2.Location = new Point(254, NB_DONNEES_UV);
+            Vitrage1comboBoxSubstrat2.Location = new Point(254, 17);
             Vitrage1comboBoxSubstrat2.Margin = new Padding(3, 0, 3, 0);
             Vitrage1comboBoxSubstrat2.MaxDropDownItems = 12;
             Vitrage1comboBoxSubstrat2.Name = "Vitrage1comboBoxSubstrat2";
@@ -204,12 +204,12 @@ namespace Calumen_II
             Vitrage1comboBoxFilm.DropDownStyle = ComboBoxStyle.DropDownList;
             Vitrage1comboBoxFilm.Font = new Font("Tahoma", 6.75f);
             Vitrage1comboBoxFilm.FormattingEnabled = true;
-            Vitrage1comboBoxFilm.Location = new Point(3, NB_DONNEES_UV);
+            Vitrage1comboBoxFilm.Location = new Point(3, 17);
             Vitrage1comboBoxFilm.Margin = new Padding(3, 0, 3, 0);
             Vitrage1comboBoxFilm.MaxDropDownItems = 12;
             Vitrage1comboBoxFilm.Name = "Vitrage1comboBoxFilm";
             Vitrage1comboBoxFilm.Size = new Size(92, 19);
-            Vitrage1comboBoxFilm.TabIndex = NB_DONNEES_SOL;
+            Vitrage1comboBoxFilm.TabIndex = 56;
             Vitrage1comboBoxFilm.SelectedIndexChanged += new EventHandler(Vitrage1comboBoxFilm_SelectedIndexChanged);
 
             Vitrage1labelCoucheFace2Prim.AutoEllipsis = true;
@@ -220,8 +220,8 @@ namespace Calumen_II
             Vitrage1labelCoucheFace2Prim.Location = new Point(98, 0);
             Vitrage1labelCoucheFace2Prim.Margin = new Padding(0, 0, 3, 0);
             Vitrage1labelCoucheFace2Prim.Name = "Vitrage1labelCoucheFace2Prim";
-            Vitrage1labelCoucheFace2Prim.Size = new Size(79, NB_DONNEES_UV);
-            Vitrage1labelCoucheFace2Prim.TabIndex = NB_ELEMENTS_VITRAGE;
+            Vitrage1labelCoucheFace2Prim.Size = new Size(79, 17);
+            Vitrage1labelCoucheFace2Prim.TabIndex = 31;
             Vitrage1labelCoucheFace2Prim.Text = "Couche face 2'";
             Vitrage1labelCoucheFace2Prim.TextAlign = ContentAlignment.MiddleLeft;
 
@@ -231,7 +231,7 @@ namespace Calumen_II
             panelVitrage1Prim.Location = new Point(318, 0);
             panelVitrage1Prim.Margin = new Padding(0, 0, 3, 0);
             panelVitrage1Prim.Name = "panelVitrage1Prim";
-            panelVitrage1Prim.Size = new Size(59, NB_DONNEES_UV);
+            panelVitrage1Prim.Size = new Size(59, 17);
             panelVitrage1Prim.TabIndex = 59;
 
             Vitrage1numericUpDownSubstrat2Epaisseur.DecimalPlaces = 1;
@@ -305,7 +305,7 @@ namespace Calumen_II
             Vitrage2comboBoxCoucheFace4.DropDownStyle = ComboBoxStyle.DropDownList;
             Vitrage2comboBoxCoucheFace4.Font = new Font("Tahoma", 6.75f);
             Vitrage2comboBoxCoucheFace4.FormattingEnabled = true;
-            Vitrage2comboBoxCoucheFace4.Location = new Point(383, NB_DONNEES_UV);
+            Vitrage2comboBoxCoucheFace4.Location = new Point(383, 17);
             Vitrage2comboBoxCoucheFace4.Margin = new Padding(3, 0, 3, 0);
             Vitrage2comboBoxCoucheFace4.MaxDropDownItems = 12;
             Vitrage2comboBoxCoucheFace4.Name = "Vitrage2comboBoxCoucheFace4";
@@ -331,7 +331,7 @@ namespace Calumen_II
             panelVitrage2Prim.Location = new Point(318, 0);
             panelVitrage2Prim.Margin = new Padding(0, 0, 3, 0);
             panelVitrage2Prim.Name = "panelVitrage2Prim";
-            panelVitrage2Prim.Size = new Size(59, NB_DONNEES_UV);
+            panelVitrage2Prim.Size = new Size(59, 17);
             panelVitrage2Prim.TabIndex = 59;
 
             Vitrage2comboBoxSubstrat2Epaisseur.Dock = DockStyle.Right;
@@ -373,7 +373,7 @@ namespace Calumen_II
             Vitrage2comboBoxCoucheFace4Prim.DropDownStyle = ComboBoxStyle.DropDownList;
             Vitrage2comboBoxCoucheFace4Prim.Font = new Font("Tahoma", 6.75f);
             Vitrage2comboBoxCoucheFace4Prim.FormattingEnabled = true;
-            Vitrage2comboBoxCoucheFace4Prim.Location = new Point(101, NB_DONNEES_UV);
+            Vitrage2comboBoxCoucheFace4Prim.Location = new Point(101, 17);
             Vitrage2comboBoxCoucheFace4Prim.Margin = new Padding(3, 0, 3, 0);
             Vitrage2comboBoxCoucheFace4Prim.MaxDropDownItems = 12;
             Vitrage2comboBoxCoucheFace4Prim.Name = "Vitrage2comboBoxCoucheFace4Prim";
@@ -389,7 +389,7 @@ namespace Calumen_II
             Vitrage2labelFilm.Location = new Point(0, 0);
             Vitrage2labelFilm.Margin = new Padding(0, 0, 3, 0);
             Vitrage2labelFilm.Name = "Vitrage2labelFilm";
-            Vitrage2labelFilm.Size = new Size(25, NB_DONNEES_UV);
+            Vitrage2labelFilm.Size = new Size(25, 17);
             Vitrage2labelFilm.TabIndex = 28;
             Vitrage2labelFilm.Text = "Film";
             Vitrage2labelFilm.TextAlign = ContentAlignment.MiddleLeft;
@@ -402,7 +402,7 @@ namespace Calumen_II
             Vitrage2labelCoucheFace4.Location = new Point(380, 0);
             Vitrage2labelCoucheFace4.Margin = new Padding(0, 0, 3, 0);
             Vitrage2labelCoucheFace4.Name = "Vitrage2labelCoucheFace4";
-            Vitrage2labelCoucheFace4.Size = new Size(77, NB_DONNEES_UV);
+            Vitrage2labelCoucheFace4.Size = new Size(77, 17);
             Vitrage2labelCoucheFace4.TabIndex = 36;
             Vitrage2labelCoucheFace4.Text = "Couche face 4";
             Vitrage2labelCoucheFace4.TextAlign = ContentAlignment.MiddleLeft;
@@ -425,7 +425,7 @@ namespace Calumen_II
             Vitrage2comboBoxSubstrat2.DropDownStyle = ComboBoxStyle.DropDownList;
             Vitrage2comboBoxSubstrat2.Font = new Font("Tahoma", 6.75f);
             Vitrage2comboBoxSubstrat2.FormattingEnabled = true;
-            Vitrage2comboBoxSubstrat2.Location = new Point(254, NB_DONNEES_UV);
+            Vitrage2comboBoxSubstrat2.Location = new Point(254, 17);
             Vitrage2comboBoxSubstrat2.Margin = new Padding(3, 0, 3, 0);
             Vitrage2comboBoxSubstrat2.MaxDropDownItems = 12;
             Vitrage2comboBoxSubstrat2.Name = "Vitrage2comboBoxSubstrat2";
@@ -441,7 +441,7 @@ namespace Calumen_II
             Vitrage2labelSubstrat2.Location = new Point(251, 0);
             Vitrage2labelSubstrat2.Margin = new Padding(0, 0, 3, 0);
             Vitrage2labelSubstrat2.Name = "Vitrage2labelSubstrat2";
-            Vitrage2labelSubstrat2.Size = new Size(57, NB_DONNEES_UV);
+            Vitrage2labelSubstrat2.Size = new Size(57, 17);
             Vitrage2labelSubstrat2.TabIndex = 33;
             Vitrage2labelSubstrat2.Text = "Substrat 2'";
             Vitrage2labelSubstrat2.TextAlign = ContentAlignment.MiddleLeft;
@@ -451,7 +451,7 @@ namespace Calumen_II
             Vitrage2comboBoxFilm.DropDownStyle = ComboBoxStyle.DropDownList;
             Vitrage2comboBoxFilm.Font = new Font("Tahoma", 6.75f);
             Vitrage2comboBoxFilm.FormattingEnabled = true;
-            Vitrage2comboBoxFilm.Location = new Point(3, NB_DONNEES_UV);
+            Vitrage2comboBoxFilm.Location = new Point(3, 17);
             Vitrage2comboBoxFilm.Margin = new Padding(3, 0, 3, 0);
             Vitrage2comboBoxFilm.MaxDropDownItems = 12;
             Vitrage2comboBoxFilm.Name = "Vitrage2comboBoxFilm";
@@ -467,8 +467,8 @@ namespace Calumen_II
             Vitrage2labelCoucheFace4Prim.Location = new Point(98, 0);
             Vitrage2labelCoucheFace4Prim.Margin = new Padding(0, 0, 3, 0);
             Vitrage2labelCoucheFace4Prim.Name = "Vitrage2labelCoucheFace4Prim";
-            Vitrage2labelCoucheFace4Prim.Size = new Size(79, NB_DONNEES_UV);
-            Vitrage2labelCoucheFace4Prim.TabIndex = NB_ELEMENTS_VITRAGE;
+            Vitrage2labelCoucheFace4Prim.Size = new Size(79, 17);
+            Vitrage2labelCoucheFace4Prim.TabIndex = 31;
             Vitrage2labelCoucheFace4Prim.Text = "Couche face 4'";
             Vitrage2labelCoucheFace4Prim.TextAlign = ContentAlignment.MiddleLeft;
 
@@ -541,7 +541,7 @@ namespace Calumen_II
             Vitrage2comboBoxCoucheFace3Prim.DropDownStyle = ComboBoxStyle.DropDownList;
             Vitrage2comboBoxCoucheFace3Prim.Font = new Font("Tahoma", 6.75f);
             Vitrage2comboBoxCoucheFace3Prim.FormattingEnabled = true;
-            Vitrage2comboBoxCoucheFace3Prim.Location = new Point(300, NB_DONNEES_UV);
+            Vitrage2comboBoxCoucheFace3Prim.Location = new Point(300, 17);
             Vitrage2comboBoxCoucheFace3Prim.Margin = new Padding(3, 0, 3, 0);
             Vitrage2comboBoxCoucheFace3Prim.MaxDropDownItems = 12;
             Vitrage2comboBoxCoucheFace3Prim.Name = "Vitrage2comboBoxCoucheFace3Prim";
@@ -557,7 +557,7 @@ namespace Calumen_II
             Vitrage2labelCoucheFace3Prim.Location = new Point(297, 0);
             Vitrage2labelCoucheFace3Prim.Margin = new Padding(0, 0, 3, 0);
             Vitrage2labelCoucheFace3Prim.Name = "Vitrage2labelCoucheFace3Prim";
-            Vitrage2labelCoucheFace3Prim.Size = new Size(77, NB_DONNEES_UV);
+            Vitrage2labelCoucheFace3Prim.Size = new Size(77, 17);
             Vitrage2labelCoucheFace3Prim.TabIndex = 4;
             Vitrage2labelCoucheFace3Prim.Text = "Couche face 4";
             Vitrage2labelCoucheFace3Prim.TextAlign = ContentAlignment.MiddleLeft;
@@ -570,7 +570,7 @@ namespace Calumen_II
             Vitrage2labelCoucheFace3.Location = new Point(0, 0);
             Vitrage2labelCoucheFace3.Margin = new Padding(0, 0, 3, 0);
             Vitrage2labelCoucheFace3.Name = "Vitrage2labelCoucheFace3";
-            Vitrage2labelCoucheFace3.Size = new Size(77, NB_DONNEES_UV);
+            Vitrage2labelCoucheFace3.Size = new Size(77, 17);
             Vitrage2labelCoucheFace3.TabIndex = 18;
             Vitrage2labelCoucheFace3.Text = "Couche face 3";
             Vitrage2labelCoucheFace3.TextAlign = ContentAlignment.MiddleLeft;
@@ -581,7 +581,7 @@ namespace Calumen_II
             panelVitrage2.Location = new Point(217, 0);
             panelVitrage2.Margin = new Padding(0, 0, 3, 0);
             panelVitrage2.Name = "panelVitrage2";
-            panelVitrage2.Size = new Size(77, NB_DONNEES_UV);
+            panelVitrage2.Size = new Size(77, 17);
             panelVitrage2.TabIndex = 55;
 
             Vitrage2comboBoxSubstrat1Epaisseur.Dock = DockStyle.Right;
@@ -598,7 +598,7 @@ namespace Calumen_II
             Vitrage2numericUpDownSubstrat1Epaisseur.DecimalPlaces = 1;
             Vitrage2numericUpDownSubstrat1Epaisseur.Dock = DockStyle.Right;
             Vitrage2numericUpDownSubstrat1Epaisseur.Font = new Font("Tahoma", 6.75f);
-            Vitrage2numericUpDownSubstrat1Epaisseur.Location = new Point(NB_DONNEES_UV, 0);
+            Vitrage2numericUpDownSubstrat1Epaisseur.Location = new Point(17, 0);
             Vitrage2numericUpDownSubstrat1Epaisseur.Name = "Vitrage2numericUpDownSubstrat1Epaisseur";
             Vitrage2numericUpDownSubstrat1Epaisseur.Size = new Size(60, 18);
             Vitrage2numericUpDownSubstrat1Epaisseur.TabIndex = 69;
@@ -614,7 +614,7 @@ namespace Calumen_II
             Vitrage2labelSubstrat1.Location = new Point(145, 0);
             Vitrage2labelSubstrat1.Margin = new Padding(0, 0, 3, 0);
             Vitrage2labelSubstrat1.Name = "Vitrage2labelSubstrat1";
-            Vitrage2labelSubstrat1.Size = new Size(55, NB_DONNEES_UV);
+            Vitrage2labelSubstrat1.Size = new Size(55, 17);
             Vitrage2labelSubstrat1.TabIndex = 1;
             Vitrage2labelSubstrat1.Text = "Substrat 2";
             Vitrage2labelSubstrat1.TextAlign = ContentAlignment.MiddleLeft;
@@ -624,7 +624,7 @@ namespace Calumen_II
             Vitrage2comboBoxCoucheFace3.DropDownStyle = ComboBoxStyle.DropDownList;
             Vitrage2comboBoxCoucheFace3.Font = new Font("Tahoma", 6.75f);
             Vitrage2comboBoxCoucheFace3.FormattingEnabled = true;
-            Vitrage2comboBoxCoucheFace3.Location = new Point(3, NB_DONNEES_UV);
+            Vitrage2comboBoxCoucheFace3.Location = new Point(3, 17);
             Vitrage2comboBoxCoucheFace3.Margin = new Padding(3, 0, 3, 0);
             Vitrage2comboBoxCoucheFace3.MaxDropDownItems = 12;
             Vitrage2comboBoxCoucheFace3.Name = "Vitrage2comboBoxCoucheFace3";
@@ -637,7 +637,7 @@ namespace Calumen_II
             Vitrage2comboBoxSubstrat1.DropDownStyle = ComboBoxStyle.DropDownList;
             Vitrage2comboBoxSubstrat1.Font = new Font("Tahoma", 6.75f);
             Vitrage2comboBoxSubstrat1.FormattingEnabled = true;
-            Vitrage2comboBoxSubstrat1.Location = new Point(148, NB_DONNEES_UV);
+            Vitrage2comboBoxSubstrat1.Location = new Point(148, 17);
             Vitrage2comboBoxSubstrat1.Margin = new Padding(3, 0, 3, 0);
             Vitrage2comboBoxSubstrat1.MaxDropDownItems = 12;
             Vitrage2comboBoxSubstrat1.Name = "Vitrage2comboBoxSubstrat1";
@@ -652,7 +652,7 @@ namespace Calumen_II
             Vitrage2FeuilletecheckBox.Location = new Point(383, 0);
             Vitrage2FeuilletecheckBox.Name = "Vitrage2FeuilletecheckBox";
             Vitrage2FeuilletecheckBox.RightToLeft = RightToLeft.Yes;
-            Vitrage2FeuilletecheckBox.Size = new Size(65, NB_DONNEES_UV);
+            Vitrage2FeuilletecheckBox.Size = new Size(65, 17);
             Vitrage2FeuilletecheckBox.TabIndex = 71;
             Vitrage2FeuilletecheckBox.Text = "Feuilleté";
             Vitrage2FeuilletecheckBox.UseVisualStyleBackColor = true;
@@ -664,7 +664,7 @@ namespace Calumen_II
             tableLayoutPanelGaz1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 67f));
             tableLayoutPanelGaz1.Controls.Add(Cavite1groupBox, 1, 0);
             tableLayoutPanelGaz1.Dock = DockStyle.Fill;
-            tableLayoutPanelGaz1.Location = new Point(0, NB_DONNEES_SOL);
+            tableLayoutPanelGaz1.Location = new Point(0, 56);
             tableLayoutPanelGaz1.Margin = new Padding(0);
             tableLayoutPanelGaz1.Name = "tableLayoutPanelGaz1";
             tableLayoutPanelGaz1.RowCount = 1;
