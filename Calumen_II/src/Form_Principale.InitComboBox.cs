@@ -622,8 +622,7 @@ namespace Calumen_II
                 Fct_MAJ_vitrage = false;
             }
 
-            // Pane 3, first substrate. The slot index comes from the NB_DONNEES_UV constant rather
-            // than a literal.
+            // Pane 3, first substrate, written to assembly slot 17 (ID_SUBSTRAT_1 + 2 * TAILLE_SYSTEME).
             i = Array.IndexOf(Nom, "PLANILUX");
 
             if (i != -1) Vitrage3comboBoxSubstrat1.SelectedIndex = i;
@@ -640,12 +639,12 @@ namespace Calumen_II
                 Vitrage3comboBoxSubstrat1Epaisseur_SelectedIndexChanged(new object(), new EventArgs());
 
                 string Code = Recherche_ID_Substrat(Vitrage3comboBoxSubstrat1.Text, Vitrage3comboBoxSubstrat1Epaisseur.Text).File_Code;
-                Assemblage[NB_DONNEES_UV].Element_Affiche = true;
-                Assemblage[NB_DONNEES_UV].TypeElement = ELEMENT.VERRE;
+                Assemblage[ID_SUBSTRAT_1 + (2 * TAILLE_SYSTEME)].Element_Affiche = true;
+                Assemblage[ID_SUBSTRAT_1 + (2 * TAILLE_SYSTEME)].TypeElement = ELEMENT.VERRE;
                 Repertoires.RepertoireSubstrat(dossier, out F_Name);
-                Assemblage[NB_DONNEES_UV].NomduFichier = F_Name + Code + ".sub";
-                Assemblage[NB_DONNEES_UV].Epaisseur = Convert.ToDouble(Vitrage3comboBoxSubstrat1Epaisseur.Text);
-                Assemblage[NB_DONNEES_UV].NomElement = Vitrage3comboBoxSubstrat1.Text;
+                Assemblage[ID_SUBSTRAT_1 + (2 * TAILLE_SYSTEME)].NomduFichier = F_Name + Code + ".sub";
+                Assemblage[ID_SUBSTRAT_1 + (2 * TAILLE_SYSTEME)].Epaisseur = Convert.ToDouble(Vitrage3comboBoxSubstrat1Epaisseur.Text);
+                Assemblage[ID_SUBSTRAT_1 + (2 * TAILLE_SYSTEME)].NomElement = Vitrage3comboBoxSubstrat1.Text;
 
                 if (maj_vitrage_lock) Fct_MAJ_vitrage = true;
                 if (Fct_MAJ_vitrage) Maj_GraphVitrage();
@@ -655,12 +654,12 @@ namespace Calumen_II
                 Vitrage3numericUpDownSubstrat1Epaisseur.Value = 4;
 
                 string Code = Recherche_ID_Substrat(Vitrage3comboBoxSubstrat1.Text, Vitrage3numericUpDownSubstrat1Epaisseur.Value.ToString()).File_Code;
-                Assemblage[NB_DONNEES_UV].Element_Affiche = true;
-                Assemblage[NB_DONNEES_UV].TypeElement = ELEMENT.VERRE;
+                Assemblage[ID_SUBSTRAT_1 + (2 * TAILLE_SYSTEME)].Element_Affiche = true;
+                Assemblage[ID_SUBSTRAT_1 + (2 * TAILLE_SYSTEME)].TypeElement = ELEMENT.VERRE;
                 Repertoires.RepertoireSubstrat(dossier, out F_Name);
-                Assemblage[NB_DONNEES_UV].NomduFichier = F_Name + Code + ".sub";
-                Assemblage[NB_DONNEES_UV].Epaisseur = Convert.ToDouble(Vitrage3numericUpDownSubstrat1Epaisseur.Value);
-                Assemblage[NB_DONNEES_UV].NomElement = Vitrage3comboBoxSubstrat1.Text;
+                Assemblage[ID_SUBSTRAT_1 + (2 * TAILLE_SYSTEME)].NomduFichier = F_Name + Code + ".sub";
+                Assemblage[ID_SUBSTRAT_1 + (2 * TAILLE_SYSTEME)].Epaisseur = Convert.ToDouble(Vitrage3numericUpDownSubstrat1Epaisseur.Value);
+                Assemblage[ID_SUBSTRAT_1 + (2 * TAILLE_SYSTEME)].NomElement = Vitrage3comboBoxSubstrat1.Text;
 
                 if (maj_vitrage_lock) Fct_MAJ_vitrage = true;
                 if (Fct_MAJ_vitrage) Maj_GraphVitrage();

@@ -30,13 +30,13 @@ namespace Calumen_II
             // filled. The other versions add the stored names to the lists themselves.
             if (Param_logiciel.VERSION == VERSION.CLIENT || Param_logiciel.VERSION == VERSION.OBMEREL_USER)
             {
-                // Pane 3 layout: 15 gas, 16 coating on face 5, the first substrate, 18 coating on
+                // Pane 3 layout: 15 gas, 16 coating on face 5, 17 first substrate, 18 coating on
                 // face 5 prime, 19 film, 20 coating on face 6 prime, 21 second substrate, 22
                 // coating on face 6.
                 Vitrage3comboBoxGaz.SelectedIndex = RechercheIndex(Vitrage3comboBoxGaz, Assemble[15].NomElement);
                 Vitrage3comboBoxGazEpaisseur.SelectedIndex = RechercheIndex(Vitrage3comboBoxGazEpaisseur, Assemble[15].Epaisseur.ToString());
-                Vitrage3comboBoxSubstrat1.SelectedIndex = RechercheIndex(Vitrage3comboBoxSubstrat1, Assemble[NB_DONNEES_UV].NomElement);
-                Vitrage3comboBoxSubstrat1Epaisseur.SelectedIndex = RechercheIndex(Vitrage3comboBoxSubstrat1Epaisseur, Assemble[NB_DONNEES_UV].Epaisseur.ToString());
+                Vitrage3comboBoxSubstrat1.SelectedIndex = RechercheIndex(Vitrage3comboBoxSubstrat1, Assemble[ID_SUBSTRAT_1 + (2 * TAILLE_SYSTEME)].NomElement);
+                Vitrage3comboBoxSubstrat1Epaisseur.SelectedIndex = RechercheIndex(Vitrage3comboBoxSubstrat1Epaisseur, Assemble[ID_SUBSTRAT_1 + (2 * TAILLE_SYSTEME)].Epaisseur.ToString());
                 // The coating lists are rebuilt only after the substrate is chosen, because which
                 // coatings are offered depends on the substrate. Selecting a coating before this
                 // could miss it.
@@ -62,8 +62,8 @@ namespace Calumen_II
                 Ajout_ComboBox_cavite(Vitrage3comboBoxGaz, Assemble[15].NomElement);
                 Vitrage3numericUpDownGazEpaisseur.Value = Convert.ToDecimal(Assemble[15].Epaisseur);
                 Ajout_ComboBox_couche(Vitrage3comboBoxCoucheFace5, Assemble[16].NomElement);
-                Ajout_ComboBox_substrat(Vitrage3comboBoxSubstrat1, Assemble[NB_DONNEES_UV].NomElement);
-                Vitrage3numericUpDownSubstrat1Epaisseur.Value = Convert.ToDecimal(Assemble[NB_DONNEES_UV].Epaisseur);
+                Ajout_ComboBox_substrat(Vitrage3comboBoxSubstrat1, Assemble[ID_SUBSTRAT_1 + (2 * TAILLE_SYSTEME)].NomElement);
+                Vitrage3numericUpDownSubstrat1Epaisseur.Value = Convert.ToDecimal(Assemble[ID_SUBSTRAT_1 + (2 * TAILLE_SYSTEME)].Epaisseur);
                 Ajout_ComboBox_couche(Vitrage3comboBoxCoucheFace5Prim, Assemble[18].NomElement);
             }
             // The laminated half (film, second substrate and its coatings) is restored only when
@@ -242,7 +242,7 @@ namespace Calumen_II
             // Panes 2 to 4 are restored only if their first substrate is shown. Pane 1 is always
             // restored.
             if (AssemblageOuvrir[9].Element_Affiche) Restauration_vitrage_2(AssemblageOuvrir);
-            if (AssemblageOuvrir[NB_DONNEES_UV].Element_Affiche) Restauration_vitrage_3(AssemblageOuvrir);
+            if (AssemblageOuvrir[ID_SUBSTRAT_1 + (2 * TAILLE_SYSTEME)].Element_Affiche) Restauration_vitrage_3(AssemblageOuvrir);
             if (AssemblageOuvrir[25].Element_Affiche) Restauration_vitrage_4(AssemblageOuvrir);
             // The update flag is restored here, before the substrate handlers below are called, so
             // those calls do run with updates on.
@@ -287,12 +287,12 @@ namespace Calumen_II
                 }
             }
 
-            if (AssemblageOuvrir[NB_DONNEES_UV].Element_Affiche)
+            if (AssemblageOuvrir[ID_SUBSTRAT_1 + (2 * TAILLE_SYSTEME)].Element_Affiche)
             {
                 Vitrage3comboBoxSubstrat1_SelectedIndexChanged(new object(), new System.EventArgs());
                 if (Param_logiciel.VERSION == VERSION.CLIENT || Param_logiciel.VERSION == VERSION.OBMEREL_USER)
                     Vitrage3comboBoxSubstrat1Epaisseur_SelectedIndexChanged(new object(), new System.EventArgs());
-                else Vitrage3numericUpDownSubstrat1Epaisseur.Value = (decimal)Assemblage[NB_DONNEES_UV].Epaisseur;
+                else Vitrage3numericUpDownSubstrat1Epaisseur.Value = (decimal)Assemblage[ID_SUBSTRAT_1 + (2 * TAILLE_SYSTEME)].Epaisseur;
                 if (Assemblage[21].Element_Affiche)
                 {
                     Vitrage3comboBoxSubstrat2_SelectedIndexChanged(new object(), new System.EventArgs());

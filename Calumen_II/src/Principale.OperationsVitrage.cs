@@ -636,7 +636,7 @@ namespace Calumen_II
                                 if (!flag2) Assemblage[i].Couleur = Description.Couleur_Substrat(Assemblage[i].NomduFichier);
                                 break;
                             case 17:
-                                Assemblage[i].Couleur = Verification_mpvb_ou_pyro(ref Assemblage[NB_DONNEES_UV], ref flag1, Vitrage3numericUpDownSubstrat1Epaisseur, poids, mv_verre, out poids, out flag2, out r_thermique[NB_DONNEES_UV]);
+                                Assemblage[i].Couleur = Verification_mpvb_ou_pyro(ref Assemblage[ID_SUBSTRAT_1 + (2 * TAILLE_SYSTEME)], ref flag1, Vitrage3numericUpDownSubstrat1Epaisseur, poids, mv_verre, out poids, out flag2, out r_thermique[ID_SUBSTRAT_1 + (2 * TAILLE_SYSTEME)]);
                                 if (!flag2) Assemblage[i].Couleur = Description.Couleur_Substrat(Assemblage[i].NomduFichier);
                                 break;
                             case 21:
