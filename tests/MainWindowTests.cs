@@ -31,6 +31,8 @@ namespace Tests
         {
             Preparer_poste();
             Reponses = new Timer { Interval = 100 };
+            // As in ToolTests.Reponses: a chooser must not stop on a missing desktop folder.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             Reponses.Tick += Reponses_automatiques;
             Reponses.Start();
             Accueils_precedents = Accueils();

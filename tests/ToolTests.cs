@@ -203,6 +203,9 @@ namespace Tests
             {
                 // Windows already open (splash screens of earlier main windows) are not this test's.
                 Ecrans = ecrans.Concat(Application.OpenForms.Cast<Form>()).ToArray();
+                // A file chooser whose last folder is gone falls back to the desktop folder, and
+                // stops on a message if that is missing too.
+                Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
                 Minuteur.Tick += Repondre;
                 Minuteur.Start();
             }
