@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    // The installer action (job G) through its example: Install then Commit on a temp folder holding
+    // The installer action through its example: Install then Commit on a temp folder holding
     // the stand-in of the setup's script, which gives everyone full control and records its arguments.
     public class ChangePermissionTests
     {

@@ -119,7 +119,7 @@ namespace Tests
             Assert.Equal("4", ((data_Seg_And_ID)dd.ListThickMonoUser[0]).Segmentation_lib);
         }
 
-        // EPD totals (job B6): the shown glass (type and exact thickness) plus the CLEANING
+        // EPD totals: the shown glass (type and exact thickness) plus the CLEANING
         // element, which has no thickness.
         [Fact]
         public void EpdTotalsAddGlassAndCleaning()

@@ -44,7 +44,7 @@ namespace Tests
         private static readonly string[] NomsChamps = { "textBoxNom", "textBoxSociete", "textBoxService", "textBoxAdresse", "textBoxCodePostal",
             "textBoxVille", "textBoxTelephone", "textBoxPortable", "textBoxFax", "textBoxMail", "textBoxLogo" };
 
-        // F3: the identity is written one field per line in the order the results sheet reads it
+        // The identity is written one field per line in the order the results sheet reads it
         // (name, company, department, ..., mail on line 10), and the dialog shows it again.
         [Fact]
         public void IdentiteUtilisateur_EcriteEtRelue()
@@ -90,7 +90,7 @@ namespace Tests
             });
         }
 
-        // A7: the description table lists the displayed elements of the assembly in order, with
+        // The description table lists the displayed elements of the assembly in order, with
         // substrate and gas thicknesses, the film as a count of 0.38 mm sheets, and the face each
         // coating lies on (face 4 for the inner coating of a plain second pane).
         [Fact]

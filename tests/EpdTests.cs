@@ -10,7 +10,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// EPD report (job B6): the steps of Rapport_EPD.Generer_Document_EPD on the shipped EPD.mdb
+    /// EPD report: the steps of Rapport_EPD.Generer_Document_EPD on the shipped EPD.mdb
     /// and the shipped template data/Doc/EPD_NV.pdf, saved to a temporary file instead of
     /// d:\test.pdf and not opened in a viewer.
     /// </summary>

@@ -13,7 +13,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The main window (jobs A1, A2, A5, A8, A9, A10): Form_Principale built as the program builds it,
+    /// The main window: Form_Principale built as the program builds it,
     /// on the shipped data, driven through its own buttons and lists. The questions and file
     /// choosers it opens are answered by Reponses_automatiques.
     /// </summary>
@@ -160,7 +160,7 @@ namespace Tests
             return couche.Items.Cast<object>().Select(i => i.ToString()).First(n => n != "");
         }
 
-        // A1: once loaded, the main window is alone (the splash screen's thread has ended) and, in
+        // Once loaded, the main window is alone (the splash screen's thread has ended) and, in
         // client mode, shows the thickness lists rather than the numeric boxes.
         [Fact]
         public void AuDemarrageLaFenetrePrincipaleResteSeuleEnModeClient()
@@ -176,7 +176,7 @@ namespace Tests
             Assert.False(Champ<Control>("Vitrage1numericUpDownSubstrat1Epaisseur").Visible);
         }
 
-        // A1 + A2: a double glazing computes to plausible light and solar factors; a coating on
+        // A double glazing computes to plausible light and solar factors; a coating on
         // face 3 changes them.
         [Fact]
         public void UnDoubleVitrageSeCalculeEtLaCoucheChangeLesFacteurs()
@@ -201,7 +201,7 @@ namespace Tests
             Assert.NotEqual(g, Valeur("textBoxgEN"));
         }
 
-        // A2: in a quadruple glazing each norm's solar energy adds up: direct transmittance,
+        // In a quadruple glazing each norm's solar energy adds up: direct transmittance,
         // reflectance and the four panes' absorptances make one.
         [Fact]
         public void UnQuadrupleVitrageConserveLEnergieSolaire()
@@ -213,7 +213,7 @@ namespace Tests
                 Assert.Equal(1.0, fe.Te + fe.R1e + fe.alpha_e1 + fe.alpha_e2 + fe.alpha_e3 + fe.alpha_e4, 3);
         }
 
-        // A10 + A9: the glazing written to a .glz comes back into the same composition.
+        // The glazing written to a .glz comes back into the same composition.
         [Fact]
         public void UnVitrageEnregistreSeRouvreALIdentique()
         {
@@ -244,7 +244,7 @@ namespace Tests
             }
         }
 
-        // A8: "Tous effacer" (after its confirmation) leaves one bare pane and no result; a pane
+        // "Tous effacer" (after its confirmation) leaves one bare pane and no result; a pane
         // shown again has none of its earlier coatings.
         [Fact]
         public void LeRaZEffaceLaComposition()
@@ -264,7 +264,7 @@ namespace Tests
             Assert.False(FP.Assemblage[8].Element_Affiche);
         }
 
-        // A5 + A3: the PDF that Envoyer attaches is the one the results sheet's Sauvegarder
+        // The PDF that Envoyer attaches is the one the results sheet's Sauvegarder
         // writes for the same glazing, absorption of the second pane included.
         [Fact]
         public void LePdfEnvoyeEstCeluiQueLaFicheSauvegarde()
@@ -315,7 +315,7 @@ namespace Tests
             Assert.False(FP.Assemblage[5].Element_Affiche);
         }
 
-        // A2 refused: a pane whose glass has no spectral file stops the calculation (the reader
+        // A pane whose glass has no spectral file stops the calculation (the reader
         // reports the missing file) and shows no result.
         [Fact]
         public void UnVitrageSansFichierNeSeCalculePas()

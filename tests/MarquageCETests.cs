@@ -15,7 +15,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// CE marking (job B3) and "Vitrage décision" (job B4): the batch steps the two screens run for
+    /// CE marking and "Vitrage décision": the batch steps the two screens run for
     /// each glazing, on the shipped spectral data.
     /// </summary>
     public class MarquageCETests

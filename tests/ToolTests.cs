@@ -352,7 +352,7 @@ namespace Tests
     }
 
     /// <summary>
-    /// Derived calculations opened on the main window's current glazing (jobs B1 and B2): the
+    /// Derived calculations opened on the main window's current glazing: the
     /// main window is built as the program builds it and computes its default single glazing.
     /// </summary>
     [Collection("Form_Principale")]

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Update check and registration (job F5) against the update service stand-in, started here on
+    // Update check and registration against the update service stand-in, started here on
     // a free loopback port; the program's proxy is pointed at it through its URL setting.
     public class UpdateServiceTests : IDisposable
     {
