@@ -118,25 +118,24 @@ namespace Calumen_II
 
             // Returns -1 when no organisation has this name. When several match, the first row
             // wins.
-            try
-            {
-                if (Instance.Ta.FillByName(Instance.dt, name) == 0)
-                {
-                    mut.ReleaseMutex();
-                    return -1;
-                }
-                else
-                {
-                    // The mutex is released before reading the row. Another thread can therefore
-                    // refill dt before the read, and the id returned may then not belong to this name.
-                    mut.ReleaseMutex();
-                    return Convert.ToInt32(Instance.dt.Rows[0]["ORGANISATION_ID"]);
-                }
-            }
+            int lignes;
+            try { lignes = Instance.Ta.FillByName(Instance.dt, name); }
             catch
             {
                 mut.ReleaseMutex();
                 throw;
+            }
+            if (lignes == 0)
+            {
+                mut.ReleaseMutex();
+                return -1;
+            }
+            else
+            {
+                // The mutex is released before reading the row. Another thread can therefore
+                // refill dt before the read, and the id returned may then not belong to this name.
+                mut.ReleaseMutex();
+                return Convert.ToInt32(Instance.dt.Rows[0]["ORGANISATION_ID"]);
             }
         }
 
