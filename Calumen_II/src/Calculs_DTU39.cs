@@ -382,6 +382,8 @@ namespace Calumen_II
                 ep[0] = Math.Abs((float) (num13 - num14));
                 Facteurs_thermiques.Calcul_des_facteurs_thermiques(0x1f, Assemblage, r_thermique, (float) vitrage.A, (float) vitrage.N, (double) vitrage.Inclinaison, eq, ep, (float) num9, (float) num8, ref numArray4, ref numArray2, ref numArray3);
                 Array.Copy(numArray4, numArray, numArray4.Length);
+                num10 = ((num9 * num8) + (num9 * numArray[0])) + (num8 * numArray[0]);
+                num11 = ((num9 * num8) + (num9 * numArray[0])) + (num8 * numArray[0]);
                 num12 = (numArray[0] * ((num9 * num7) + (num * constantes.Alpha2))) + ((num9 + numArray[0]) * ((num8 * num6) + (num * constantes.Alpha1)));
                 num2 = num12 / num10;
                 num12 = (numArray[0] * ((num8 * num6) + (num * constantes.Alpha1))) + ((num8 + numArray[0]) * ((num9 * num7) + (num * constantes.Alpha2)));
