@@ -264,8 +264,8 @@ namespace Calumen_II
 				if (is_message) {
 					MessageBox.Show(Calumen_II.Properties.Resources.Info_DonneesVisibleAbsenteDansLeFichier,
 						Calumen_II.Properties.Resources.Info_Erreur, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-					return;
 				};
+				return;
 			};
 
 			// Extraction à 10nm
@@ -311,8 +311,8 @@ namespace Calumen_II
 					{
 						MessageBox.Show(Calumen_II.Properties.Resources.Info_DonneesSolaireAbsenteDansLeFichier,
 							Calumen_II.Properties.Resources.Info_Erreur, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-						return;
 					};
+					return;
 				};
 
 				int i;
