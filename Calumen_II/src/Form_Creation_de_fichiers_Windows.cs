@@ -752,7 +752,7 @@ namespace Calumen_II
                 DataWindows.Emissivite2 = double.Parse(textBoxEmissivite2.Text.Replace(".", separateur.NumberFormat.NumberDecimalSeparator).Replace(",", separateur.NumberFormat.NumberDecimalSeparator));
 
                 //Données de la base de données
-                DataWindows.NFRC = Convert.ToInt32(maskedTextBoxNFRC.Text);
+                DataWindows.NFRC = maskedTextBoxNFRC.Text == "" ? 0 : Convert.ToInt32(maskedTextBoxNFRC.Text);
                 DataWindows.Apparence = textBoxApparence.Text;
                 // "NONE" is the only item and index 0 is selected at startup, so SelectedItem is
                 // not null here.
@@ -803,7 +803,7 @@ namespace Calumen_II
                         
                         DataWindows.NomCouche = txbxNomCouche.Text;
                         DataWindows.PositionCouche = comboBoxFaceCouche.SelectedIndex;
-                        DataWindows.F_Apparence = textBoxApparence.Text;                     
+                        DataWindows.F_Apparence = textBoxApparenceFilm.Text;                     
                         DataWindows.Structure = textBoxStructureFilm.Text;                      
                         DataWindows.F_NomProduit = textBoxNomFilm.Text;
                         DataWindows.F_Code = textBoxCodeFilm.Text;
