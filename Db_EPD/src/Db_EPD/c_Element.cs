@@ -78,8 +78,9 @@ namespace Db_EPD
         /// <param name="ID_Epaisseur"></param>
         public void GetValue(int ID_Type, int ID_Epaisseur)
         {
-            // ID_Type and ID_Epaisseur are not read here. The filter uses whatever Type and
-            // Epaisseur already hold.
+            // The filter below reads the IDs held by Type and Epaisseur, so they are set first.
+            Type.ID_Type = ID_Type;
+            Epaisseur.GetValue(ID_Epaisseur);
             Donnees = new List<c_Donnees>();
             c_Donnees don;
             foreach (int IDElement in Get_ID_DONNEES_ELEMENT())

@@ -184,9 +184,8 @@ namespace Db_EPD
 
             string Requete = string.Format("Select * from {0} where {1}={2}", c_Epaisseur.Table.TableName, c_Epaisseur.Table.ID, ID_Epaisseur);
             DbDataReader dr = Db.ExecuteCommand(Requete);
-            // The Read result is not checked, so an unknown ID fails when the columns are
-            // accessed.
-            dr.Read();
+            // An unknown ID leaves every field as it was.
+            if (!dr.Read()) { dr.Close(); return; }
 
             this.ID_Epaisseur = (dr[c_Epaisseur.Table.ID] != DBNull.Value) ? Convert.ToInt32(dr[c_Epaisseur.Table.ID].ToString()) : 0;
             this.Epaisseur = (dr[c_Epaisseur.Table.Epaisseur] != DBNull.Value) ? Convert.ToDouble(dr[c_Epaisseur.Table.Epaisseur].ToString()) : 0;
