@@ -500,7 +500,7 @@ internal partial class Design
         Add3values(Resources.lbl_InertWaste, Resources.lbl_UnitKg, Elements.Donnees.DI.ToString(sformat), FontValue, NB, true, PlusieursLignes);
         Add3values(Resources.lbl_RadioactiveWaste, Resources.lbl_UnitKg, Elements.Donnees.DR.ToString(sformat), FontValue, NB, true, PlusieursLignes);
         Add3values(Resources.lbl_ClimaticChange, Resources.lbl_UnitKgOfCO2Eq, Elements.Donnees.CC.ToString(sformat), FontValue, NB, IsCenter, PlusieursLignes);
-        Add3values(Resources.lbl_AtmosphericAcidification, Resources.lbl_UnitKgOfCO2Eq, Elements.Donnees.AA.ToString(sformat), FontValue, NB, IsCenter, PlusieursLignes);
+        Add3values(Resources.lbl_AtmosphericAcidification, Resources.lbl_UnitKgOfSO2Eq, Elements.Donnees.AA.ToString(sformat), FontValue, NB, IsCenter, PlusieursLignes);
         Add3values(Resources.lbl_AirPollution, Resources.lbl_Unitm3, Elements.Donnees.PA.ToString(sformat), FontValue, NB, IsCenter, PlusieursLignes);
         Add3values(Resources.lbl_WaterPollution, Resources.lbl_Unitm3, Elements.Donnees.PE.ToString(sformat), FontValue, NB, IsCenter, PlusieursLignes);
         Add3values(Resources.lblStratospericozoneDepletion, Resources.lbl_UnitKgCFCEqR11, Elements.Donnees.DCOS.ToString(), FontValue, NB, IsCenter, PlusieursLignes);

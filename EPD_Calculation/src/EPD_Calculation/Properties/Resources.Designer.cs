@@ -279,6 +279,12 @@ namespace EPD_Calculation.Properties {
             }
         }
         
+        internal static string lbl_UnitKgOfSO2Eq {
+            get {
+                return ResourceManager.GetString("lbl_UnitKgOfSO2Eq", resourceCulture);
+            }
+        }
+        
         internal static string lbl_UnitKgOfEthyleneEq {
             get {
                 return ResourceManager.GetString("lbl_UnitKgOfEthyleneEq", resourceCulture);
