@@ -422,10 +422,10 @@ namespace Calumen_II
                                 {
                                     FPrincipale.Calcul_du_vitrage_en_cours(true, out anul);
 
-                                    // Cancel is set and the method returns right away. In the
-                                    // coated pass this only leaves the current call, and the outer
-                                    // coating loops continue.
-                                    if (anul) { Cancel = true; return; }
+                                    // Cancel is set, the cancellation is requested at once and
+                                    // the method returns right away, so in the coated pass the
+                                    // outer coating loops compute nothing more.
+                                    if (anul) { Cancel = true; worker.CancelAsync(); return; }
 
                                     Sauvegarde_des_résultats();
 
@@ -479,7 +479,7 @@ namespace Calumen_II
                                 {
                                     FPrincipale.Calcul_du_vitrage_en_cours(true, out anul);
 
-                                    if (anul) { Cancel = true; return; }
+                                    if (anul) { Cancel = true; worker.CancelAsync(); return; }
 
                                     Sauvegarde_des_résultats();
 
@@ -535,7 +535,7 @@ namespace Calumen_II
                                     {
                                         FPrincipale.Calcul_du_vitrage_en_cours(true, out anul);
 
-                                        if (anul) { Cancel = true; return; }
+                                        if (anul) { Cancel = true; worker.CancelAsync(); return; }
 
                                         Sauvegarde_des_résultats();
 

@@ -212,12 +212,13 @@ namespace Calumen_II
                         bool resultat;
                         FPrincipale.Calcul_du_vitrage_en_cours(true, out resultat);
 
-                        // A true result from the calculation aborts the whole batch. Setting
-                        // Cancel makes the next progress event call CancelAsync, and the return
-                        // skips saving and counting this case.
+                        // A true result from the calculation aborts the whole batch. The
+                        // cancellation is requested at once, so the coated phases compute nothing
+                        // more, and the return skips saving and counting this case.
                         if (resultat == true)
                         {
                             Cancel = true;
+                            worker.CancelAsync();
                             return;
                         }
                         // Results are saved before the counters move on, so the progress shown
@@ -763,8 +764,8 @@ namespace Calumen_II
 
         private void backgroundWorkerCalculVitrageFeuillete_ProgressChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)
         {
-            // Cancellation is requested from the UI thread on the next progress event, so a
-            // pending Cancel only takes effect once another report arrives.
+            // The wait window's Cancel is requested from the UI thread on the next progress
+            // event, so it only takes effect once another report arrives.
             if (Cancel) worker.CancelAsync();
 
             // UserState must always be one of the string codes below; a report without a state

@@ -528,8 +528,8 @@ namespace Calumen_II
 
         private void backgroundWorkerCalculVitrage1_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            // Cancellation is requested only when a progress report arrives. A run that sends no
-            // further reports keeps going until the next one.
+            // The wait window's Cancel is requested only when a progress report arrives. A run
+            // that sends no further reports keeps going until the next one.
             if (Cancel)
                 worker.CancelAsync();
             // UserState names the target, and ProgressPercentage carries a raw value rather than a
