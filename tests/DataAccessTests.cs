@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Data.Common;
 using System.IO;
+using System.Linq;
 using Calumen_II;
 using Db_EPD;
 using EPD_Calculation;
@@ -135,6 +136,22 @@ namespace Tests
             Assert.Equal(122.0, elements.Donnees.EPT, 6);
             Assert.Equal(8.5, elements.Donnees.CC, 6);
             Assert.Equal(0, c_Epaisseur.Get_ID(db, 5, false));
+        }
+
+        // An element loaded by its type and thickness ids gets that element's data alone; a
+        // thickness id that is gone leaves the thickness as it was.
+        [Fact]
+        public void EpdElementChargeParSesIdentifiants()
+        {
+            RequetesDb db = Ouvrir_EPD("EPD.mdb");
+            c_Element verre = new c_Element(db);
+            verre.GetValue("GLASS", 4.0, false);
+            c_Element parId = new c_Element(db);
+            parId.GetValue(verre.Type.ID_Type, verre.Epaisseur.ID_Epaisseur);
+            Assert.Equal(verre.Donnees.Select(d => d.CC), parId.Donnees.Select(d => d.CC));
+
+            parId.Epaisseur.GetValue(99999);
+            Assert.Equal(verre.Epaisseur.ID_Epaisseur, parId.Epaisseur.ID_Epaisseur);
         }
 
         // A missing database file is an OLE DB error when opened (the start-up catches it and

@@ -1,9 +1,15 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
 using Db_EPD;
 using EPD_Calculation;
 using PdfSharp.Pdf;
+using PdfSharp.Pdf.Content;
+using PdfSharp.Pdf.Content.Objects;
 using PdfSharp.Pdf.IO;
 using Xunit;
 
@@ -50,6 +56,22 @@ namespace Tests
             Assert.Equal(2, relu.PageCount);
             Assert.True(relu.Pages[1].Contents.Elements.Count > 0);
             Assert.True(new FileInfo(sortie).Length > new FileInfo(Path.Combine(data, "Doc", "EPD_NV.pdf")).Length);
+            // Each impact row is its label, its unit, then its value, drawn word by word: acidification
+            // is in SO2 eq. The fonts write glyph numbers, which each font's ToUnicode map turns back into text.
+            PdfDictionary fontes = relu.Pages[1].Resources.Elements.GetDictionary("/Font");
+            var polices = fontes.Elements.Keys.ToDictionary(k => k,
+                k => Regex.Matches(Encoding.ASCII.GetString(fontes.Elements.GetDictionary(k).Elements.GetDictionary("/ToUnicode").Stream.UnfilteredValue),
+                    "<([0-9A-F]{4})><[0-9A-F]{4}><([0-9A-F]{4})>").Cast<Match>().ToDictionary(m => Convert.ToInt32(m.Groups[1].Value, 16), m => (char)Convert.ToInt32(m.Groups[2].Value, 16)));
+            string police = null;
+            var textes = new List<string>();
+            foreach (COperator o in ContentReader.ReadContent(relu.Pages[1]).OfType<COperator>())
+            {
+                if (o.OpCode.Name == "Tf") police = ((CName)o.Operands[0]).Name;
+                if (o.OpCode.Name != "Tj") continue;
+                string v = ((CString)o.Operands[0]).Value;
+                textes.Add(new string(Enumerable.Range(0, v.Length / 2).Select(i => polices[police].TryGetValue(v[2 * i] * 256 + v[2 * i + 1], out char c) ? c : '?').ToArray()));
+            }
+            Assert.Equal("kg of SO2 eq.", string.Join(" ", textes.Skip(textes.IndexOf("acidification") + 1).Take(4)));
         }
 
         // The whole report as Form_EPD's Create button runs it: saved in the program's temporary

@@ -179,5 +179,43 @@ namespace Tests
             // The next free line is left untouched.
             Assert.Equal("", resultats.GetRow(7).GetCell(4).StringCellValue);
         }
+
+        // "Vitrage décision", laminated, with two face-1 coatings whose files are missing: the
+        // first coated pane that cannot be read stops the batch, so its error shows only once.
+        [Fact]
+        public void LeVitrageDecisionFeuilleteSArreteALaPremiereCoucheIllisible()
+        {
+            string classeur = Path.Combine(Dossier_test(), "decision.xls");
+            MainWindowTests.Preparer_poste();
+            using (Form_Principale FP = new Form_Principale())
+            {
+                Fermer_accueil(FP);
+                Form_Vitrage_Decision decision = (Form_Vitrage_Decision)FormatterServices.GetUninitializedObject(typeof(Form_Vitrage_Decision));
+                GC.SuppressFinalize(decision);
+                Action<string, object> champ = (nom, valeur) =>
+                    typeof(Form_Vitrage_Decision).GetField(nom, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(decision, valeur);
+                champ("FPrincipale", FP);
+                champ("FichierExcel", classeur);
+                champ("Substrat", new[] { "PLANILUX" });
+                champ("Film", new[] { "PVB standard" });
+                champ("Ep_Films", new[] { 0.38f });
+                champ("EpaisseurSymetrique", new double[] { 4 });
+                foreach (string nom in new[] { "EpaisseurAsymetrique1", "EpaisseurFeuilletePerso1", "EpaisseurFeuilletePerso2" }) champ(nom, new double[0]);
+                champ("Couche1", new[] { "ABSENTE 1", "ABSENTE 2" });
+                foreach (string nom in new[] { "Couche1Prim", "Couche2", "Couche2Prim" }) champ(nom, new string[0]);
+                champ("worker", new BackgroundWorker { WorkerReportsProgress = true, WorkerSupportsCancellation = true });
+
+                DoWorkEventArgs e = new DoWorkEventArgs(null);
+                using (ToolTests.Reponses reponses = new ToolTests.Reponses())
+                {
+                    decision.Calcul_vitrage_monolithique_feuillete(e);
+                    Assert.Single(reponses.Messages);
+                }
+                Assert.True(e.Cancel);
+            }
+            // The uncoated pane computed before the failure is still saved to the workbook.
+            using (FileStream fs = new FileStream(classeur, FileMode.Open, FileAccess.Read))
+                Assert.Equal("PVB standard", new HSSFWorkbook(fs).GetSheetAt(0).GetRow(0).GetCell(26).StringCellValue);
+        }
     }
 }

@@ -152,6 +152,25 @@ namespace Tests
             }
             finally { Directory.Delete(dossier, true); }
         }
+
+        // The Albarino line calculates without messages: a measure stopping at 700 nm gives no
+        // colour, one stopping at 2000 nm no solar factor, and neither stops the run.
+        [Fact]
+        public void PEL900_SpectreCourtSansMessage_RienHorsDeLaPlage()
+        {
+            foreach (var cas in new[] { Tuple.Create(380, 700, false), Tuple.Create(250, 2000, true) })
+            {
+                PE L900 = new PE(PE.NB_POINTS_standardS) { step = 1, energetique = cas.Item3 };
+                FloatResults mesure = new FloatResults(4);
+                mesure.lambda = Enumerable.Range(cas.Item1, cas.Item2 - cas.Item1 + 1).Select(l => (double)l).ToArray();
+                mesure.spectre = mesure.lambda.Select(l => 80.0).ToArray();
+                L900.Resultats.Add(mesure);
+                Func<double> resultat = () => cas.Item3 ? mesure.EN410.f_energie : mesure.Observateur2.DataD65.Y;
+                double avant = resultat();
+                PE.Lancement_des_calculs_en_transmission(false, 0, L900, cas.Item1, cas.Item2);
+                Assert.Equal(avant, resultat());
+            }
+        }
         // Outils > Conversion fichiers Calumen on a legacy film on PLANILUX: a cancelled save leaves
         // the file under its name; saved over itself, the old one is kept as .old and the new one
         // names the legacy substrate "PLANILUX OLD", as a converted coating does.
@@ -475,6 +494,36 @@ namespace Tests
             }
         }
 
+        // Casse thermique on a double glazing: in the lit zone each pane is in steady balance
+        // between the outside air, the gap (at the hs it converged to), the inside air and the sun.
+        [Fact]
+        public void DTU39P3_BilanDesVitresEclairees()
+        {
+            Champ<RadioButton>(FP, "Vitrage2radioActive").PerformClick();
+            Champ<Button>(FP, "BtnCalculer").PerformClick();
+            using (var f = new Form_DTU39P3(FP.dossier, FP.Assemblage, FP.r_thermique, FP.fe_EN))
+            {
+                f.Show();
+                Champ<ComboBox>(f, "cbxNatureVitrage1_1").SelectedIndex = 0;
+                Champ<ComboBox>(f, "cbxNatureVitrage2_1").SelectedIndex = 0;
+                foreach (string r in new[] { "radioButtonVitrage1RecuitBrutDeCoupe", "radioButtonVitrage2RecuitBrutDeCoupe", "rdbtZoneUrbaine", "rdbtFacade", "rdbtInertieMoyenne", "rdbt4Appuis", "rdbtSansOmbre", "rdbtSansClimatisation" })
+                    Champ<RadioButton>(f, r).PerformClick();
+                Champ<ListBox>(f, "listeDepartements").SelectedIndex = 9;
+                Champ<Button>(f, "btLancerCalculs").PerformClick();
+
+                // The last season computed, unheated winter, is left in the panes' current values.
+                var v = Champ<VitrageDTU>(f, "vitrage");
+                var c = Champ<Constantes>(f, "constantes");
+                Func<string, object[], double> calcul = (nom, args) => (double)typeof(Calculs_DTU39).GetMethod(nom, BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, args);
+                double te = calcul("Calcul_de_la_temperature_exterieure", new object[] { 9, v }), ti = calcul("Calcul_de_la_temperature_interieure", new object[] { v, 9 });
+                double he = calcul("Calcul_du_coefficient_de_transfert_he", new object[] { v }), hi = calcul("Calcul_du_coefficient_de_transfert_hi", new object[] { v });
+                double flux = calcul("Calcul_du_flux_solaire", new object[] { v });
+                double t1 = v.V1.TemperatureZoneEclairee, t2 = v.V2.TemperatureZoneEclairee, hs = v.V1.Hs[0];
+                Assert.Equal(0.0, he * (te - t1) + hs * (t2 - t1) + flux * c.Alpha1, 6);
+                Assert.Equal(0.0, hi * (ti - t2) + hs * (t1 - t2) + flux * c.Alpha2, 6);
+            }
+        }
+
         // Casse thermique on a laminated pane, float outside and tempered inside, saved and loaded
         // again: each glass keeps its own type.
         [Fact]
@@ -707,6 +756,27 @@ namespace Tests
                 try { Assert.Contains("{ Interlayer Material: " + cas.Item2 + " }", File.ReadAllLines(sortie)); }
                 finally { File.Delete(sortie); }
             }
+        }
+
+        // The same file with the NFRC box left empty: it is still written, and the film's
+        // appearance is the one typed in the film's box, not the glass's.
+        [Fact]
+        public void FichierWindow_FeuilleteSansNFRC_AspectDuFilm()
+        {
+            Champ<CheckBox>(FP, "Vitrage1FeuilletecheckBox").Checked = true;
+            Champ<Button>(FP, "BtnCalculer").PerformClick();
+            string sortie = Path.Combine(Path.GetTempPath(), "WIN_" + Guid.NewGuid().ToString("N") + ".OBMEREL");
+            using (var f = new Form_Creation_de_fichiers_Windows(FP, Form_Principale.NB_ELEMENTS))
+            {
+                f.Show();
+                Champ<MaskedTextBox>(f, "maskedTextBoxNFRC").Text = "";
+                Champ<TextBox>(f, "textBoxApparence").Text = "Clear";
+                Champ<TextBox>(f, "textBoxApparenceFilm").Text = "Milky";
+                Reponses.Fichier = sortie;
+                Champ<Button>(f, "buttonCreer").PerformClick();
+            }
+            try { Assert.Contains("{ Appearence: Milky }", File.ReadAllLines(sortie)); }
+            finally { File.Delete(sortie); }
         }
     }
 }
