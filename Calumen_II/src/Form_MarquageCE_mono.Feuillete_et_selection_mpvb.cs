@@ -86,13 +86,15 @@ namespace Calumen_II
                                 Requete.Sauvegarde_vitrage_BdD(FPrincipale, out AlertMaterial, out NomFich);
                                 if (AlertMaterial == false)
                                 {
-                                    // An alert from the calculation sets Cancel and returns. This
-                                    // ends this call only. Any combinations still left in it are
-                                    // neither saved nor counted.
+                                    // An alert from the calculation sets Cancel, requests the
+                                    // cancellation at once and returns, so the coated pass computes
+                                    // nothing more. The combinations left are neither saved nor
+                                    // counted.
                                     FPrincipale.Calcul_du_vitrage_en_cours(true, out Alert);
                                     if (Alert == true)
                                     {
                                         Cancel = true;
+                                        worker.CancelAsync();
                                         return;
                                     }
                                     Requete.Sauvegarde_des_résultats(FPrincipale, NomFich, false);
@@ -163,6 +165,7 @@ namespace Calumen_II
                                     if (Alert == true)
                                     {
                                         Cancel = true;
+                                        worker.CancelAsync();
                                         return;
                                     }
                                     Requete.Sauvegarde_des_résultats(FPrincipale, NomFich, false);
@@ -227,6 +230,7 @@ namespace Calumen_II
                                         if (Alert == true)
                                         {
                                             Cancel = true;
+                                            worker.CancelAsync();
                                             return;
                                         }
                                         Requete.Sauvegarde_des_résultats(FPrincipale, NomFich, false);
@@ -371,8 +375,8 @@ namespace Calumen_II
                             {
                                 // Each call runs the full uncoated enumeration with the coatings
                                 // now in slots 0, 2, 4 and 6. The call ends early on an empty film
-                                // list or on a calculation alert, and the loops here then go on to
-                                // the next coating set.
+                                // list or on a calculation alert; after an alert the cancellation
+                                // is pending, so the calls for the coating sets left do nothing.
                                 Calcul_vitrage1_feuillete_sans_couche(e);
                             }
                         }

@@ -277,8 +277,8 @@ namespace Calumen_II
 
         private void backgroundWorkerCalculVitrageFeuillete_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            // The Cancel flag is only looked at when a progress report arrives, so a cancel
-            // request waits for the worker's next report.
+            // The Cancel flag is only looked at when a progress report arrives, so the wait
+            // window's cancel request waits for the worker's next report.
             if (Cancel)
             {
                 worker.CancelAsync();

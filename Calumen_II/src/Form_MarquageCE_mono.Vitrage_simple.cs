@@ -566,9 +566,10 @@ namespace Calumen_II
                             if (!Erreur) FPrincipale.Calcul_du_vitrage_en_cours(true, out stop); else stop = true;
                             if (stop)
                             {
-                                // Cancel is read in ProgressChanged, which then calls CancelAsync
-                                // on the worker.
+                                // The cancellation is requested at once, so the coated passes,
+                                // which call this method again, compute nothing more.
                                 Cancel = true;
+                                worker.CancelAsync();
                                 return;
                             }
                             Requete.Sauvegarde_des_résultats(FPrincipale, code_verre, false);
