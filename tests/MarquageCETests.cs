@@ -117,6 +117,53 @@ namespace Tests
             }
         }
 
+        // CE marking, single glazing, with two face-1 coatings whose files are missing: the first
+        // coated pane that cannot be read stops the batch, so its errors show only once.
+        [Fact]
+        public void LeMarquageCESimpleSArreteALaPremiereCoucheIllisible()
+        {
+            string fichier = Path.Combine(Dossier_test(), "MarquageCE.mdb");
+            using (SqliteConnection sqlite = new SqliteConnection("Data Source=" + fichier))
+            {
+                sqlite.Open();
+                using (SqliteCommand cmd = sqlite.CreateCommand())
+                {
+                    cmd.CommandText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "marquagece", "MarquageCE.sql"));
+                    cmd.ExecuteNonQuery();
+                }
+            }
+
+            MainWindowTests.Preparer_poste();
+            using (Form_Principale FP = new Form_Principale())
+            using (OleDbConnection cnx = new OleDbConnection { ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + fichier })
+            {
+                Fermer_accueil(FP);
+                cnx.Open();
+                DataTable nulle = new DataTable();
+                new OleDbDataAdapter("SELECT * FROM COUCHE WHERE NOM_COUCHE='NONE'", cnx).Fill(nulle);
+                using (Form_MarquageCE_mono ce = new Form_MarquageCE_mono(FP, cnx, nulle.Rows[0]["ID_COUCHE"].ToString()))
+                {
+                    Action<string, object> champ = (nom, valeur) =>
+                        typeof(Form_MarquageCE_mono).GetField(nom, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(ce, valeur);
+                    champ("Substrat", new[] { "PLANILUX" });
+                    champ("EpaisseurSimple", new double[] { 4 });
+                    champ("Couche1", new[] { "ABSENTE 1", "ABSENTE 2" });
+                    champ("Couche1Prim", new string[0]);
+                    champ("worker", new BackgroundWorker { WorkerReportsProgress = true, WorkerSupportsCancellation = true });
+
+                    DoWorkEventArgs e = new DoWorkEventArgs(null);
+                    using (ToolTests.Reponses reponses = new ToolTests.Reponses())
+                    {
+                        ce.Calcul_vitrage_monolithique(e);
+                        // One failing pane: the composition check and the calculation each
+                        // report the missing file.
+                        Assert.Equal(2, reponses.Messages.FindAll(m => m == Calumen_II.Properties.Resources.Info_ErreurFatale).Count);
+                    }
+                    Assert.True(e.Cancel);
+                }
+            }
+        }
+
         // "Vitrage décision" on one substrate and one coating: the uncoated pane and the coated
         // one are appended, one row each, to the prepared sheet of an existing workbook.
         [Fact]
