@@ -49,13 +49,10 @@ namespace Tests
             return table.Rows.Count;
         }
 
-        // One monolithic glazing as Form_MarquageCE_mono's uncoated pass sets it up, stored through
-        // MarquageCE_Base_de_donnees: composition first, then the computed factors on the assembly.
-        [Fact]
-        public void UnVitrageMonolithiqueEstEnregistreAvecSesFacteurs()
+        // An empty MarquageCE database, made from the shipped script in a fresh test folder.
+        private static string Base_marquage()
         {
-            string dossier = Dossier_test();
-            string fichier = Path.Combine(dossier, "MarquageCE.mdb");
+            string fichier = Path.Combine(Dossier_test(), "MarquageCE.mdb");
             using (SqliteConnection sqlite = new SqliteConnection("Data Source=" + fichier))
             {
                 sqlite.Open();
@@ -65,6 +62,23 @@ namespace Tests
                     cmd.ExecuteNonQuery();
                 }
             }
+            return fichier;
+        }
+
+        // The id of the NONE coating, which the CE screens store for a bare face.
+        private static string Couche_nulle(OleDbConnection cnx)
+        {
+            DataTable nulle = new DataTable();
+            new OleDbDataAdapter("SELECT * FROM COUCHE WHERE NOM_COUCHE='NONE'", cnx).Fill(nulle);
+            return nulle.Rows[0]["ID_COUCHE"].ToString();
+        }
+
+        // One monolithic glazing as Form_MarquageCE_mono's uncoated pass sets it up, stored through
+        // MarquageCE_Base_de_donnees: composition first, then the computed factors on the assembly.
+        [Fact]
+        public void UnVitrageMonolithiqueEstEnregistreAvecSesFacteurs()
+        {
+            string fichier = Base_marquage();
 
             MainWindowTests.Preparer_poste();
             using (Form_Principale FP = new Form_Principale())
@@ -72,11 +86,9 @@ namespace Tests
             {
                 Fermer_accueil(FP);
                 cnx.Open();
-                DataTable nulle = new DataTable();
-                new OleDbDataAdapter("SELECT * FROM COUCHE WHERE NOM_COUCHE='NONE'", cnx).Fill(nulle);
                 MarquageCE_Base_de_donnees Requete = new MarquageCE_Base_de_donnees();
                 Requete.Connection_BdD = cnx;
-                Requete.ID_Couche_Nulle = nulle.Rows[0]["ID_COUCHE"].ToString();
+                Requete.ID_Couche_Nulle = Couche_nulle(cnx);
 
                 FP.Observateur = 2;
                 FP.Illuminant = ILLUMINANT.ILLUMINANTD65;
@@ -122,16 +134,7 @@ namespace Tests
         [Fact]
         public void LeMarquageCESimpleSArreteALaPremiereCoucheIllisible()
         {
-            string fichier = Path.Combine(Dossier_test(), "MarquageCE.mdb");
-            using (SqliteConnection sqlite = new SqliteConnection("Data Source=" + fichier))
-            {
-                sqlite.Open();
-                using (SqliteCommand cmd = sqlite.CreateCommand())
-                {
-                    cmd.CommandText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "marquagece", "MarquageCE.sql"));
-                    cmd.ExecuteNonQuery();
-                }
-            }
+            string fichier = Base_marquage();
 
             MainWindowTests.Preparer_poste();
             using (Form_Principale FP = new Form_Principale())
@@ -139,9 +142,7 @@ namespace Tests
             {
                 Fermer_accueil(FP);
                 cnx.Open();
-                DataTable nulle = new DataTable();
-                new OleDbDataAdapter("SELECT * FROM COUCHE WHERE NOM_COUCHE='NONE'", cnx).Fill(nulle);
-                using (Form_MarquageCE_mono ce = new Form_MarquageCE_mono(FP, cnx, nulle.Rows[0]["ID_COUCHE"].ToString()))
+                using (Form_MarquageCE_mono ce = new Form_MarquageCE_mono(FP, cnx, Couche_nulle(cnx)))
                 {
                     Action<string, object> champ = (nom, valeur) =>
                         typeof(Form_MarquageCE_mono).GetField(nom, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(ce, valeur);
